@@ -1,0 +1,6 @@
+namespace LANNOLOR.Amelia.CSEditors.Constants
+{
+    internal class ViewNames
+    {
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+
+using LANNOLOR.Amelia.DataModule.Interface.Services;
+using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
+using LANNOLOR.Amelia.Infrastructure.Interface;
+using LANNOLOR.Generic.MikeZero.DFS;
+
+using Microsoft.Practices.CompositeUI.SmartParts;
+
+
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.LTSInitEditor
+{
+    public class LTSInitEditorViewPresenter : DBEditorPresenterBase<ILTSInitEditorView>
+    {
+        protected override void OnViewSet()
+        {
+            // already initialised
+            if (this.DataProvider != null)
+                return;
+            DataTables = WorkItem.Services.Get<IDataTableContainer>(true);
+            MuTable = DataTables["msm_LTSInit"];
+        }
+
+        internal ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)
+        {
+            ISmartPartInfo spi = (ISmartPartInfo)Activator.CreateInstance(smartPartInfoType);
+            spi.Title = this.MuTable.TableDisplayName;
+            spi.Description = this.MuTable.Description;
+
+            return spi;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using LANNOLOR.Amelia.DataModule.Interface.Services;
+using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
+using Microsoft.Practices.CompositeUI.SmartParts;
+
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.CurbInletsEditor
+{
+    public class CurbInletsEditorPresenter : DBEditorPresenterBase<ICurbInletsEditorView>
+    {
+        protected override void OnViewSet()
+        {
+            if (DataProvider != null) return;
+
+            DataTables = WorkItem.Services.Get<IDataTableContainer>(true);
+            MuTable = DataTables["msm_CurbInlet"];
+        }
+
+        internal ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)
+        {
+            ISmartPartInfo smartPartInfo = (ISmartPartInfo) Activator.CreateInstance(smartPartInfoType);
+            smartPartInfo.Title = MuTable.TableDisplayName;
+            smartPartInfo.Description = MuTable.Description;
+
+            return smartPartInfo;
+        }
+    }
+}
