@@ -1,0 +1,293 @@
+// Stand-in for CAB's Microsoft.Practices.CompositeUI.EventBroker: topics by name joining [EventPublication]
+// events and [EventSubscription] methods of the objects built in a WorkItem tree.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Microsoft.Practices.CompositeUI.EventBroker
+{
+    /// <summary>The thread a subscriber is called on.</summary>
+    public enum ThreadOption
+    {
+        Publisher,
+        Background,
+        UserInterface
+    }
+
+    /// <summary>Which subscribers a firing reaches, relative to the publishing WorkItem.</summary>
+    public enum PublicationScope
+    {
+        Global,
+        WorkItem,
+        Descendants
+    }
+
+    /// <summary>Subscribes a method (object sender, TEventArgs e) to a topic.</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public class EventSubscriptionAttribute : Attribute
+    {
+        public EventSubscriptionAttribute(string topic)
+        {
+            Topic = topic;
+        }
+
+        public EventSubscriptionAttribute(string topic, ThreadOption threadOption)
+        {
+            Topic = topic;
+            Thread = threadOption;
+        }
+
+        public string Topic { get; }
+
+        public ThreadOption Thread { get; set; }
+
+        /// <summary>Same as <see cref="Thread"/> (the name callers set in the attribute).</summary>
+        public ThreadOption ThreadOption
+        {
+            get { return Thread; }
+            set { Thread = value; }
+        }
+    }
+
+    /// <summary>Makes raising an event fire the topic.</summary>
+    [AttributeUsage(AttributeTargets.Event, AllowMultiple = true)]
+    public class EventPublicationAttribute : Attribute
+    {
+        public EventPublicationAttribute(string topic)
+            : this(topic, PublicationScope.Global)
+        {
+        }
+
+        public EventPublicationAttribute(string topic, PublicationScope scope)
+        {
+            Topic = topic;
+            Scope = scope;
+        }
+
+        public string Topic { get; }
+
+        public PublicationScope Scope { get; }
+    }
+
+    /// <summary>A named topic: its subscribers and the events that publish it.</summary>
+    public class EventTopic
+    {
+        private readonly List<Subscription> _subscriptions = new List<Subscription>();
+        private readonly List<Publication> _publications = new List<Publication>();
+
+        public EventTopic(string name)
+        {
+            Name = name;
+            Enabled = true;
+        }
+
+        public string Name { get; }
+
+        /// <summary>When false, firing does nothing.</summary>
+        public bool Enabled { get; set; }
+
+        public int SubscriptionCount
+        {
+            get { return _subscriptions.Count; }
+        }
+
+        /// <summary>Calls every subscriber within the scope with (sender, e); rethrows the first failure after all ran.</summary>
+        public void Fire(object sender, EventArgs e, WorkItem workItem, PublicationScope scope)
+        {
+            if (!Enabled)
+                return;
+            Exception first = null;
+            foreach (var s in _subscriptions.ToList())
+            {
+                if (!InScope(s.WorkItem, workItem, scope))
+                    continue;
+                try
+                {
+                    s.Invoke(sender, e);
+                }
+                catch (Exception ex)
+                {
+                    first = first ?? ex;
+                }
+            }
+            if (first != null)
+                ExceptionDispatchInfo.Capture(first).Throw();
+        }
+
+        public void AddSubscription(object subscriber, string handlerMethodName, WorkItem workItem, ThreadOption threadOption)
+        {
+            var method = subscriber.GetType().GetMethod(handlerMethodName,
+                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            if (method == null)
+                throw new ArgumentException("No method " + handlerMethodName + " on " + subscriber.GetType().FullName);
+            AddSubscription(subscriber, method, workItem, threadOption);
+        }
+
+        public void AddSubscription(object subscriber, MethodInfo handler, WorkItem workItem, ThreadOption threadOption)
+        {
+            if (handler.GetParameters().Length != 2)
+                throw new ArgumentException("Subscriber " + handler.Name + " must take (object sender, EventArgs e).");
+            if (_subscriptions.Any(s => s.Subscriber == subscriber && s.Method == handler))
+                return;
+            _subscriptions.Add(new Subscription(subscriber, handler, workItem, threadOption));
+        }
+
+        public void RemoveSubscription(object subscriber, string handlerMethodName)
+        {
+            _subscriptions.RemoveAll(s => s.Subscriber == subscriber && s.Method.Name == handlerMethodName);
+        }
+
+        public void AddPublication(object publisher, string eventName, WorkItem workItem, PublicationScope scope)
+        {
+            var info = publisher.GetType().GetEvent(eventName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            if (info == null)
+                throw new ArgumentException("No event " + eventName + " on " + publisher.GetType().FullName);
+            AddPublication(publisher, info, workItem, scope);
+        }
+
+        public void AddPublication(object publisher, EventInfo info, WorkItem workItem, PublicationScope scope)
+        {
+            if (_publications.Any(p => p.Publisher == publisher && p.Event.Name == info.Name))
+                return;
+            var publication = new Publication(this, publisher, info, workItem, scope);
+            var handler = Delegate.CreateDelegate(info.EventHandlerType, publication,
+                typeof(Publication).GetMethod(nameof(Publication.OnEvent)));
+            publication.Handler = handler;
+            info.GetAddMethod(true).Invoke(publisher, new object[] { handler });
+            _publications.Add(publication);
+        }
+
+        public void RemovePublication(object publisher, string eventName)
+        {
+            foreach (var p in _publications.Where(p => p.Publisher == publisher && p.Event.Name == eventName).ToList())
+            {
+                p.Event.GetRemoveMethod(true).Invoke(publisher, new object[] { p.Handler });
+                _publications.Remove(p);
+            }
+        }
+
+        private static bool InScope(WorkItem subscriberWorkItem, WorkItem publisherWorkItem, PublicationScope scope)
+        {
+            if (scope == PublicationScope.Global || publisherWorkItem == null)
+                return true;
+            if (scope == PublicationScope.WorkItem)
+                return subscriberWorkItem == publisherWorkItem;
+            return subscriberWorkItem != null && subscriberWorkItem.IsDescendantOf(publisherWorkItem);
+        }
+
+        private sealed class Subscription
+        {
+            public Subscription(object subscriber, MethodInfo method, WorkItem workItem, ThreadOption thread)
+            {
+                Subscriber = subscriber;
+                Method = method;
+                WorkItem = workItem;
+                Thread = thread;
+            }
+
+            public object Subscriber { get; }
+
+            public MethodInfo Method { get; }
+
+            public WorkItem WorkItem { get; }
+
+            public ThreadOption Thread { get; }
+
+            public void Invoke(object sender, EventArgs e)
+            {
+                var args = new[] { sender, e };
+                switch (Thread)
+                {
+                    case ThreadOption.Background:
+                        ThreadPool.QueueUserWorkItem(_ => Call(args));
+                        break;
+                    case ThreadOption.UserInterface:
+                        var control = Subscriber as Control;
+                        if (control != null && control.IsHandleCreated && control.InvokeRequired)
+                            control.Invoke(new Action(() => Call(args)));
+                        else
+                            Call(args);
+                        break;
+                    default:
+                        Call(args);
+                        break;
+                }
+            }
+
+            private void Call(object[] args)
+            {
+                try
+                {
+                    Method.Invoke(Subscriber, args);
+                }
+                catch (TargetInvocationException ex) when (ex.InnerException != null)
+                {
+                    ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                }
+            }
+        }
+
+        private sealed class Publication
+        {
+            private readonly EventTopic _topic;
+
+            public Publication(EventTopic topic, object publisher, EventInfo info, WorkItem workItem, PublicationScope scope)
+            {
+                _topic = topic;
+                Publisher = publisher;
+                Event = info;
+                WorkItem = workItem;
+                Scope = scope;
+            }
+
+            public object Publisher { get; }
+
+            public EventInfo Event { get; }
+
+            public WorkItem WorkItem { get; }
+
+            public PublicationScope Scope { get; }
+
+            public Delegate Handler { get; set; }
+
+            public void OnEvent(object sender, object e)
+            {
+                _topic.Fire(sender, e as EventArgs ?? EventArgs.Empty, WorkItem, Scope);
+            }
+        }
+    }
+
+    /// <summary>The topics of a WorkItem tree by name; a topic is created on first use.</summary>
+    public class EventTopicCollection
+    {
+        private readonly Dictionary<string, EventTopic> _topics = new Dictionary<string, EventTopic>();
+
+        public EventTopic this[string topicName]
+        {
+            get
+            {
+                EventTopic topic;
+                if (!_topics.TryGetValue(topicName, out topic))
+                {
+                    topic = new EventTopic(topicName);
+                    _topics.Add(topicName, topic);
+                }
+                return topic;
+            }
+        }
+
+        public int Count
+        {
+            get { return _topics.Count; }
+        }
+
+        public bool Contains(string topicName)
+        {
+            return _topics.ContainsKey(topicName);
+        }
+    }
+}
