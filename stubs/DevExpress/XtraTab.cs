@@ -1,0 +1,444 @@
+// Stand-in for DevExpress.XtraTab (a commercial library no package registry serves): tab control built on System.Windows.Forms.TabControl.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraTab
+{
+    public enum TabHeaderLocation
+    {
+        Top,
+        Bottom,
+        Left,
+        Right
+    }
+
+    /// <summary>Appearance of a page: its header and its client area.</summary>
+    public class PageAppearance
+    {
+        public AppearanceObject Header { get; } = new AppearanceObject();
+        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
+        public AppearanceObject PageClient { get; } = new AppearanceObject();
+    }
+
+    /// <summary>A page of an XtraTabControl; PageVisible hides or shows its tab, PageEnabled enables it.</summary>
+    public class XtraTabPage : TabPage
+    {
+        private bool _pageVisible = true;
+        private bool _pageEnabled = true;
+
+        public XtraTabPage()
+        {
+            Appearance.Header.Changed += (s, e) => TabControl?.Invalidate();
+            Appearance.PageClient.Changed += (s, e) => ApplyClientAppearance();
+        }
+
+        public XtraTabPage(string text) : this()
+        {
+            Text = text;
+        }
+
+        public PageAppearance Appearance { get; } = new PageAppearance();
+
+        /// <summary>The tab control that owns the page, whether its tab is shown or not.</summary>
+        public XtraTabControl TabControl { get; internal set; }
+
+        public bool PageVisible
+        {
+            get { return _pageVisible; }
+            set
+            {
+                if (_pageVisible == value)
+                {
+                    return;
+                }
+                _pageVisible = value;
+                TabControl?.UpdateShownPages();
+            }
+        }
+
+        public bool PageEnabled
+        {
+            get { return _pageEnabled; }
+            set
+            {
+                _pageEnabled = value;
+                Enabled = value;
+                TabControl?.Invalidate();
+            }
+        }
+
+        public string Tooltip
+        {
+            get { return ToolTipText; }
+            set { ToolTipText = value; }
+        }
+
+        private void ApplyClientAppearance()
+        {
+            AppearanceObject a = Appearance.PageClient;
+            if (!a.BackColor.IsEmpty)
+            {
+                BackColor = a.BackColor;
+            }
+            if (!a.ForeColor.IsEmpty)
+            {
+                ForeColor = a.ForeColor;
+            }
+            if (a.Font != null)
+            {
+                Font = a.Font;
+            }
+        }
+    }
+
+    /// <summary>All pages of an XtraTabControl, shown or hidden, in their order.</summary>
+    public class XtraTabPageCollection : IEnumerable<XtraTabPage>
+    {
+        private readonly List<XtraTabPage> _pages = new List<XtraTabPage>();
+        private readonly XtraTabControl _owner;
+
+        internal XtraTabPageCollection(XtraTabControl owner)
+        {
+            _owner = owner;
+        }
+
+        public int Count
+        {
+            get { return _pages.Count; }
+        }
+
+        public XtraTabPage this[int index]
+        {
+            get { return _pages[index]; }
+        }
+
+        public XtraTabPage Add(string text)
+        {
+            XtraTabPage page = new XtraTabPage(text);
+            Add(page);
+            return page;
+        }
+
+        public void Add(XtraTabPage page)
+        {
+            Insert(_pages.Count, page);
+        }
+
+        public void AddRange(XtraTabPage[] pages)
+        {
+            foreach (XtraTabPage page in pages)
+            {
+                Add(page);
+            }
+        }
+
+        public void Insert(int index, XtraTabPage page)
+        {
+            if (_pages.Contains(page))
+            {
+                return;
+            }
+            page.TabControl?.TabPages.Remove(page);
+            _pages.Insert(index, page);
+            page.TabControl = _owner;
+            _owner.UpdateShownPages();
+        }
+
+        public void Remove(XtraTabPage page)
+        {
+            if (!_pages.Remove(page))
+            {
+                return;
+            }
+            page.TabControl = null;
+            _owner.UpdateShownPages();
+        }
+
+        public void RemoveAt(int index)
+        {
+            Remove(_pages[index]);
+        }
+
+        public void Clear()
+        {
+            foreach (XtraTabPage page in _pages.ToArray())
+            {
+                Remove(page);
+            }
+        }
+
+        public bool Contains(XtraTabPage page)
+        {
+            return _pages.Contains(page);
+        }
+
+        public int IndexOf(XtraTabPage page)
+        {
+            return _pages.IndexOf(page);
+        }
+
+        internal bool Knows(XtraTabPage page)
+        {
+            return _pages.Contains(page);
+        }
+
+        public IEnumerator<XtraTabPage> GetEnumerator()
+        {
+            return _pages.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return _pages.GetEnumerator();
+        }
+    }
+
+    public class TabPageChangedEventArgs : EventArgs
+    {
+        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page)
+        {
+            PrevPage = prevPage;
+            Page = page;
+        }
+
+        public XtraTabPage PrevPage { get; }
+        public XtraTabPage Page { get; }
+    }
+
+    public class TabPageChangingEventArgs : TabPageChangedEventArgs
+    {
+        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page)
+        {
+        }
+
+        public bool Cancel { get; set; }
+    }
+
+    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
+
+    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
+
+    /// <summary>
+    /// Tab control whose TabPages collection holds every page; the pages with PageVisible show as tabs of the
+    /// underlying TabControl, in collection order. Headers are drawn with the pages' header appearance.
+    /// </summary>
+    public class XtraTabControl : TabControl
+    {
+        private bool _updating;
+        private XtraTabPage _lastSelected;
+        private TabHeaderLocation _headerLocation = TabHeaderLocation.Top;
+
+        public XtraTabControl()
+        {
+            TabPages = new XtraTabPageCollection(this);
+            DrawMode = TabDrawMode.OwnerDrawFixed;
+            Appearance.Changed += (s, e) => Invalidate();
+        }
+
+        public new XtraTabPageCollection TabPages { get; }
+
+        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        public event TabPageChangedEventHandler SelectedPageChanged;
+
+        public event TabPageChangingEventHandler SelectedPageChanging;
+
+        public TabHeaderLocation HeaderLocation
+        {
+            get { return _headerLocation; }
+            set
+            {
+                _headerLocation = value;
+                switch (value)
+                {
+                    case TabHeaderLocation.Bottom:
+                        Alignment = TabAlignment.Bottom;
+                        break;
+                    case TabHeaderLocation.Left:
+                        Alignment = TabAlignment.Left;
+                        break;
+                    case TabHeaderLocation.Right:
+                        Alignment = TabAlignment.Right;
+                        break;
+                    default:
+                        Alignment = TabAlignment.Top;
+                        break;
+                }
+            }
+        }
+
+        public XtraTabPage SelectedTabPage
+        {
+            get { return SelectedTab as XtraTabPage; }
+            set
+            {
+                if (value != null && value.PageVisible && base.TabPages.Contains(value))
+                {
+                    SelectedTab = value;
+                }
+            }
+        }
+
+        public int SelectedTabPageIndex
+        {
+            get { return SelectedTabPage == null ? -1 : TabPages.IndexOf(SelectedTabPage); }
+            set
+            {
+                if (value >= 0 && value < TabPages.Count)
+                {
+                    SelectedTabPage = TabPages[value];
+                }
+            }
+        }
+
+        /// <summary>Puts the visible pages, in collection order, into the underlying TabControl.</summary>
+        internal void UpdateShownPages()
+        {
+            XtraTabPage selected = SelectedTabPage;
+            _updating = true;
+            try
+            {
+                SuspendLayout();
+                List<XtraTabPage> shown = new List<XtraTabPage>();
+                foreach (XtraTabPage page in TabPages)
+                {
+                    if (page.PageVisible)
+                    {
+                        shown.Add(page);
+                    }
+                }
+                bool same = shown.Count == base.TabPages.Count;
+                for (int i = 0; same && i < shown.Count; i++)
+                {
+                    same = ReferenceEquals(base.TabPages[i], shown[i]);
+                }
+                if (!same)
+                {
+                    foreach (TabPage page in new ArrayList(base.TabPages))
+                    {
+                        if (!shown.Contains(page as XtraTabPage))
+                        {
+                            base.TabPages.Remove(page);
+                        }
+                    }
+                    for (int i = 0; i < shown.Count; i++)
+                    {
+                        int at = base.TabPages.IndexOf(shown[i]);
+                        if (at != i)
+                        {
+                            if (at >= 0)
+                            {
+                                base.TabPages.Remove(shown[i]);
+                            }
+                            base.TabPages.Insert(i, shown[i]);
+                        }
+                    }
+                }
+                if (selected != null && shown.Contains(selected))
+                {
+                    SelectedTab = selected;
+                }
+                ResumeLayout();
+            }
+            finally
+            {
+                _updating = false;
+            }
+            RaiseIfSelectionChanged();
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            XtraTabPage page = e.Control as XtraTabPage;
+            if (!_updating && page != null && !TabPages.Knows(page))
+            {
+                TabPages.Add(page);
+            }
+        }
+
+        protected override void OnSelecting(TabControlCancelEventArgs e)
+        {
+            base.OnSelecting(e);
+            if (_updating || e.Cancel)
+            {
+                return;
+            }
+            XtraTabPage next = e.TabPage as XtraTabPage;
+            if (next != null && !next.PageEnabled)
+            {
+                e.Cancel = true;
+                return;
+            }
+            TabPageChangingEventArgs args = new TabPageChangingEventArgs(_lastSelected, next);
+            SelectedPageChanging?.Invoke(this, args);
+            e.Cancel = args.Cancel;
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (!_updating)
+            {
+                RaiseIfSelectionChanged();
+            }
+        }
+
+        private void RaiseIfSelectionChanged()
+        {
+            XtraTabPage current = SelectedTabPage;
+            if (ReferenceEquals(current, _lastSelected))
+            {
+                return;
+            }
+            XtraTabPage previous = _lastSelected;
+            _lastSelected = current;
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(previous, current));
+        }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            if (e.Index < 0 || e.Index >= base.TabPages.Count)
+            {
+                return;
+            }
+            TabPage tab = base.TabPages[e.Index];
+            XtraTabPage page = tab as XtraTabPage;
+            Color back = SystemColors.Control;
+            Color fore = SystemColors.ControlText;
+            if (!Appearance.BackColor.IsEmpty)
+            {
+                back = Appearance.BackColor;
+            }
+            if (page != null)
+            {
+                AppearanceObject header = page.Appearance.Header;
+                if (!header.BackColor.IsEmpty)
+                {
+                    back = header.BackColor;
+                }
+                if (!header.ForeColor.IsEmpty)
+                {
+                    fore = header.ForeColor;
+                }
+                if (!page.PageEnabled)
+                {
+                    fore = SystemColors.GrayText;
+                }
+            }
+            using (SolidBrush brush = new SolidBrush(back))
+            {
+                e.Graphics.FillRectangle(brush, e.Bounds);
+            }
+            Font font = page?.Appearance.Header.Font ?? Font;
+            TextRenderer.DrawText(e.Graphics, tab.Text, font, e.Bounds, fore,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+            base.OnDrawItem(e);
+        }
+    }
+}
