@@ -27,13 +27,46 @@ namespace DevExpress.Utils
         Bottom
     }
 
+    /// <summary>Which settings of an AppearanceObject apply; each change raises Changed.</summary>
     public class AppearanceOptions
     {
-        public bool UseBackColor { get; set; }
-        public bool UseForeColor { get; set; }
-        public bool UseFont { get; set; }
-        public bool UseTextOptions { get; set; }
-        public bool UseBorderColor { get; set; }
+        private bool _useBackColor;
+        private bool _useForeColor;
+        private bool _useFont;
+        private bool _useTextOptions;
+        private bool _useBorderColor;
+
+        internal event EventHandler Changed;
+
+        public bool UseBackColor
+        {
+            get { return _useBackColor; }
+            set { _useBackColor = value; Changed?.Invoke(this, EventArgs.Empty); }
+        }
+
+        public bool UseForeColor
+        {
+            get { return _useForeColor; }
+            set { _useForeColor = value; Changed?.Invoke(this, EventArgs.Empty); }
+        }
+
+        public bool UseFont
+        {
+            get { return _useFont; }
+            set { _useFont = value; Changed?.Invoke(this, EventArgs.Empty); }
+        }
+
+        public bool UseTextOptions
+        {
+            get { return _useTextOptions; }
+            set { _useTextOptions = value; Changed?.Invoke(this, EventArgs.Empty); }
+        }
+
+        public bool UseBorderColor
+        {
+            get { return _useBorderColor; }
+            set { _useBorderColor = value; Changed?.Invoke(this, EventArgs.Empty); }
+        }
     }
 
     public class TextOptions
@@ -51,6 +84,11 @@ namespace DevExpress.Utils
         private Font _font;
 
         public event EventHandler Changed;
+
+        public AppearanceObject()
+        {
+            Options.Changed += (s, e) => OnChanged();
+        }
 
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
@@ -79,9 +117,40 @@ namespace DevExpress.Utils
             set { _font = value; OnChanged(); }
         }
 
+        /// <summary>The back colour when it is set and used, otherwise Color.Empty.</summary>
+        public Color UsedBackColor
+        {
+            get { return Options.UseBackColor ? _backColor : Color.Empty; }
+        }
+
+        /// <summary>The fore colour when it is set and used, otherwise Color.Empty.</summary>
+        public Color UsedForeColor
+        {
+            get { return Options.UseForeColor ? _foreColor : Color.Empty; }
+        }
+
+        /// <summary>The font when it is set and used, otherwise null.</summary>
+        public Font UsedFont
+        {
+            get { return Options.UseFont ? _font : null; }
+        }
+
         protected void OnChanged()
         {
             Changed?.Invoke(this, EventArgs.Empty);
         }
+    }
+}
+
+namespace DevExpress.Utils.Drawing
+{
+    /// <summary>State of a drawn element.</summary>
+    public enum ObjectState
+    {
+        Normal = 0,
+        Hot = 1,
+        Pressed = 2,
+        Disabled = 4,
+        Selected = 8
     }
 }

@@ -81,17 +81,29 @@ namespace DevExpress.XtraTab
         private void ApplyClientAppearance()
         {
             AppearanceObject a = Appearance.PageClient;
-            if (!a.BackColor.IsEmpty)
+            if (a.UsedBackColor.IsEmpty)
             {
-                BackColor = a.BackColor;
+                ResetBackColor();
             }
-            if (!a.ForeColor.IsEmpty)
+            else
             {
-                ForeColor = a.ForeColor;
+                BackColor = a.UsedBackColor;
             }
-            if (a.Font != null)
+            if (a.UsedForeColor.IsEmpty)
             {
-                Font = a.Font;
+                ResetForeColor();
+            }
+            else
+            {
+                ForeColor = a.UsedForeColor;
+            }
+            if (a.UsedFont == null)
+            {
+                ResetFont();
+            }
+            else
+            {
+                Font = a.UsedFont;
             }
         }
     }
@@ -409,23 +421,21 @@ namespace DevExpress.XtraTab
             }
             TabPage tab = base.TabPages[e.Index];
             XtraTabPage page = tab as XtraTabPage;
-            Color back = SystemColors.Control;
-            Color fore = SystemColors.ControlText;
-            if (!Appearance.BackColor.IsEmpty)
-            {
-                back = Appearance.BackColor;
-            }
+            Color back = Appearance.UsedBackColor.IsEmpty ? SystemColors.Control : Appearance.UsedBackColor;
+            Color fore = Appearance.UsedForeColor.IsEmpty ? SystemColors.ControlText : Appearance.UsedForeColor;
+            Font font = Appearance.UsedFont ?? Font;
             if (page != null)
             {
                 AppearanceObject header = page.Appearance.Header;
-                if (!header.BackColor.IsEmpty)
+                if (!header.UsedBackColor.IsEmpty)
                 {
-                    back = header.BackColor;
+                    back = header.UsedBackColor;
                 }
-                if (!header.ForeColor.IsEmpty)
+                if (!header.UsedForeColor.IsEmpty)
                 {
-                    fore = header.ForeColor;
+                    fore = header.UsedForeColor;
                 }
+                font = header.UsedFont ?? font;
                 if (!page.PageEnabled)
                 {
                     fore = SystemColors.GrayText;
@@ -435,7 +445,6 @@ namespace DevExpress.XtraTab
             {
                 e.Graphics.FillRectangle(brush, e.Bounds);
             }
-            Font font = page?.Appearance.Header.Font ?? Font;
             TextRenderer.DrawText(e.Graphics, tab.Text, font, e.Bounds, fore,
                 TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
             base.OnDrawItem(e);
