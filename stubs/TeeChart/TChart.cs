@@ -714,7 +714,7 @@ namespace Steema.TeeChart
 
             // the series, clipped to the plot
             GraphicsState clip = g.Save();
-            g.SetClip(RectangleF.Inflate(plot, 6, 6));
+            g.SetClip(RectangleF.Inflate(plot, 1, 1));
             foreach (Series s in Series.ToList())
             {
                 if (s.Visible && s.Count > 0)
