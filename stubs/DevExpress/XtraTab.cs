@@ -239,7 +239,7 @@ namespace DevExpress.XtraTab
     /// Tab control whose TabPages collection holds every page; the pages with PageVisible show as tabs of the
     /// underlying TabControl, in collection order. Headers are drawn with the pages' header appearance.
     /// </summary>
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
         private bool _updating;
         private XtraTabPage _lastSelected;
@@ -306,6 +306,14 @@ namespace DevExpress.XtraTab
                     SelectedTabPage = TabPages[value];
                 }
             }
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         /// <summary>Puts the visible pages, in collection order, into the underlying TabControl.</summary>
