@@ -102,17 +102,9 @@ namespace LANNOLOR.Mike1D.CrossSectionModule
 
     public class FlowResistance
     {
-        public FlowResistance()
-        {
-            ResistanceValue = 1.0;
-        }
-
         public ResistanceFormulation Formulation { get; set; }
 
         public ResistanceDistribution ResistanceDistribution { get; set; }
-
-        /// <summary>The resistance number of the whole section; the processed resistance factors are relative to it.</summary>
-        public double ResistanceValue { get; set; }
     }
 
     /// <summary>A cross section as the engine uses it.</summary>

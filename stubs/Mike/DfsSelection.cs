@@ -52,6 +52,7 @@ namespace LANNOLOR.Generic.DfsSelection.GUI
         private readonly Button _okButton = new Button();
         private readonly Button _cancelButton = new Button();
         private IList<IDfsDynamicItemInfo> _items = new List<IDfsDynamicItemInfo>();
+        private string _loadError = string.Empty;
 
         public SelectDfsFileDialog(DfsConstraints constraints)
         {
@@ -190,7 +191,7 @@ namespace LANNOLOR.Generic.DfsSelection.GUI
         {
             _itemList.Items.Clear();
             _items = new List<IDfsDynamicItemInfo>();
-            _messageLabel.Text = string.Empty;
+            _loadError = string.Empty;
             if (string.IsNullOrEmpty(fileName))
             {
                 UpdateState();
@@ -218,7 +219,7 @@ namespace LANNOLOR.Generic.DfsSelection.GUI
             }
             catch (Exception ex)
             {
-                _messageLabel.Text = ex.Message;
+                _loadError = ex.Message;
             }
             UpdateState();
         }
@@ -232,6 +233,7 @@ namespace LANNOLOR.Generic.DfsSelection.GUI
         {
             int[] selected = SelectedNumbers();
             bool ok = _items.Count > 0 && selected.Length == _constraints.ItemRequestCount;
+            _messageLabel.Text = _loadError;
             for (int i = 0; ok && i < selected.Length; i++)
             {
                 if (!_constraints.Accepts(i, _items[selected[i] - 1]))

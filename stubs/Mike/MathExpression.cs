@@ -176,11 +176,6 @@ namespace LANNOLOR.Math.Expression
             get { return _variables; }
         }
 
-        public IUserFunctionFactory Factory
-        {
-            get { return _factory; }
-        }
-
         /// <summary>Parses the text; throws ExpressionSyntaxException at the first error.</summary>
         public IExpression Parse(string text)
         {

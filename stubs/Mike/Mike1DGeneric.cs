@@ -22,11 +22,6 @@ namespace LANNOLOR.Mike1D.Generic
             EumUnit = eumUnit;
         }
 
-        public Quantity(string id, eumItem eumItem)
-            : this(id, null, eumItem, EumInfo.DefaultUnit(eumItem))
-        {
-        }
-
         public string Id { get; set; }
 
         public string Description
@@ -38,11 +33,6 @@ namespace LANNOLOR.Mike1D.Generic
         public eumItem EumItem { get; set; }
 
         public eumUnit EumUnit { get; set; }
-
-        public string UnitAbbreviation
-        {
-            get { return EumInfo.UnitAbbreviation(EumUnit); }
-        }
 
         public override string ToString()
         {
@@ -159,7 +149,6 @@ namespace LANNOLOR.Mike1D.Generic
     public class Diagnostics
     {
         private readonly List<string> _errors = new List<string>();
-        private readonly List<string> _warnings = new List<string>();
 
         public Diagnostics()
             : this(string.Empty)
@@ -178,19 +167,9 @@ namespace LANNOLOR.Mike1D.Generic
             get { return _errors; }
         }
 
-        public IList<string> Warnings
-        {
-            get { return _warnings; }
-        }
-
         public void Error(string message)
         {
             _errors.Add(message);
-        }
-
-        public void Warning(string message)
-        {
-            _warnings.Add(message);
         }
     }
 

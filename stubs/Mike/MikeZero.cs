@@ -56,11 +56,6 @@ namespace LANNOLOR.Generic.MikeZero
             { eumUnit.eumUOnePerOne, Tuple.Create("-", "one per one") }
         };
 
-        public static bool IsKnown(eumItem item)
-        {
-            return Items.ContainsKey(item);
-        }
-
         public static string ItemDescription(eumItem item)
         {
             Tuple<string, eumUnit> info;

@@ -33,14 +33,9 @@ namespace LANNOLOR.Generic.MikeZero.DFS
     /// <summary>An opened DFS file: header, items and the values of each item per time step.</summary>
     public interface IDfsFile : IDisposable
     {
-        string FileName { get; }
-
         string FileTitle { get; }
 
         DateTime StartDateTime { get; }
-
-        /// <summary>Time step in seconds; 0 when the rows give their own times.</summary>
-        double TimeStepInSeconds { get; }
 
         double DeleteValue { get; }
 

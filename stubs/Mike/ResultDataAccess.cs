@@ -38,8 +38,6 @@ namespace LANNOLOR.Mike1D.ResultDataAccess
 
         public DateTime EndTime { get; private set; }
 
-        public int NumberOfTimeSteps { get; private set; }
-
         /// <summary>Reads the header of the connected file; errors go to the diagnostics and are thrown.</summary>
         public void LoadHeader(Diagnostics diagnostics)
         {
@@ -53,7 +51,6 @@ namespace LANNOLOR.Mike1D.ResultDataAccess
                 using (IDfsFile file = DfsFileFactory.DfsGenericOpen(path))
                 {
                     DateTime[] times = file.GetTimes();
-                    NumberOfTimeSteps = times.Length;
                     StartTime = times.Length > 0 ? times.Min() : file.StartDateTime;
                     EndTime = times.Length > 0 ? times.Max() : file.StartDateTime;
                 }

@@ -61,12 +61,6 @@ namespace LANNOLOR.MHydro.TSPlotManagerUserCtrl
             BackColor = Color.White;
         }
 
-        /// <summary>The series shown, in drawing order.</summary>
-        public IList<TimeSeriesData> TimeSeries
-        {
-            get { return _series.Select(p => p.Key).ToList(); }
-        }
-
         /// <summary>Shows the series (again, with its current values when it is shown already).</summary>
         public void PlotTimeSeries(TimeSeriesData data, Color? color = null)
         {
@@ -90,12 +84,6 @@ namespace LANNOLOR.MHydro.TSPlotManagerUserCtrl
         public void RemoveTimeSeries(TimeSeriesData data)
         {
             _series.RemoveAll(p => p.Key == data);
-            Invalidate();
-        }
-
-        public void ClearTimeSeries()
-        {
-            _series.Clear();
             Invalidate();
         }
 
@@ -217,7 +205,7 @@ namespace LANNOLOR.MHydro.TSPlotManagerUserCtrl
                             }
                             else if (run.Count == 1)
                             {
-                                g.FillEllipse(brush, run[0].X - 2, run[0].Y - 2, 4, 4);
+                                g.FillEllipse(brush, run[0].X - 3, run[0].Y - 3, 6, 6);
                             }
                             run.Clear();
                         }
