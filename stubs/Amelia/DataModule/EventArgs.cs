@@ -1,0 +1,94 @@
+// Stand-in for the Amelia shell's data module event arguments (LANNOLOR.Amelia.DataModule.Interface.EventArgs / .DataType, part of the host).
+using System.Collections.Generic;
+using LANNOLOR.Amelia.DataModule.Interface.Services;
+using LANNOLOR.Amelia.Infrastructure.Interface.Enum;
+
+namespace LANNOLOR.Amelia.DataModule.Interface.EventArgs
+{
+    /// <summary>One table's change inside a database command: table, action and the MUIDs touched.</summary>
+    public class DbTableAction
+    {
+        public DbTableAction(string tableName, DbAction action, IEnumerable<string> muids)
+        {
+            TableName = tableName;
+            Action = action;
+            Muids = new List<string>(muids ?? new string[0]);
+        }
+
+        public string TableName { get; }
+
+        public DbAction Action { get; }
+
+        public List<string> Muids { get; }
+
+        public override string ToString()
+        {
+            return TableName + " " + Action + " [" + string.Join(", ", Muids) + "]";
+        }
+    }
+
+    /// <summary>Arguments of the "DbTableSynchronizing" topic: the changes one database command made.</summary>
+    public class DbCmdEventArgs : System.EventArgs
+    {
+        public DbCmdEventArgs(object source, IEnumerable<DbTableAction> tableActionMuids)
+        {
+            Source = source;
+            TableActionMuids = new List<DbTableAction>(tableActionMuids);
+        }
+
+        public DbCmdEventArgs(object source, string tableName, DbAction action, IEnumerable<string> muids)
+            : this(source, new[] { new DbTableAction(tableName, action, muids) })
+        {
+        }
+
+        /// <summary>The object that made the change (an editor view, or null).</summary>
+        public object Source { get; }
+
+        public List<DbTableAction> TableActionMuids { get; }
+    }
+
+    /// <summary>Arguments of the "DbViewOperationNotification" topic: an operation on a table's view (e.g. a selection).</summary>
+    public class DbViewOpEventArgs : System.EventArgs
+    {
+        public DbViewOpEventArgs(string tableName, DbAction action, IEnumerable<string> muids)
+        {
+            TableName = tableName;
+            Action = action;
+            Muids = new List<string>(muids ?? new string[0]);
+        }
+
+        public string TableName { get; }
+
+        public DbAction Action { get; }
+
+        public List<string> Muids { get; }
+    }
+
+    /// <summary>Arguments of the "DataBaseChanging" topic: another model database is being opened.</summary>
+    public class DbChangeEventArgs : System.EventArgs
+    {
+        public DbChangeEventArgs(string newDatabase)
+        {
+            NewDatabase = newDatabase;
+        }
+
+        public string NewDatabase { get; }
+    }
+}
+
+namespace LANNOLOR.Amelia.DataModule.Interface.DataType
+{
+    /// <summary>Validation state of one table after a validation run.</summary>
+    public class TableValidationInfo
+    {
+        public TableValidationInfo(IMUTable table, IEnumerable<string> invalidMuids)
+        {
+            Table = table;
+            InvalidMuids = new List<string>(invalidMuids ?? new string[0]);
+        }
+
+        public IMUTable Table { get; }
+
+        public List<string> InvalidMuids { get; }
+    }
+}
