@@ -13,7 +13,7 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 namespace LANNOLOR.Amelia.DataModule
 {
     /// <summary>The model database: every table of the model file, with transactions and change publication.</summary>
-    public class DataTableContainer : IDataTableContainer
+    public class DataTableContainer : IDataTableContainer, IDataSource
     {
         private readonly Dictionary<string, MUTable> _tables = new Dictionary<string, MUTable>(StringComparer.OrdinalIgnoreCase);
         private readonly List<DbTableAction> _pending = new List<DbTableAction>();
@@ -34,6 +34,44 @@ namespace LANNOLOR.Amelia.DataModule
             {
                 _tables[table.TableName] = MUTable.Create(table, this);
             }
+
+            var manager = new ScenarioManager(AlternativeGroupsOf(dataSet));
+            manager.ScenarioUpdated += (sender, e) =>
+                RootWorkItem?.EventTopics["DataBaseScenarioUpdate"].Fire(sender, e, null, PublicationScope.Global);
+            ScenarioManager = manager;
+        }
+
+        /// <summary>Alternative groups from table "m_AlternativeGroup" (GroupName, TableName), else one group of all tables.</summary>
+        private static IEnumerable<KeyValuePair<string, IEnumerable<string>>> AlternativeGroupsOf(DataSet dataSet)
+        {
+            var groups = dataSet.Tables["m_AlternativeGroup"];
+            if (groups != null && groups.Columns.Contains("GroupName") && groups.Columns.Contains("TableName"))
+            {
+                return groups.Rows.Cast<DataRow>()
+                    .GroupBy(r => Convert.ToString(r["GroupName"]))
+                    .Select(g => new KeyValuePair<string, IEnumerable<string>>(g.Key, g.Select(r => Convert.ToString(r["TableName"])).ToList()))
+                    .ToList();
+            }
+
+            var tables = dataSet.Tables.Cast<DataTable>().Select(t => t.TableName).Where(n => n != "m_Domain").ToList();
+            return new[] { new KeyValuePair<string, IEnumerable<string>>("Model data", tables) };
+        }
+
+        public IScenarioManager ScenarioManager { get; }
+
+        public IDataSource DataSource
+        {
+            get { return this; }
+        }
+
+        string IDataSource.FileName
+        {
+            get { return ModelFile; }
+        }
+
+        public IMUTable GetCSTable(string tableName)
+        {
+            return this[tableName];
         }
 
         public string ModelFile { get; }

@@ -55,12 +55,26 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
 
         IAmlUndoRedoManager UndoRedoManager { get; }
 
+        /// <summary>The database behind the tables, with its scenario manager.</summary>
+        IDataSource DataSource { get; }
+
+        /// <summary>The table of the CS model of that name (same as the indexer).</summary>
+        IMUTable GetCSTable(string tableName);
+
         void BeginTransaction();
 
         void EndTransaction();
 
         /// <summary>The choice list of a field: value to text.</summary>
         Dictionary<int, string> GetDomain(string tableName, string fieldName);
+    }
+
+    /// <summary>The model database.</summary>
+    public interface IDataSource
+    {
+        string FileName { get; }
+
+        IScenarioManager ScenarioManager { get; }
     }
 
     /// <summary>Groups changes to the tables into one undoable step.</summary>

@@ -34,6 +34,18 @@ namespace LANNOLOR.Amelia.Infrastructure.Interface
         }
     }
 
+    /// <summary>A view shown as a tabbed MDI document that can float out of the tabs.</summary>
+    public interface ITabbedMdiViewr
+    {
+        void BeginFloating(object sender, DevExpress.XtraTabbedMdi.FloatingCancelEventArgs e);
+
+        void BeginDocking(object sender, DevExpress.XtraTabbedMdi.FloatingCancelEventArgs e);
+
+        void EndFloating(object sender, DevExpress.XtraTabbedMdi.FloatingEventArgs e);
+
+        void EndDocking(object sender, DevExpress.XtraTabbedMdi.FloatingEventArgs e);
+    }
+
     /// <summary>An editor that shows the data behind a node of the project tree.</summary>
     public interface IBackNodeEditor
     {
@@ -73,10 +85,38 @@ namespace LANNOLOR.Amelia.Infrastructure.Interface.Enum
         DELETE = Delete,
         MODIFY = Modify,
     }
+
+    /// <summary>Why a view restores its data.</summary>
+    public enum InvokeReason
+    {
+        Normal,
+        Undo,
+        Redo,
+        Refresh,
+    }
+
+    /// <summary>Kinds of status codes (the StatusCodeTypeNo field of table m_StatusCode); int values, as controls take them.</summary>
+    public static class StatusCodeTypeEnum
+    {
+        public const int Node = 1;
+        public const int ProcessUnitType = 2;
+        public const int PartType = 3;
+        public const int MikeURBAN_Load = 4;
+    }
 }
 
 namespace LANNOLOR.Amelia.Infrastructure.Enum
 {
+    /// <summary>Index of a column category in IColumnDefinitions.ColumnCategories.</summary>
+    public enum LANNOLORColumnCategory
+    {
+        General = 0,
+        Geometry = 1,
+        Settings = 2,
+        Regulation = 2,
+        Advanced = 3,
+        Others = 4,
+    }
 }
 
 namespace LANNOLOR.Amelia.Infrastructure.Enums
@@ -85,6 +125,16 @@ namespace LANNOLOR.Amelia.Infrastructure.Enums
 
 namespace LANNOLOR.Amelia.Infrastructure.Interface.Events
 {
+    /// <summary>Arguments of "topic://Shell/CanProjectClose": a handler sets Cancel to keep the project open.</summary>
+    public class ProjectCloseCancelEventArgs : System.ComponentModel.CancelEventArgs
+    {
+        public ProjectCloseCancelEventArgs(string projectFile)
+        {
+            ProjectFile = projectFile;
+        }
+
+        public string ProjectFile { get; }
+    }
 }
 
 namespace LANNOLOR.Amelia.Infrastructure.Interface.Service

@@ -26,3 +26,21 @@ namespace LANNOLOR.Amelia.SharedComponents
         }
     }
 }
+
+namespace LANNOLOR.Amelia.SharedComponents.HelpControls
+{
+    /// <summary>A tab page of the editors' XtraTabControls (the shell's help-aware tab page).</summary>
+    public class HelpXtraTabPage : DevExpress.XtraTab.XtraTabPage
+    {
+    }
+
+    /// <summary>A group box of the editors (the shell's help-aware group box).</summary>
+    public class HelpGroupBox : System.Windows.Forms.GroupBox
+    {
+    }
+
+    /// <summary>A panel of the editors (the shell's help-aware panel).</summary>
+    public class HelpPanel : System.Windows.Forms.Panel
+    {
+    }
+}
