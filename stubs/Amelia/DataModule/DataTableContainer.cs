@@ -7,6 +7,7 @@ using LANNOLOR.Amelia.DataModule.Interface;
 using LANNOLOR.Amelia.DataModule.Interface.EventArgs;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.Infrastructure.Interface.Enum;
+using LANNOLOR.Amelia.Infrastructure.Interface.Service;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
 
@@ -37,7 +38,7 @@ namespace LANNOLOR.Amelia.DataModule
 
             var manager = new ScenarioManager(AlternativeGroupsOf(dataSet));
             manager.ScenarioUpdated += (sender, e) =>
-                RootWorkItem?.EventTopics["DataBaseScenarioUpdate"].Fire(sender, e, null, PublicationScope.Global);
+                RootWorkItem?.EventTopics[ShellEventTopics.DataBaseScenarioUpdate].Fire(sender, e, null, PublicationScope.Global);
             ScenarioManager = manager;
         }
 
@@ -187,7 +188,7 @@ namespace LANNOLOR.Amelia.DataModule
                 return;
             }
 
-            workItem.EventTopics["DbTableSynchronizing"].Fire(sender ?? this, args, null, PublicationScope.Global);
+            workItem.EventTopics[ShellEventTopics.DbTableSynchronizing].Fire(sender ?? this, args, null, PublicationScope.Global);
         }
 
         private static DataSet ReadModel(string modelFile)

@@ -22,18 +22,6 @@ namespace LANNOLOR.Amelia.Infrastructure.Interface
         void AddToView(string message, TraceEventType type);
     }
 
-    /// <summary>Log service of the shell: keeps the messages and writes them to the console.</summary>
-    public class LogService : ILogService
-    {
-        public List<KeyValuePair<TraceEventType, string>> Messages { get; } = new List<KeyValuePair<TraceEventType, string>>();
-
-        public void AddToView(string message, TraceEventType type)
-        {
-            Messages.Add(new KeyValuePair<TraceEventType, string>(type, message));
-            Console.WriteLine("[" + type + "] " + message);
-        }
-    }
-
     /// <summary>A view shown as a tabbed MDI document that can float out of the tabs.</summary>
     public interface ITabbedMdiViewr
     {
@@ -121,6 +109,10 @@ namespace LANNOLOR.Amelia.Infrastructure.Enum
 
 namespace LANNOLOR.Amelia.Infrastructure.Enums
 {
+    // src/ imports this namespace and calls nothing from it.
+    internal static class NamespaceMarker
+    {
+    }
 }
 
 namespace LANNOLOR.Amelia.Infrastructure.Interface.Events
@@ -139,12 +131,43 @@ namespace LANNOLOR.Amelia.Infrastructure.Interface.Events
 
 namespace LANNOLOR.Amelia.Infrastructure.Interface.Service
 {
+    /// <summary>Names of the shell's event topics that the data module and the shell publish.</summary>
+    public static class ShellEventTopics
+    {
+        public const string DbTableSynchronizing = "DbTableSynchronizing";
+        public const string DbViewOperationNotification = "DbViewOperationNotification";
+        public const string DataTablesValidationUpdated = "DataTablesValidationUpdated";
+        public const string DataTablesValidationCompleted = "DataTablesValidationCompleted";
+        public const string DataBaseChanging = "DataBaseChanging";
+        public const string DataBaseScenarioUpdate = "DataBaseScenarioUpdate";
+        public const string AddUserDefinedColumnUI = "AddUserDefinedColumnUI";
+        public const string MapNodePickedup = "MapNodePickedup";
+        public const string CanProjectClose = "topic://Shell/CanProjectClose";
+        public const string ProjectItemsLayoutRestoreOrSave = "topic://Shell/ProjectItemsLayoutRestoreOrSave";
+    }
 }
 
 namespace LANNOLOR.Amelia.Infrastructure.Interface.Services
 {
+    using LANNOLOR.Amelia.Infrastructure.Interface;
+
+    /// <summary>Log service of the shell: keeps the messages and writes them to the console.</summary>
+    public class LogService : ILogService
+    {
+        public List<KeyValuePair<TraceEventType, string>> Messages { get; } = new List<KeyValuePair<TraceEventType, string>>();
+
+        public void AddToView(string message, TraceEventType type)
+        {
+            Messages.Add(new KeyValuePair<TraceEventType, string>(type, message));
+            Console.WriteLine("[" + type + "] " + message);
+        }
+    }
 }
 
 namespace LANNOLOR.Amelia.Infrastructure.Services.MessageService.Utility
 {
+    // src/ imports this namespace and calls nothing from it.
+    internal static class NamespaceMarker
+    {
+    }
 }

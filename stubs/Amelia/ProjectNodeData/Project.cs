@@ -20,8 +20,19 @@ namespace LANNOLOR.Amelia.ProjectNodeData.ProjectCommon
     }
 }
 
+namespace LANNOLOR.Amelia.ProjectNodeData.Interface
+{
+    /// <summary>Reads the data behind the nodes of the project's setup tree.</summary>
+    public interface ISetupDataAccessor
+    {
+        object GetBackNodeData(string nodeKey);
+    }
+}
+
 namespace LANNOLOR.Amelia.ProjectNodeData.SetupCommon
 {
+    using LANNOLOR.Amelia.ProjectNodeData.Interface;
+
     /// <summary>The simulation modules enabled in the project's setup.</summary>
     public class ProjectSimulationModule
     {
@@ -34,12 +45,6 @@ namespace LANNOLOR.Amelia.ProjectNodeData.SetupCommon
         public bool EnableWaterQuality { get; set; }
 
         public bool EnableProcessDesc { get; set; }
-    }
-
-    /// <summary>Reads the data behind the nodes of the project's setup tree.</summary>
-    public interface ISetupDataAccessor
-    {
-        object GetBackNodeData(string nodeKey);
     }
 
     /// <summary>Setup data held in memory by node key (e.g. "Modules" holds a ProjectSimulationModule).</summary>
