@@ -202,6 +202,11 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
 
     public interface IMSMNodeTable : IMUGeomTable
     {
+        /// <summary>IDs of the basin geometry curves a node can use.</summary>
+        List<string> GetBasinGeomIds();
+
+        /// <summary>IDs of the Q-H relations a node outlet can use.</summary>
+        List<string> GetQhRelationIds();
     }
 
     public interface IMSMWeirTable : IMUFromToNodesTable
@@ -226,6 +231,10 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
     public interface IMSMCatchmentTable : IMUGeomTable
     {
         Point2D GetPosition(string catchmentMuid);
+
+        /// <summary>The catchment's connections, each {connection MUID, "1" (catchment upstream), connection type, catchment, connected node/link},
+        /// followed by one empty entry (the row that adds a connection).</summary>
+        List<string[]> GetConnectionInfoFromMuid(string catchmentMuid);
     }
 
     public interface IMSMBBoundaryTable : IMUTable

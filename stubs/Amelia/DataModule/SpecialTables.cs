@@ -105,10 +105,15 @@ namespace LANNOLOR.Amelia.DataModule
             return own;
         }
 
-        /// <summary>IDs of the curves (table ms_Tab) of the given curve types.</summary>
         protected List<string> CurveIds(params int[] types)
         {
-            var curves = Container["ms_Tab"] as MUTable;
+            return CurveIds(Container, types);
+        }
+
+        /// <summary>IDs of the curves (table ms_Tab) of the given curve types (field TypeNo).</summary>
+        internal static List<string> CurveIds(DataTableContainer container, params int[] types)
+        {
+            var curves = container["ms_Tab"] as MUTable;
             if (curves == null)
             {
                 return new List<string>();
@@ -136,6 +141,18 @@ namespace LANNOLOR.Amelia.DataModule
         public MSMNodeTable(DataTable table, DataTableContainer container)
             : base(table, container)
         {
+        }
+
+        /// <summary>Basin geometries (ms_Tab TypeNo 1).</summary>
+        public List<string> GetBasinGeomIds()
+        {
+            return MUFromToNodesTable.CurveIds(Container, 1);
+        }
+
+        /// <summary>Q-H relations (ms_Tab TypeNo 5).</summary>
+        public List<string> GetQhRelationIds()
+        {
+            return MUFromToNodesTable.CurveIds(Container, 5);
         }
     }
 
@@ -210,6 +227,31 @@ namespace LANNOLOR.Amelia.DataModule
             }
 
             return new Point2D(geometry.Average(p => p.X), geometry.Average(p => p.Y));
+        }
+
+        public List<string[]> GetConnectionInfoFromMuid(string catchmentMuid)
+        {
+            var result = new List<string[]>();
+            var connections = Container["msm_CatchCon"] as MUTable;
+            if (connections != null && connections.Table.Columns.Contains("CatchID"))
+            {
+                var types = Container.GetDomain("msm_CatchCon", "TypeNo");
+                foreach (var muid in connections.GetMUIDs("CatchID", catchmentMuid, false))
+                {
+                    var typeNo = connections.GetInt(muid, "TypeNo");
+                    string typeText;
+                    if (typeNo == null || !types.TryGetValue(typeNo.Value, out typeText))
+                    {
+                        typeText = typeNo == 1 ? "Node" : "Link";
+                    }
+
+                    var target = typeNo == 1 ? connections.GetString(muid, "NodeID") : connections.GetString(muid, "LinkID");
+                    result.Add(new[] { muid, "1", typeText, catchmentMuid, target ?? string.Empty });
+                }
+            }
+
+            result.Add(new[] { string.Empty, string.Empty, string.Empty, string.Empty, string.Empty });
+            return result;
         }
     }
 

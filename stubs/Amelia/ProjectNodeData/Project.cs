@@ -65,11 +65,11 @@ namespace LANNOLOR.Amelia.ProjectNodeData.UserDefinedColumnCommon
     /// <summary>A column the user added to a table, to be shown by that table's editors.</summary>
     public class UserDefinedColumnData
     {
-        public UserDefinedColumnData(string tableName, string columnName, string caption, Type dataType)
+        public UserDefinedColumnData(string tableName, string columnName, string displayName, Type dataType)
         {
             TableName = tableName;
             ColumnName = columnName;
-            Caption = caption;
+            DisplayName = displayName;
             DataType = dataType;
         }
 
@@ -77,7 +77,7 @@ namespace LANNOLOR.Amelia.ProjectNodeData.UserDefinedColumnCommon
 
         public string ColumnName { get; }
 
-        public string Caption { get; }
+        public string DisplayName { get; }
 
         public Type DataType { get; }
     }
