@@ -317,7 +317,7 @@ namespace LANNOLOR.Amelia.DataModule
         }
 
         /// <summary>Adds a row. An empty muid gets a new unique one (returned through the ref).</summary>
-        public bool InsertByCommand(ref string muid, List<Point2D> geometry, Dictionary<string, object> values, object sender = null, bool notify = true, bool select = false)
+        public virtual bool InsertByCommand(ref string muid, List<Point2D> geometry, Dictionary<string, object> values, object sender = null, bool notify = true, bool select = false)
         {
             if (string.IsNullOrEmpty(muid))
             {

@@ -346,7 +346,24 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>The code type shown (-1: all).</summary>
+        /// <summary>The code type the status code editor shows (-1: all); new codes get this type.</summary>
         public int StatusCodeType { get; set; } = -1;
+
+        public override bool InsertByCommand(ref string muid, List<Point2D> geometry, Dictionary<string, object> values, object sender = null, bool notify = true, bool select = false)
+        {
+            if (StatusCodeType >= 0 && Table.Columns.Contains("StatusCodeTypeNo") && (values == null || !values.ContainsKey("StatusCodeTypeNo")))
+            {
+                values = values == null ? new Dictionary<string, object>() : new Dictionary<string, object>(values);
+                values["StatusCodeTypeNo"] = StatusCodeType;
+            }
+
+            if (Table.Columns.Contains("StatusCodeNo") && (values == null || !values.ContainsKey("StatusCodeNo")))
+            {
+                values = values == null ? new Dictionary<string, object>() : new Dictionary<string, object>(values);
+                values["StatusCodeNo"] = LiveRows.Select(r => r["StatusCodeNo"] == DBNull.Value ? 0 : Convert.ToInt32(r["StatusCodeNo"])).DefaultIfEmpty(0).Max() + 1;
+            }
+
+            return base.InsertByCommand(ref muid, geometry, values, sender, notify, select);
+        }
     }
 }
