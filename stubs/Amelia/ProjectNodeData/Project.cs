@@ -1,7 +1,10 @@
 // Stand-in for the Amelia shell's project libraries (LANNOLOR.Amelia.ProjectNodeData*, LANNOLOR.Amelia.ProjectLoaderPFS*, LANNOLOR.LayoutIO; part of the host): the open project, its global options, module setup and per-item layout properties.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using LANNOLOR.Amelia.ProjectNodeData.ProjectCommon;
+using Microsoft.Practices.CompositeUI;
+using Microsoft.Practices.CompositeUI.EventBroker;
 using LANNOLOR.LayoutIO;
 
 namespace LANNOLOR.Amelia.ProjectNodeData.ProjectCommon
@@ -33,29 +36,93 @@ namespace LANNOLOR.Amelia.ProjectNodeData.SetupCommon
 {
     using LANNOLOR.Amelia.ProjectNodeData.Interface;
 
-    /// <summary>The simulation modules enabled in the project's setup.</summary>
-    public class ProjectSimulationModule
+    /// <summary>The simulation modules enabled in the project's setup; a change raises PropertyChanged.</summary>
+    public class ProjectSimulationModule : INotifyPropertyChanged
     {
-        public bool EnableSurfaceRunoff { get; set; }
+        private bool _enableSurfaceRunoff;
+        private bool _enableLongTimeStat;
+        private bool _enableRealTimeControl;
+        private bool _enableWaterQuality;
+        private bool _enableProcessDesc;
 
-        public bool EnableLongTimeStat { get; set; }
+        public event PropertyChangedEventHandler PropertyChanged;
 
-        public bool EnableRealTimeControl { get; set; }
+        public bool EnableSurfaceRunoff
+        {
+            get { return _enableSurfaceRunoff; }
+            set { Set(ref _enableSurfaceRunoff, value, nameof(EnableSurfaceRunoff)); }
+        }
 
-        public bool EnableWaterQuality { get; set; }
+        public bool EnableLongTimeStat
+        {
+            get { return _enableLongTimeStat; }
+            set { Set(ref _enableLongTimeStat, value, nameof(EnableLongTimeStat)); }
+        }
 
-        public bool EnableProcessDesc { get; set; }
+        public bool EnableRealTimeControl
+        {
+            get { return _enableRealTimeControl; }
+            set { Set(ref _enableRealTimeControl, value, nameof(EnableRealTimeControl)); }
+        }
+
+        public bool EnableWaterQuality
+        {
+            get { return _enableWaterQuality; }
+            set { Set(ref _enableWaterQuality, value, nameof(EnableWaterQuality)); }
+        }
+
+        public bool EnableProcessDesc
+        {
+            get { return _enableProcessDesc; }
+            set { Set(ref _enableProcessDesc, value, nameof(EnableProcessDesc)); }
+        }
+
+        private void Set(ref bool field, bool value, string name)
+        {
+            if (field == value)
+            {
+                return;
+            }
+
+            field = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        }
     }
 
-    /// <summary>Setup data held in memory by node key (e.g. "Modules" holds a ProjectSimulationModule).</summary>
+    /// <summary>Setup data held in memory by node key (e.g. "Modules" holds a ProjectSimulationModule); a change of a node's
+    /// property is published as "topic://Navigator/M1DSettingsUpdateEvent" on the root WorkItem.</summary>
     public class SetupDataAccessor : ISetupDataAccessor
     {
-        public Dictionary<string, object> Nodes { get; } = new Dictionary<string, object>();
+        public const string SettingsUpdateTopic = "topic://Navigator/M1DSettingsUpdateEvent";
+
+        private readonly Dictionary<string, object> _nodes = new Dictionary<string, object>();
+
+        public WorkItem RootWorkItem { get; set; }
+
+        public void SetBackNodeData(string nodeKey, object data)
+        {
+            object old;
+            if (_nodes.TryGetValue(nodeKey, out old) && old is INotifyPropertyChanged)
+            {
+                ((INotifyPropertyChanged)old).PropertyChanged -= OnNodeChanged;
+            }
+
+            _nodes[nodeKey] = data;
+            if (data is INotifyPropertyChanged)
+            {
+                ((INotifyPropertyChanged)data).PropertyChanged += OnNodeChanged;
+            }
+        }
 
         public object GetBackNodeData(string nodeKey)
         {
             object data;
-            return Nodes.TryGetValue(nodeKey, out data) ? data : null;
+            return _nodes.TryGetValue(nodeKey, out data) ? data : null;
+        }
+
+        private void OnNodeChanged(object sender, PropertyChangedEventArgs e)
+        {
+            RootWorkItem?.EventTopics[SettingsUpdateTopic].Fire(sender, e, null, PublicationScope.Global);
         }
     }
 }
