@@ -83,13 +83,14 @@ namespace LANNOLOR.Amelia.Infrastructure.Interface.Enum
         Refresh,
     }
 
-    /// <summary>Kinds of status codes (the StatusCodeTypeNo field of table m_StatusCode); int values, as controls take them.</summary>
-    public static class StatusCodeTypeEnum
+    /// <summary>Kinds of status codes (the StatusCodeTypeNo field of table m_StatusCode). The values are those the designers
+    /// give the combo boxes refreshed with each kind (node sub-model and station part type codes share type 3).</summary>
+    public enum StatusCodeTypeEnum
     {
-        public const int Node = 1;
-        public const int ProcessUnitType = 2;
-        public const int PartType = 3;
-        public const int MikeURBAN_Load = 4;
+        ProcessUnitType = 2,
+        Node = 3,
+        PartType = 3,
+        MikeURBAN_Load = 4,
     }
 }
 
