@@ -47,19 +47,19 @@ namespace LANNOLOR.Amelia.DataModule.Interface.EventArgs
         public List<DbTableAction> TableActionMuids { get; }
     }
 
-    /// <summary>Arguments of the "DbViewOperationNotification" topic: an operation on a table's view (e.g. a selection).</summary>
+    /// <summary>Arguments of the "DbViewOperationNotification" topic: an operation on rows of a table's view (e.g. a selection).</summary>
     public class DbViewOpEventArgs : System.EventArgs
     {
-        public DbViewOpEventArgs(string tableName, DbAction action, IEnumerable<string> muids)
+        public DbViewOpEventArgs(string tableName, DbViewOperation operation, IEnumerable<string> muids)
         {
             TableName = tableName;
-            Action = action;
+            Operation = operation;
             Muids = new List<string>(muids ?? new string[0]);
         }
 
         public string TableName { get; }
 
-        public DbAction Action { get; }
+        public DbViewOperation Operation { get; }
 
         public List<string> Muids { get; }
     }

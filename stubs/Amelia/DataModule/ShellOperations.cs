@@ -54,9 +54,9 @@ namespace LANNOLOR.Amelia.DataModule
         }
 
         /// <summary>Publishes "DbViewOperationNotification": an operation (e.g. a selection on the map) on rows of a table.</summary>
-        public void NotifyViewOperation(object sender, string tableName, DbAction action, IEnumerable<string> muids)
+        public void NotifyViewOperation(object sender, string tableName, DbViewOperation operation, IEnumerable<string> muids)
         {
-            FireTopic(ShellEventTopics.DbViewOperationNotification, sender, new DbViewOpEventArgs(tableName, action, muids));
+            FireTopic(ShellEventTopics.DbViewOperationNotification, sender, new DbViewOpEventArgs(tableName, operation, muids));
         }
 
         /// <summary>Reads the rows of a model file into the tables: publishes "DataBaseChanging", replaces the rows,

@@ -74,13 +74,13 @@ namespace LANNOLOR.Amelia.Infrastructure.Interface.Enum
         MODIFY = Modify,
     }
 
-    /// <summary>Why a view restores its data.</summary>
-    public enum InvokeReason
+    /// <summary>An operation on rows shown by a view, published to the other views and the map.</summary>
+    public enum DbViewOperation
     {
-        Normal,
-        Undo,
-        Redo,
-        Refresh,
+        Select,
+        SelectOnMap,
+        Locate,
+        IdOnly,
     }
 
     /// <summary>Kinds of status codes (the StatusCodeTypeNo field of table m_StatusCode). The values are those the designers
