@@ -1,0 +1,207 @@
+// Stand-in for the Amelia shell's project libraries (LANNOLOR.Amelia.ProjectNodeData*, LANNOLOR.Amelia.ProjectLoaderPFS*, LANNOLOR.LayoutIO; part of the host): the open project, its global options, module setup and per-item layout properties.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using LANNOLOR.Amelia.ProjectNodeData.ProjectCommon;
+using Microsoft.Practices.CompositeUI;
+using Microsoft.Practices.CompositeUI.EventBroker;
+using LANNOLOR.LayoutIO;
+
+namespace LANNOLOR.Amelia.ProjectNodeData.ProjectCommon
+{
+    /// <summary>The shell's global options.</summary>
+    public class AmeliaGlobalOptions
+    {
+        /// <summary>True: editors open one at a time in "SingleEditorsWorkspace"; false: as tabbed documents.</summary>
+        public bool SingleEditorStyle { get; set; }
+    }
+
+    /// <summary>The root node of the project tree.</summary>
+    public class ProjectRootNodeData
+    {
+        public AmeliaGlobalOptions GlobalOptions { get; set; } = new AmeliaGlobalOptions();
+    }
+}
+
+namespace LANNOLOR.Amelia.ProjectNodeData.Interface
+{
+    /// <summary>Reads the data behind the nodes of the project's setup tree.</summary>
+    public interface ISetupDataAccessor
+    {
+        object GetBackNodeData(string nodeKey);
+    }
+}
+
+namespace LANNOLOR.Amelia.ProjectNodeData.SetupCommon
+{
+    using LANNOLOR.Amelia.ProjectNodeData.Interface;
+
+    /// <summary>The simulation modules enabled in the project's setup; a change raises PropertyChanged.</summary>
+    public class ProjectSimulationModule : INotifyPropertyChanged
+    {
+        private bool _enableSurfaceRunoff;
+        private bool _enableLongTimeStat;
+        private bool _enableRealTimeControl;
+        private bool _enableWaterQuality;
+        private bool _enableProcessDesc;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public bool EnableSurfaceRunoff
+        {
+            get { return _enableSurfaceRunoff; }
+            set { Set(ref _enableSurfaceRunoff, value, nameof(EnableSurfaceRunoff)); }
+        }
+
+        public bool EnableLongTimeStat
+        {
+            get { return _enableLongTimeStat; }
+            set { Set(ref _enableLongTimeStat, value, nameof(EnableLongTimeStat)); }
+        }
+
+        public bool EnableRealTimeControl
+        {
+            get { return _enableRealTimeControl; }
+            set { Set(ref _enableRealTimeControl, value, nameof(EnableRealTimeControl)); }
+        }
+
+        public bool EnableWaterQuality
+        {
+            get { return _enableWaterQuality; }
+            set { Set(ref _enableWaterQuality, value, nameof(EnableWaterQuality)); }
+        }
+
+        public bool EnableProcessDesc
+        {
+            get { return _enableProcessDesc; }
+            set { Set(ref _enableProcessDesc, value, nameof(EnableProcessDesc)); }
+        }
+
+        private void Set(ref bool field, bool value, string name)
+        {
+            if (field == value)
+            {
+                return;
+            }
+
+            field = value;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        }
+    }
+
+    /// <summary>Setup data held in memory by node key (e.g. "Modules" holds a ProjectSimulationModule); a change of a node's
+    /// property is published as "topic://Navigator/M1DSettingsUpdateEvent" on the root WorkItem.</summary>
+    public class SetupDataAccessor : ISetupDataAccessor
+    {
+        public const string SettingsUpdateTopic = "topic://Navigator/M1DSettingsUpdateEvent";
+
+        private readonly Dictionary<string, object> _nodes = new Dictionary<string, object>();
+
+        public WorkItem RootWorkItem { get; set; }
+
+        public void SetBackNodeData(string nodeKey, object data)
+        {
+            object old;
+            if (_nodes.TryGetValue(nodeKey, out old) && old is INotifyPropertyChanged)
+            {
+                ((INotifyPropertyChanged)old).PropertyChanged -= OnNodeChanged;
+            }
+
+            _nodes[nodeKey] = data;
+            if (data is INotifyPropertyChanged)
+            {
+                ((INotifyPropertyChanged)data).PropertyChanged += OnNodeChanged;
+            }
+        }
+
+        public object GetBackNodeData(string nodeKey)
+        {
+            object data;
+            return _nodes.TryGetValue(nodeKey, out data) ? data : null;
+        }
+
+        private void OnNodeChanged(object sender, PropertyChangedEventArgs e)
+        {
+            RootWorkItem?.EventTopics[SettingsUpdateTopic].Fire(sender, e, null, PublicationScope.Global);
+        }
+    }
+}
+
+namespace LANNOLOR.Amelia.ProjectNodeData.UserDefinedColumnCommon
+{
+    /// <summary>A column the user added to a table, to be shown by that table's editors.</summary>
+    public class UserDefinedColumnData
+    {
+        public UserDefinedColumnData(string tableName, string columnName, string displayName, Type dataType)
+        {
+            TableName = tableName;
+            ColumnName = columnName;
+            DisplayName = displayName;
+            DataType = dataType;
+        }
+
+        public string TableName { get; }
+
+        public string ColumnName { get; }
+
+        public string DisplayName { get; }
+
+        public Type DataType { get; }
+    }
+}
+
+namespace LANNOLOR.Amelia.ProjectLoaderPFS.Interface.Service
+{
+    /// <summary>The open project file.</summary>
+    public interface IProjectFileOperations
+    {
+        string ProjectFilePath { get; }
+
+        ProjectRootNodeData ProjectRootNodeData { get; }
+
+        CommonLayoutManager LayoutManager { get; }
+    }
+
+    /// <summary>The open project, held in memory.</summary>
+    public class ProjectFileOperations : IProjectFileOperations
+    {
+        public string ProjectFilePath { get; set; }
+
+        public ProjectRootNodeData ProjectRootNodeData { get; set; } = new ProjectRootNodeData();
+
+        public CommonLayoutManager LayoutManager { get; set; } = new CommonLayoutManager();
+    }
+}
+
+namespace LANNOLOR.LayoutIO
+{
+    /// <summary>Layout properties stored per item (module) of the project, as (property, value) pairs.</summary>
+    public class CommonLayoutManager
+    {
+        private readonly Dictionary<string, Dictionary<string, object>> _items = new Dictionary<string, Dictionary<string, object>>();
+
+        public void AddItemPropertyValuePair(string item, string property, object value)
+        {
+            Dictionary<string, object> properties;
+            if (!_items.TryGetValue(item, out properties))
+            {
+                properties = new Dictionary<string, object>();
+                _items[item] = properties;
+            }
+
+            properties[property] = value;
+        }
+
+        /// <summary>The item's properties, or null when none were stored.</summary>
+        public Dictionary<string, object> ItemLayoutProperties(string item)
+        {
+            Dictionary<string, object> properties;
+            return _items.TryGetValue(item, out properties) ? properties : null;
+        }
+
+        public void Clear()
+        {
+            _items.Clear();
+        }
+    }
+}
