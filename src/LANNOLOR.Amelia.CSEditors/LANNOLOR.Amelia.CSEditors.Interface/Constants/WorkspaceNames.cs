@@ -1,0 +1,10 @@
+namespace LANNOLOR.Amelia.CSEditors.Interface.Constants
+{
+    /// <summary>
+    /// Workspace Names.
+    /// </summary>
+    public class WorkspaceNames
+    {
+
+    }
+}

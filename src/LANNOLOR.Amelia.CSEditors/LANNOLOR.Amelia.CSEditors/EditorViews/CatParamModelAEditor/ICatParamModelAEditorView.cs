@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelAEditor
+{
+    /// <summary>
+    /// Interface for <see cref="CatParamModelAEditorView"/>
+    /// </summary>
+    public interface ICatParamModelAEditorView
+    {
+    }
+}

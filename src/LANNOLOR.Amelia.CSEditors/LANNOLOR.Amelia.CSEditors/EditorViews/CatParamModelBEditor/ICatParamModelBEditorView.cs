@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelBEditor
+{
+    /// <summary>
+    /// Interface for <see cref="CatParamModelBEditorView"/>
+    /// </summary>
+    public interface ICatParamModelBEditorView
+    {
+    }
+}

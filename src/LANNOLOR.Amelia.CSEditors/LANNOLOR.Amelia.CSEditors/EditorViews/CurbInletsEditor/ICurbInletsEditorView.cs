@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.CurbInletsEditor
+{
+    /// <summary>
+    /// Interface for <see cref="CurbInletsEditorView"/>
+    /// </summary>
+    public interface ICurbInletsEditorView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.CyclicProfilesEditor
+{
+    /// <summary>
+    /// Interface for <see cref="CyclicProfilesEditorView"/>
+    /// </summary>
+    public interface ICyclicProfilesEditorView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.LIDUsageEditor
+{
+    /// <summary>
+    /// Interface for <see cref="LIDUsageEditorView"/>
+    /// </summary>
+    public interface ILIDUsageEditorView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.LinksEditor
+{
+    /// <summary>
+    /// Interface for <see cref="LinksEditorView"/>
+    /// </summary>
+    public interface ILinksEditorView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.NodesEditor
+{
+    /// <summary>
+    /// Interface for <see cref="NodesEditorView"/>
+    /// </summary>
+    public interface INodesEditorView
+    {
+    }
+}

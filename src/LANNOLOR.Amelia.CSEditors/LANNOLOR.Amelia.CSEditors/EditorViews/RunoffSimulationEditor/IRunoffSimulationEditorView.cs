@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.RunoffSimulationEditor
+{
+    /// <summary>
+    /// Interface for <see cref="RunoffSimulationEditorView"/>
+    /// </summary>
+    public interface IRunoffSimulationEditorView
+    {
+    }
+}

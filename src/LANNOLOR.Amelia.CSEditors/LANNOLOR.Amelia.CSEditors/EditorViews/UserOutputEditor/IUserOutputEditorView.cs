@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.UserOutputEditor
+{
+    /// <summary>
+    /// Interface for <see cref="UserOutputEditorView"/>
+    /// </summary>
+    public interface IUserOutputEditorView
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.ValvesEditor
+{
+    /// <summary>
+    /// Interface for <see cref="ValvesEditorView"/>
+    /// </summary>
+    public interface IValvesEditorView
+    {
+    }
+}
