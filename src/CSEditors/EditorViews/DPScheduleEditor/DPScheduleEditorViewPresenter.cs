@@ -1,0 +1,31 @@
+using System;
+
+using LANNOLOR.Amelia.DataModule.Interface.Services;
+using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
+using Microsoft.Practices.CompositeUI.SmartParts;
+
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.DPScheduleEditor
+{
+    /// <summary>
+    /// Presenter of <see cref="DPScheduleEditorView"/>: the calendars of the diurnal patterns (ms_DPSchedule).
+    /// </summary>
+    public class DPScheduleEditorViewPresenter : DBEditorPresenterBase<IDPScheduleEditorView>
+    {
+        protected override void OnViewSet()
+        {
+            if (DataProvider != null)
+                return;
+
+            DataTables = WorkItem.Services.Get<IDataTableContainer>(true);
+            MuTable = DataTables["ms_DPSchedule"];
+        }
+
+        internal ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)
+        {
+            ISmartPartInfo smartPartInfo = (ISmartPartInfo)Activator.CreateInstance(smartPartInfoType);
+            smartPartInfo.Title = MuTable.TableDisplayName;
+            smartPartInfo.Description = MuTable.Description;
+            return smartPartInfo;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.LTSRunM
+{
+    /// <summary>
+    /// Interface for <see cref="LTSRunMEditorView"/>
+    /// </summary>
+    public interface ILTSRunMEditorView
+    {
+    }
+}

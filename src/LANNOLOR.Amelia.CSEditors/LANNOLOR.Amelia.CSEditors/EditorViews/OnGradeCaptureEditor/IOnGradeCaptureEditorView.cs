@@ -1,0 +1,9 @@
+namespace LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor
+{
+    /// <summary>
+    /// Interface for <see cref="OnGradeCaptureEditorView"/>
+    /// </summary>
+    public interface IOnGradeCaptureEditorView
+    {
+    }
+}
