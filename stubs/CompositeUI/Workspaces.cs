@@ -92,7 +92,7 @@ namespace Microsoft.Practices.CompositeUI.WinForms
             get { return _smartParts.AsReadOnly(); }
         }
 
-        public object ActiveSmartPart { get; private set; }
+        public object ActiveSmartPart { get; protected set; }
 
         public void Show(object smartPart)
         {
@@ -101,17 +101,11 @@ namespace Microsoft.Practices.CompositeUI.WinForms
 
         public void Show(object smartPart, ISmartPartInfo smartPartInfo)
         {
-            var control = WorkspaceHelper.AsControl(smartPart);
+            WorkspaceHelper.AsControl(smartPart);
             if (!_smartParts.Contains(smartPart))
             {
-                var page = new TabPage { Tag = smartPart };
-                control.Dock = DockStyle.Fill;
-                control.Visible = true;
-                page.Controls.Add(control);
                 _smartParts.Add(smartPart);
-                _activating = true;
-                TabPages.Add(page);
-                _activating = false;
+                AttachPage(smartPart);
                 ApplySmartPartInfo(smartPart, WorkspaceHelper.InfoFor(smartPart, smartPartInfo));
             }
             else if (smartPartInfo != null)
@@ -121,7 +115,7 @@ namespace Microsoft.Practices.CompositeUI.WinForms
             Activate(smartPart);
         }
 
-        public void Activate(object smartPart)
+        public virtual void Activate(object smartPart)
         {
             var page = PageOf(smartPart);
             if (page == null)
@@ -129,11 +123,10 @@ namespace Microsoft.Practices.CompositeUI.WinForms
             _activating = true;
             SelectedTab = page;
             _activating = false;
-            ActiveSmartPart = smartPart;
-            SmartPartActivated?.Invoke(this, new WorkspaceEventArgs(smartPart));
+            OnSmartPartActivated(smartPart);
         }
 
-        public void ApplySmartPartInfo(object smartPart, ISmartPartInfo smartPartInfo)
+        public virtual void ApplySmartPartInfo(object smartPart, ISmartPartInfo smartPartInfo)
         {
             var page = PageOf(smartPart);
             if (page == null || smartPartInfo == null)
@@ -142,24 +135,65 @@ namespace Microsoft.Practices.CompositeUI.WinForms
             page.ToolTipText = smartPartInfo.Description ?? string.Empty;
         }
 
-        public void Close(object smartPart)
+        public virtual void Close(object smartPart)
         {
-            var page = PageOf(smartPart);
-            if (page == null)
-                return;
-            var args = new WorkspaceCancelEventArgs(smartPart);
-            SmartPartClosing?.Invoke(this, args);
-            if (args.Cancel)
+            if (PageOf(smartPart) == null || !OnSmartPartClosing(smartPart))
                 return;
             _smartParts.Remove(smartPart);
+            DetachPage(smartPart);
+            ActiveSmartPart = null;
+            if (SelectedTab != null)
+                Activate(SelectedTab.Tag);
+        }
+
+        /// <summary>Raises SmartPartClosing; false when a handler cancels.</summary>
+        protected bool OnSmartPartClosing(object smartPart)
+        {
+            var args = new WorkspaceCancelEventArgs(smartPart);
+            SmartPartClosing?.Invoke(this, args);
+            return !args.Cancel;
+        }
+
+        protected void OnSmartPartActivated(object smartPart)
+        {
+            ActiveSmartPart = smartPart;
+            SmartPartActivated?.Invoke(this, new WorkspaceEventArgs(smartPart));
+        }
+
+        /// <summary>Removes a smart part from the list without closing anything (its control stays as it is).</summary>
+        protected void Forget(object smartPart)
+        {
+            _smartParts.Remove(smartPart);
+        }
+
+        /// <summary>Puts the smart part's control into a new tab page (not selected).</summary>
+        protected TabPage AttachPage(object smartPart)
+        {
+            var control = (Control)smartPart;
+            var page = new TabPage { Tag = smartPart };
+            control.Dock = DockStyle.Fill;
+            control.Visible = true;
+            page.Controls.Add(control);
+            _activating = true;
+            TabPages.Add(page);
+            _activating = false;
+            return page;
+        }
+
+        /// <summary>Takes the smart part's control out of its tab page and removes the page.</summary>
+        protected void DetachPage(object smartPart)
+        {
+            var page = PageOf(smartPart);
             page.Controls.Remove((Control)smartPart);
             _activating = true;
             TabPages.Remove(page);
             _activating = false;
             page.Dispose();
-            ActiveSmartPart = null;
-            if (SelectedTab != null)
-                Activate(SelectedTab.Tag);
+        }
+
+        protected TabPage PageOf(object smartPart)
+        {
+            return TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == smartPart);
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
@@ -167,11 +201,6 @@ namespace Microsoft.Practices.CompositeUI.WinForms
             base.OnSelectedIndexChanged(e);
             if (!_activating && SelectedTab != null && SelectedTab.Tag != ActiveSmartPart)
                 Activate(SelectedTab.Tag);
-        }
-
-        private TabPage PageOf(object smartPart)
-        {
-            return TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == smartPart);
         }
     }
 
