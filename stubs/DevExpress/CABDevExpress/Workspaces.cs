@@ -1,25 +1,15 @@
 // Stand-in for CABDevExpress.Workspaces (the CAB extensions for DevExpress controls): a tabbed MDI workspace,
-// built on the CAB stand-in's TabWorkspace, whose documents can float in their own window and dock back.
+// built on the CAB stand-in's TabWorkspace, whose documents can float in their own window and dock back; smart parts
+// implementing the shell's ITabbedMdiViewr are told when they float and dock.
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraTabbedMdi;
+using LANNOLOR.Amelia.Infrastructure.Interface;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.CompositeUI.WinForms;
 
 namespace CABDevExpress.Workspaces
 {
-    /// <summary>Implemented by a smart part that wants to know when its document floats or docks.</summary>
-    public interface ITabbedMdiViewr
-    {
-        void BeginFloating(object sender, FloatingCancelEventArgs e);
-
-        void BeginDocking(object sender, FloatingCancelEventArgs e);
-
-        void EndFloating(object sender, FloatingEventArgs e);
-
-        void EndDocking(object sender, FloatingEventArgs e);
-    }
-
     /// <summary>Shows smart parts as tabbed documents; double-clicking a tab floats it, closing its window docks it.</summary>
     public class XtraTabbedMdiWorkspace : TabWorkspace
     {
