@@ -2,7 +2,8 @@
 // expressions of numbers, variables (typed Double or Boolean), arithmetic (+ - * / ^), comparisons
 // (< <= > >= == = != <>), logical operators (and or not, && || !), parentheses and function calls (built-in ones
 // and those of a user function factory), checks their types, reports syntax errors with their position, and
-// evaluates them with given variable values. Names with spaces or other characters may be written in [brackets].
+// evaluates them with given variable values. Variable names with spaces or other characters are read as declared,
+// or may be written in [brackets].
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -374,7 +375,7 @@ namespace LANNOLOR.Math.Expression
         {
             _text = text;
             _parser = parser;
-            _tokens = Tokenize(text);
+            _tokens = Tokenize(text, parser.Variables.Keys.Where(IsSpecialName).OrderByDescending(n => n.Length).ToList());
             UsedVariables = new List<string>();
         }
 
@@ -394,6 +395,7 @@ namespace LANNOLOR.Math.Expression
             public string Text;
             public int Position;
             public bool Bracketed;
+            public int Length;
         }
 
         private Token Current
@@ -403,7 +405,18 @@ namespace LANNOLOR.Math.Expression
 
         private static readonly string[] Symbols = { "<=", ">=", "==", "!=", "<>", "&&", "||", "<", ">", "=", "!", "+", "-", "*", "/", "^", "(", ")", "," };
 
-        private static List<Token> Tokenize(string text)
+        private static bool IsNameChar(char c)
+        {
+            return char.IsLetterOrDigit(c) || c == '_' || c == '.';
+        }
+
+        /// <summary>True for a variable name that the plain identifier rule would not read whole (e.g. with spaces or '-').</summary>
+        private static bool IsSpecialName(string name)
+        {
+            return name.Length > 0 && (!(char.IsLetter(name[0]) || name[0] == '_') || !name.All(IsNameChar));
+        }
+
+        private static List<Token> Tokenize(string text, List<string> specialNames)
         {
             var tokens = new List<Token>();
             int i = 0;
@@ -416,6 +429,14 @@ namespace LANNOLOR.Math.Expression
                     continue;
                 }
                 int start = i;
+                string special = specialNames.FirstOrDefault(n => string.CompareOrdinal(text, i, n, 0, n.Length) == 0 &&
+                                                                  (i + n.Length >= text.Length || !IsNameChar(text[i + n.Length]) || !IsNameChar(n[n.Length - 1])));
+                if (special != null)
+                {
+                    tokens.Add(new Token { Kind = Kind.Name, Text = special, Position = start, Bracketed = true, Length = special.Length });
+                    i += special.Length;
+                    continue;
+                }
                 if (char.IsDigit(c) || (c == '.' && i + 1 < text.Length && char.IsDigit(text[i + 1])))
                 {
                     while (i < text.Length && (char.IsDigit(text[i]) || text[i] == '.'))
@@ -438,16 +459,16 @@ namespace LANNOLOR.Math.Expression
                             }
                         }
                     }
-                    tokens.Add(new Token { Kind = Kind.Number, Text = text.Substring(start, i - start), Position = start });
+                    tokens.Add(new Token { Kind = Kind.Number, Text = text.Substring(start, i - start), Position = start, Length = i - start });
                     continue;
                 }
                 if (char.IsLetter(c) || c == '_')
                 {
-                    while (i < text.Length && (char.IsLetterOrDigit(text[i]) || text[i] == '_' || text[i] == '.'))
+                    while (i < text.Length && IsNameChar(text[i]))
                     {
                         i++;
                     }
-                    tokens.Add(new Token { Kind = Kind.Name, Text = text.Substring(start, i - start), Position = start });
+                    tokens.Add(new Token { Kind = Kind.Name, Text = text.Substring(start, i - start), Position = start, Length = i - start });
                     continue;
                 }
                 if (c == '[')
@@ -457,7 +478,7 @@ namespace LANNOLOR.Math.Expression
                     {
                         throw new ExpressionSyntaxException("Missing ']' after '['.", start, text.Length - start);
                     }
-                    tokens.Add(new Token { Kind = Kind.Name, Text = text.Substring(i + 1, close - i - 1), Position = start, Bracketed = true });
+                    tokens.Add(new Token { Kind = Kind.Name, Text = text.Substring(i + 1, close - i - 1), Position = start, Bracketed = true, Length = close + 1 - start });
                     i = close + 1;
                     continue;
                 }
@@ -466,7 +487,7 @@ namespace LANNOLOR.Math.Expression
                 {
                     throw new ExpressionSyntaxException("Unexpected character '" + c + "'.", start, 1);
                 }
-                tokens.Add(new Token { Kind = Kind.Symbol, Text = symbol, Position = start });
+                tokens.Add(new Token { Kind = Kind.Symbol, Text = symbol, Position = start, Length = symbol.Length });
                 i += symbol.Length;
             }
             tokens.Add(new Token { Kind = Kind.End, Text = string.Empty, Position = text.Length });
@@ -489,8 +510,7 @@ namespace LANNOLOR.Math.Expression
 
         private ExpressionSyntaxException Error(string message, Token token)
         {
-            int length = token.Kind == Kind.End ? 0 : System.Math.Max(1, token.Text.Length + (token.Bracketed ? 2 : 0));
-            return new ExpressionSyntaxException(message, token.Position, length);
+            return new ExpressionSyntaxException(message, token.Position, token.Length);
         }
 
         private bool IsWord(params string[] words)
