@@ -163,7 +163,8 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
 
         string UserUnitDescription { get; }
 
-        int Category { get; }
+        /// <summary>Display name of the column's category (tab page).</summary>
+        string Category { get; }
 
         Type DataType { get; }
     }
@@ -198,6 +199,11 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
 
     public interface IMSMLinkTable : IMUFromToNodesTable
     {
+        /// <summary>IDs of the functions (ms_Tab rows) of a regulation type (ms_Tab TypeNo, as text).</summary>
+        List<string> GetFunctionStrings(string regulationType);
+
+        /// <summary>A numeric field of a material (ms_Material row).</summary>
+        double? GetMaterialValue(string materialMuid, string field);
     }
 
     public interface IMSMNodeTable : IMUGeomTable

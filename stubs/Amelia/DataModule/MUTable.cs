@@ -487,7 +487,7 @@ namespace LANNOLOR.Amelia.DataModule
                 ColumnDefinition definition;
                 if (!_byName.TryGetValue(column.ColumnName, out definition))
                 {
-                    definition = new ColumnDefinition(column);
+                    definition = new ColumnDefinition(column, ColumnCategories);
                     _byName[column.ColumnName] = definition;
                 }
 
@@ -556,10 +556,12 @@ namespace LANNOLOR.Amelia.DataModule
     internal class ColumnDefinition : IColumnDefinition
     {
         private readonly DataColumn _column;
+        private readonly IReadOnlyList<string> _categories;
 
-        public ColumnDefinition(DataColumn column)
+        public ColumnDefinition(DataColumn column, IReadOnlyList<string> categories)
         {
             _column = column;
+            _categories = categories;
         }
 
         public string FieldName
@@ -582,12 +584,19 @@ namespace LANNOLOR.Amelia.DataModule
             get { return UserUnitDescription.Length == 0 ? Header : Header + " [" + UserUnitDescription + "]"; }
         }
 
-        public int Category
+        /// <summary>The column's "Category" property: a category index of the table (its name is returned) or a name; none: category 0.</summary>
+        public string Category
         {
             get
             {
-                int category;
-                return int.TryParse(MUTable.Property(_column.ExtendedProperties, "Category"), out category) ? category : 0;
+                var category = MUTable.Property(_column.ExtendedProperties, "Category");
+                int index;
+                if (category == null)
+                {
+                    return _categories[0];
+                }
+
+                return int.TryParse(category, NumberStyles.Integer, CultureInfo.InvariantCulture, out index) ? _categories[index] : category;
             }
         }
 

@@ -134,6 +134,18 @@ namespace LANNOLOR.Amelia.DataModule
             : base(table, container)
         {
         }
+
+        public List<string> GetFunctionStrings(string regulationType)
+        {
+            int type;
+            return int.TryParse(regulationType, NumberStyles.Integer, CultureInfo.InvariantCulture, out type) ? CurveIds(type) : new List<string>();
+        }
+
+        public double? GetMaterialValue(string materialMuid, string field)
+        {
+            var materials = Container["ms_Material"];
+            return materials == null ? null : materials.GetDouble(materialMuid, field);
+        }
     }
 
     public class MSMNodeTable : MUGeomTable, IMSMNodeTable

@@ -110,9 +110,13 @@ namespace LANNOLOR.Amelia.Infrastructure.Enum
 
 namespace LANNOLOR.Amelia.Infrastructure.Enums
 {
-    // src/ imports this namespace and calls nothing from it.
-    internal static class NamespaceMarker
+    /// <summary>Kind of model element a result quantity belongs to (field FeatureTypeNo of msm_ResultSelectionQuantity).</summary>
+    public enum LayoutItemFeatureType
     {
+        FeatureType_NodeQuantity = 0,
+        FeatureType_LinkQuantity = 1,
+        FeatureType_CatchmentQuantity = 2,
+        FeatureType_SystemQuantity = 3,
     }
 }
 
