@@ -65,11 +65,6 @@ namespace LANNOLOR.Amelia.DataModule
             get { return this; }
         }
 
-        string IDataSource.FileName
-        {
-            get { return ModelFile; }
-        }
-
         public IMUTable GetCSTable(string tableName)
         {
             return this[tableName];
@@ -86,9 +81,9 @@ namespace LANNOLOR.Amelia.DataModule
 
         public IAmlUndoRedoManager UndoRedoManager { get; }
 
-        public IEnumerable<IMUTable> Tables
+        public IEnumerable<MUTable> Tables
         {
-            get { return _tables.Values.Cast<IMUTable>(); }
+            get { return _tables.Values; }
         }
 
         public IMUTable this[string tableName]
@@ -98,11 +93,6 @@ namespace LANNOLOR.Amelia.DataModule
                 MUTable table;
                 return tableName != null && _tables.TryGetValue(tableName, out table) ? table : null;
             }
-        }
-
-        public bool InTransaction
-        {
-            get { return _transactionDepth > 0; }
         }
 
         public void BeginTransaction()
@@ -151,40 +141,6 @@ namespace LANNOLOR.Amelia.DataModule
                 {
                     result.Add(new KeyValuePair<int, string>(Convert.ToInt32(row["Value"]), Convert.ToString(row["Text"])));
                 }
-            }
-
-            return result.OrderBy(p => p.Key).ToList();
-        }
-
-        /// <summary>The status codes of a type from table "m_StatusCode" (MUID: the code's text, StatusCodeTypeNo: its type,
-        /// StatusCodeNo: the value stored in the fields that use it), as (value, text) pairs ordered by value.</summary>
-        internal List<KeyValuePair<int, string>> GetStatusCodes(int statusCodeType)
-        {
-            var result = new List<KeyValuePair<int, string>>();
-            var codes = DataSet.Tables["m_StatusCode"];
-            if (codes == null)
-            {
-                return result;
-            }
-
-            var hasNo = codes.Columns.Contains("StatusCodeNo");
-            var hasType = codes.Columns.Contains("StatusCodeTypeNo");
-            var position = 0;
-            foreach (DataRow row in codes.Rows)
-            {
-                if (row.RowState == DataRowState.Deleted)
-                {
-                    continue;
-                }
-
-                position++;
-                if (hasType && (row["StatusCodeTypeNo"] == DBNull.Value || Convert.ToInt32(row["StatusCodeTypeNo"]) != statusCodeType))
-                {
-                    continue;
-                }
-
-                var value = hasNo && row["StatusCodeNo"] != DBNull.Value ? Convert.ToInt32(row["StatusCodeNo"]) : position;
-                result.Add(new KeyValuePair<int, string>(value, Convert.ToString(row[MUTable.KeyField])));
             }
 
             return result.OrderBy(p => p.Key).ToList();
@@ -242,11 +198,6 @@ namespace LANNOLOR.Amelia.DataModule
         public AmlUndoRedoManager(DataTableContainer owner)
         {
             _owner = owner;
-        }
-
-        public bool InTransaction
-        {
-            get { return _open.Count > 0; }
         }
 
         public void BeginTransaction(IDataTableContainer container)

@@ -49,8 +49,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
     {
         IMUTable this[string tableName] { get; }
 
-        IEnumerable<IMUTable> Tables { get; }
-
         LANNOLOR.Amelia.DataModule.Interface.MUModelOption ActiveModel { get; }
 
         IAmlUndoRedoManager UndoRedoManager { get; }
@@ -72,16 +70,12 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
     /// <summary>The model database.</summary>
     public interface IDataSource
     {
-        string FileName { get; }
-
         IScenarioManager ScenarioManager { get; }
     }
 
     /// <summary>Groups changes to the tables into one undoable step.</summary>
     public interface IAmlUndoRedoManager
     {
-        bool InTransaction { get; }
-
         void BeginTransaction(IDataTableContainer container);
 
         void EndTransaction();
@@ -138,13 +132,9 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
     }
 
     /// <summary>The columns of a table with their display metadata.</summary>
-    public interface IColumnDefinitions : IEnumerable<IColumnDefinition>
+    public interface IColumnDefinitions
     {
         IColumnDefinition this[string fieldName] { get; }
-
-        IColumnDefinition this[int index] { get; }
-
-        int Count { get; }
 
         /// <summary>Display names of the table's column categories (tab pages).</summary>
         IReadOnlyList<string> ColumnCategories { get; }
@@ -155,8 +145,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
     /// <summary>One column with its display metadata.</summary>
     public interface IColumnDefinition
     {
-        string FieldName { get; }
-
         string Header { get; }
 
         string HeaderWithUnit { get; }
@@ -165,15 +153,11 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
 
         /// <summary>Display name of the column's category (tab page).</summary>
         string Category { get; }
-
-        Type DataType { get; }
     }
 
     /// <summary>One row's values as text, in column order.</summary>
     public interface IRowData
     {
-        string Muid { get; }
-
         string[] Data { get; }
     }
 

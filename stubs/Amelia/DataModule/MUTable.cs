@@ -190,7 +190,7 @@ namespace LANNOLOR.Amelia.DataModule
         public IRowData GetRow(string muid)
         {
             var row = FindRow(muid);
-            return row == null ? null : new RowData(muid, row.ItemArray.Select(Text).ToArray());
+            return row == null ? null : new RowData(row.ItemArray.Select(Text).ToArray());
         }
 
         public object GetValue(string muid, string field)
@@ -443,13 +443,10 @@ namespace LANNOLOR.Amelia.DataModule
     /// <summary>One row's values as text.</summary>
     internal class RowData : IRowData
     {
-        public RowData(string muid, string[] data)
+        public RowData(string[] data)
         {
-            Muid = muid;
             Data = data;
         }
-
-        public string Muid { get; }
 
         public string[] Data { get; }
     }
@@ -468,11 +465,6 @@ namespace LANNOLOR.Amelia.DataModule
         }
 
         public IReadOnlyList<string> ColumnCategories { get; }
-
-        public int Count
-        {
-            get { return _table.Table.Columns.Count; }
-        }
 
         public IColumnDefinition this[string fieldName]
         {
@@ -495,28 +487,11 @@ namespace LANNOLOR.Amelia.DataModule
             }
         }
 
-        public IColumnDefinition this[int index]
-        {
-            get { return this[_table.Table.Columns[index].ColumnName]; }
-        }
-
         public int GetIndex(string fieldName)
         {
             return _table.Table.Columns.IndexOf(fieldName);
         }
 
-        public IEnumerator<IColumnDefinition> GetEnumerator()
-        {
-            for (int i = 0; i < Count; i++)
-            {
-                yield return this[i];
-            }
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
-        }
     }
 
     /// <summary>Display names of a table's column categories; a category the schema does not name shows the table's name and its number.</summary>
@@ -564,11 +539,6 @@ namespace LANNOLOR.Amelia.DataModule
             _categories = categories;
         }
 
-        public string FieldName
-        {
-            get { return _column.ColumnName; }
-        }
-
         public string Header
         {
             get { return string.IsNullOrEmpty(_column.Caption) ? _column.ColumnName : _column.Caption; }
@@ -598,11 +568,6 @@ namespace LANNOLOR.Amelia.DataModule
 
                 return int.TryParse(category, NumberStyles.Integer, CultureInfo.InvariantCulture, out index) ? _categories[index] : category;
             }
-        }
-
-        public Type DataType
-        {
-            get { return _column.DataType; }
         }
     }
 }

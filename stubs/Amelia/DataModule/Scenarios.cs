@@ -35,10 +35,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
 
         IScenario GetScenario(string name);
 
-        IScenario AddScenario(string name, IScenario copyFrom);
-
-        bool DeleteScenario(IScenario scenario);
-
         bool ActivateScenario(IScenario scenario);
 
         void RenameScenario(IScenario scenario, string newName);

@@ -49,7 +49,7 @@ namespace LANNOLOR.Amelia.DataModule
             }
 
             FireTopic(ShellEventTopics.DataTablesValidationUpdated, this, new EventArgs<List<TableValidationInfo>>(result));
-            FireTopic(ShellEventTopics.DataTablesValidationCompleted, this, new EventArgs<IEnumerable<IMUTable>>(Tables.ToList()));
+            FireTopic(ShellEventTopics.DataTablesValidationCompleted, this, new EventArgs<IEnumerable<IMUTable>>(Tables.Cast<IMUTable>().ToList()));
             return result;
         }
 

@@ -358,7 +358,7 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>The code type the status code editor shows (-1: all); new codes get this type.</summary>
+        /// <summary>The code type the status code editor shows (-1: all); a new code gets this type and the next free Code.</summary>
         public int StatusCodeType { get; set; } = -1;
 
         public override bool InsertByCommand(ref string muid, List<Point2D> geometry, Dictionary<string, object> values, object sender = null, bool notify = true, bool select = false)
@@ -369,10 +369,10 @@ namespace LANNOLOR.Amelia.DataModule
                 values["StatusCodeTypeNo"] = StatusCodeType;
             }
 
-            if (Table.Columns.Contains("StatusCodeNo") && (values == null || !values.ContainsKey("StatusCodeNo")))
+            if (Table.Columns.Contains("Code") && Table.Columns["Code"].DataType != typeof(string) && (values == null || !values.ContainsKey("Code")))
             {
                 values = values == null ? new Dictionary<string, object>() : new Dictionary<string, object>(values);
-                values["StatusCodeNo"] = LiveRows.Select(r => r["StatusCodeNo"] == DBNull.Value ? 0 : Convert.ToInt32(r["StatusCodeNo"])).DefaultIfEmpty(0).Max() + 1;
+                values["Code"] = LiveRows.Select(r => r["Code"] == DBNull.Value ? 0 : Convert.ToInt32(r["Code"])).DefaultIfEmpty(0).Max() + 1;
             }
 
             return base.InsertByCommand(ref muid, geometry, values, sender, notify, select);
