@@ -190,7 +190,7 @@ namespace LANNOLOR.Amelia.DataModule
         public IRowData GetRow(string muid)
         {
             var row = FindRow(muid);
-            return row == null ? null : new RowData(muid, row.ItemArray.Select(Text).ToArray());
+            return row == null ? null : new RowData(row.ItemArray.Select(Text).ToArray());
         }
 
         public object GetValue(string muid, string field)
@@ -443,13 +443,10 @@ namespace LANNOLOR.Amelia.DataModule
     /// <summary>One row's values as text.</summary>
     internal class RowData : IRowData
     {
-        public RowData(string muid, string[] data)
+        public RowData(string[] data)
         {
-            Muid = muid;
             Data = data;
         }
-
-        public string Muid { get; }
 
         public string[] Data { get; }
     }
@@ -469,11 +466,6 @@ namespace LANNOLOR.Amelia.DataModule
 
         public IReadOnlyList<string> ColumnCategories { get; }
 
-        public int Count
-        {
-            get { return _table.Table.Columns.Count; }
-        }
-
         public IColumnDefinition this[string fieldName]
         {
             get
@@ -487,7 +479,7 @@ namespace LANNOLOR.Amelia.DataModule
                 ColumnDefinition definition;
                 if (!_byName.TryGetValue(column.ColumnName, out definition))
                 {
-                    definition = new ColumnDefinition(column);
+                    definition = new ColumnDefinition(column, ColumnCategories);
                     _byName[column.ColumnName] = definition;
                 }
 
@@ -495,28 +487,11 @@ namespace LANNOLOR.Amelia.DataModule
             }
         }
 
-        public IColumnDefinition this[int index]
-        {
-            get { return this[_table.Table.Columns[index].ColumnName]; }
-        }
-
         public int GetIndex(string fieldName)
         {
             return _table.Table.Columns.IndexOf(fieldName);
         }
 
-        public IEnumerator<IColumnDefinition> GetEnumerator()
-        {
-            for (int i = 0; i < Count; i++)
-            {
-                yield return this[i];
-            }
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
-        }
     }
 
     /// <summary>Display names of a table's column categories; a category the schema does not name shows the table's name and its number.</summary>
@@ -556,15 +531,12 @@ namespace LANNOLOR.Amelia.DataModule
     internal class ColumnDefinition : IColumnDefinition
     {
         private readonly DataColumn _column;
+        private readonly IReadOnlyList<string> _categories;
 
-        public ColumnDefinition(DataColumn column)
+        public ColumnDefinition(DataColumn column, IReadOnlyList<string> categories)
         {
             _column = column;
-        }
-
-        public string FieldName
-        {
-            get { return _column.ColumnName; }
+            _categories = categories;
         }
 
         public string Header
@@ -582,18 +554,20 @@ namespace LANNOLOR.Amelia.DataModule
             get { return UserUnitDescription.Length == 0 ? Header : Header + " [" + UserUnitDescription + "]"; }
         }
 
-        public int Category
+        /// <summary>The column's "Category" property: a category index of the table (its name is returned) or a name; none: category 0.</summary>
+        public string Category
         {
             get
             {
-                int category;
-                return int.TryParse(MUTable.Property(_column.ExtendedProperties, "Category"), out category) ? category : 0;
-            }
-        }
+                var category = MUTable.Property(_column.ExtendedProperties, "Category");
+                int index;
+                if (category == null)
+                {
+                    return _categories[0];
+                }
 
-        public Type DataType
-        {
-            get { return _column.DataType; }
+                return int.TryParse(category, NumberStyles.Integer, CultureInfo.InvariantCulture, out index) ? _categories[index] : category;
+            }
         }
     }
 }
