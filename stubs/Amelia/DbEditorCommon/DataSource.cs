@@ -1,0 +1,271 @@
+// Stand-in for the Amelia shell's editor framework (LANNOLOR.Amelia.DbEditorCommon.DataSource): the rows an editor's grid shows, read from the data module's tables.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using LANNOLOR.Amelia.DataModule;
+using LANNOLOR.Amelia.DataModule.Interface.Services;
+using LANNOLOR.Amelia.Infrastructure.Interface.Enum;
+
+namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
+{
+    /// <summary>A named value of a choice list (Name shown, Value stored).</summary>
+    public class Choice
+    {
+        public Choice(string name, string value)
+        {
+            Name = name;
+            Value = value;
+        }
+
+        public string Name { get; set; }
+        public string Value { get; set; }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+
+    /// <summary>The rows of one table that an editor shows (optionally filtered by a field and sorted).</summary>
+    public class EditorDataProvider
+    {
+        private readonly List<DataRow> _rows = new List<DataRow>();
+
+        public EditorDataProvider(object view, IDataTableContainer muTables, IMUTable muTable)
+            : this(view, muTables, muTable, false, null, null)
+        {
+        }
+
+        public EditorDataProvider(object view, IDataTableContainer muTables, IMUTable muTable, bool isSubGrid, string filterField, string sortField)
+        {
+            View = view;
+            MuTables = muTables;
+            MuTable = muTable;
+            IsSubGrid = isSubGrid;
+            ExternalFilterField = filterField;
+            SortField = sortField;
+            ReloadMuids();
+        }
+
+        public object View { get; set; }
+        public IDataTableContainer MuTables { get; private set; }
+        public IMUTable MuTable { get; private set; }
+        public bool IsSubGrid { get; private set; }
+
+        /// <summary>Field whose value must equal ExternalFilter for a row to be shown (a sub grid filters by its master's MUID).</summary>
+        public string ExternalFilterField { get; set; }
+        public string ExternalFilter { get; set; }
+        public string SortField { get; set; }
+
+        /// <summary>Grid filters: rows whose TypeFilterField equals TypeFilterValue, rows among OnlyMuids, rows with errors.</summary>
+        internal string TypeFilterField { get; set; }
+        internal string TypeFilterValue { get; set; }
+        internal HashSet<string> OnlyMuids { get; set; }
+        internal bool OnlyErrors { get; set; }
+
+        public string TableName
+        {
+            get { return MuTable != null ? MuTable.TableName : null; }
+        }
+
+        /// <summary>The System.Data table behind the MU table.</summary>
+        public DataTable Table
+        {
+            get
+            {
+                var t = MuTable as MUTable;
+                return t != null ? t.Table : null;
+            }
+        }
+
+        public int Count
+        {
+            get { return _rows.Count; }
+        }
+
+        public void ReloadMuids()
+        {
+            _rows.Clear();
+            var table = Table;
+            if (table == null)
+                return;
+            IEnumerable<DataRow> rows = table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r.RowState != DataRowState.Detached);
+            if (!string.IsNullOrEmpty(ExternalFilterField) && table.Columns.Contains(ExternalFilterField))
+            {
+                if (IsSubGrid && ExternalFilter == null)
+                    rows = Enumerable.Empty<DataRow>();
+                else if (ExternalFilter != null)
+                    rows = rows.Where(r => string.Equals(ToText(r[ExternalFilterField]), ExternalFilter, StringComparison.Ordinal));
+            }
+            if (!string.IsNullOrEmpty(TypeFilterField) && TypeFilterValue != null && table.Columns.Contains(TypeFilterField))
+                rows = rows.Where(r => ToText(r[TypeFilterField]) == TypeFilterValue);
+            if (OnlyMuids != null)
+                rows = rows.Where(r => OnlyMuids.Contains(ToText(r["MUID"])));
+            if (OnlyErrors)
+                rows = rows.Where(r => r.HasErrors);
+            if (!string.IsNullOrEmpty(SortField) && table.Columns.Contains(SortField))
+                rows = rows.OrderBy(r => r[SortField] == DBNull.Value ? null : r[SortField], Comparer<object>.Create(CompareValues));
+            _rows.AddRange(rows);
+        }
+
+        private static int CompareValues(object a, object b)
+        {
+            if (a == null || b == null)
+                return a == null ? (b == null ? 0 : -1) : 1;
+            var ca = a as IComparable;
+            if (ca != null && a.GetType() == b.GetType())
+                return ca.CompareTo(b);
+            return string.CompareOrdinal(Convert.ToString(a, CultureInfo.InvariantCulture), Convert.ToString(b, CultureInfo.InvariantCulture));
+        }
+
+        public DataRow GetDataRow(int index)
+        {
+            if (index < 0 || index >= _rows.Count)
+                return null;
+            var row = _rows[index];
+            return row.RowState == DataRowState.Deleted || row.RowState == DataRowState.Detached ? null : row;
+        }
+
+        public string GetMuid(int index)
+        {
+            var row = GetDataRow(index);
+            return row == null ? null : ToText(row["MUID"]);
+        }
+
+        public List<string> GetMuids()
+        {
+            var list = new List<string>();
+            for (int i = 0; i < _rows.Count; i++)
+                list.Add(GetMuid(i));
+            return list;
+        }
+
+        public int GetIndexOf(string muid)
+        {
+            if (muid == null)
+                return -1;
+            for (int i = 0; i < _rows.Count; i++)
+            {
+                if (GetMuid(i) == muid)
+                    return i;
+            }
+            return -1;
+        }
+
+        /// <summary>Writes a value (converted to the column's type) through the data module.</summary>
+        public void SetRawValue(string muid, string field, object value)
+        {
+            if (MuTable == null || muid == null)
+                return;
+            MuTable.SetValueByCommand(muid, field, ConvertToColumn(field, value), View);
+        }
+
+        /// <summary>Converts a shown value to the type of a column of this table; throws FormatException when it does not fit.</summary>
+        public object ConvertToColumn(string field, object value)
+        {
+            var table = Table;
+            if (table == null || !table.Columns.Contains(field))
+                return value;
+            return ConvertTo(table.Columns[field].DataType, value);
+        }
+
+        internal static object ConvertTo(Type type, object value)
+        {
+            if (value == null || value == DBNull.Value)
+                return DBNull.Value;
+            var s = value as string;
+            if (s != null)
+            {
+                if (s.Trim().Length == 0)
+                    return type == typeof(string) ? (object)s : DBNull.Value;
+                if (type == typeof(string))
+                    return s;
+                if (type == typeof(bool))
+                    return s == "1" || string.Equals(s, "true", StringComparison.OrdinalIgnoreCase);
+                if (type == typeof(DateTime))
+                    return DateTime.Parse(s, CultureInfo.CurrentCulture);
+                double d;
+                if (!double.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out d)
+                    && !double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out d))
+                    throw new FormatException(string.Format("'{0}' is not a number.", s));
+                return Convert.ChangeType(d, type, CultureInfo.InvariantCulture);
+            }
+            if (type.IsInstanceOfType(value))
+                return value;
+            if (type == typeof(string))
+                return Convert.ToString(value, CultureInfo.InvariantCulture);
+            return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+        }
+
+        internal static string ToText(object value)
+        {
+            if (value == null || value == DBNull.Value)
+                return null;
+            if (value is double || value is float || value is decimal)
+                return Convert.ToString(value, CultureInfo.CurrentCulture);
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The choices (text, value) of a field's domain, read from the model's m_Domain table.</summary>
+        public List<Choice> GetDomainFieldStrings(string tableName, string fieldName, string filter = null)
+        {
+            return Domains.Get(MuTables, tableName, fieldName, filter);
+        }
+
+        /// <summary>The status codes of a type, read from the model's m_StatusCode table.</summary>
+        public List<Choice> GetStatusCodeStrings(StatusCodeTypeEnum type)
+        {
+            return Domains.GetStatusCodes(MuTables, Convert.ToInt32(type));
+        }
+    }
+
+    /// <summary>Reads domains (m_Domain: TableName, FieldName, Value, Text) and status codes (m_StatusCode) of the model.</summary>
+    internal static class Domains
+    {
+        internal static DataSet DataSetOf(IDataTableContainer tables)
+        {
+            var c = tables as DataTableContainer;
+            return c != null ? c.DataSet : null;
+        }
+
+        internal static List<Choice> Get(IDataTableContainer tables, string tableName, string fieldName, string filterValue = null)
+        {
+            var list = new List<Choice>();
+            var ds = DataSetOf(tables);
+            if (ds == null || !ds.Tables.Contains("m_Domain") || tableName == null || fieldName == null)
+                return list;
+            var rows = ds.Tables["m_Domain"].Rows.Cast<DataRow>()
+                .Where(r => r.RowState != DataRowState.Deleted
+                            && string.Equals(Convert.ToString(r["TableName"]), tableName, StringComparison.OrdinalIgnoreCase)
+                            && string.Equals(Convert.ToString(r["FieldName"]), fieldName, StringComparison.OrdinalIgnoreCase)
+                            && (filterValue == null || !r.Table.Columns.Contains("Filter") || r["Filter"] == DBNull.Value
+                                || Convert.ToString(r["Filter"]) == string.Empty || Convert.ToString(r["Filter"]) == filterValue))
+                .OrderBy(r => Convert.ToInt32(r["Value"], CultureInfo.InvariantCulture));
+            foreach (var r in rows)
+                list.Add(new Choice(Convert.ToString(r["Text"]), Convert.ToString(r["Value"], CultureInfo.InvariantCulture)));
+            return list;
+        }
+
+        internal static List<Choice> GetStatusCodes(IDataTableContainer tables, int typeNo)
+        {
+            var list = new List<Choice>();
+            var ds = DataSetOf(tables);
+            if (ds == null || !ds.Tables.Contains("m_StatusCode"))
+                return list;
+            var t = ds.Tables["m_StatusCode"];
+            string valueColumn = t.Columns.Contains("Code") ? "Code" : "MUID";
+            foreach (DataRow r in t.Rows)
+            {
+                if (r.RowState == DataRowState.Deleted)
+                    continue;
+                if (t.Columns.Contains("StatusCodeTypeNo") && r["StatusCodeTypeNo"] != DBNull.Value
+                    && Convert.ToInt32(r["StatusCodeTypeNo"], CultureInfo.InvariantCulture) != typeNo)
+                    continue;
+                list.Add(new Choice(Convert.ToString(r["MUID"]), Convert.ToString(r[valueColumn], CultureInfo.InvariantCulture)));
+            }
+            return list;
+        }
+    }
+}

@@ -1,0 +1,574 @@
+// Stand-in for the Amelia shell's editor framework (LANNOLOR.Amelia.DbEditorCommon.EditorControls): input controls bound to a field (Table, BindTableField) of the editor's current row, built on System.Windows.Forms.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using LANNOLOR.Amelia.DataModule.Interface.Services;
+using LANNOLOR.Amelia.DbEditorCommon.DataBinding;
+using LANNOLOR.Amelia.DbEditorCommon.DataSource;
+using LANNOLOR.Amelia.DbEditorCommon.Interface;
+
+namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
+{
+    /// <summary>A text box bound to a field; an edit is written when the box is left or Enter is pressed.</summary>
+    public class EditorTextBox : TextBox, IEditorCommonCtrl
+    {
+        private string _shown = string.Empty;
+        private EditorDbGrid _dbGrid;
+        private GridBindingOwner _gridOwner;
+
+        public string Table { get; set; }
+        public string BindTableField { get; set; }
+        public string DependentMuid { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public EditorDbGrid DbGrid
+        {
+            get { return _dbGrid; }
+            set
+            {
+                if (_gridOwner != null)
+                    _gridOwner.Detach();
+                _dbGrid = value;
+                _gridOwner = value == null ? null : new GridBindingOwner(value, this);
+                if (_gridOwner != null)
+                    BindingOwner = _gridOwner;
+            }
+        }
+
+        /// <summary>The unit item of the value (engine unit system), kept for display.</summary>
+        [Browsable(false)]
+        public object EumType { get; private set; }
+
+        internal IBindingOwner BindingOwner { get; set; }
+        internal bool Showing { get; private set; }
+
+        public void ShowValue(object value)
+        {
+            Showing = true;
+            try
+            {
+                Text = EditorDataProvider.ToText(value) ?? string.Empty;
+                _shown = Text;
+            }
+            finally
+            {
+                Showing = false;
+            }
+        }
+
+        /// <summary>Sets the text and writes it to the bound field.</summary>
+        public void SetValueCascaded(object value)
+        {
+            Text = value is string ? (string)value : EditorDataProvider.ToText(value) ?? string.Empty;
+            Commit();
+        }
+
+        public void SetVisibility(bool visible)
+        {
+            Visible = visible;
+        }
+
+        public void SetEUMType(object eumItem)
+        {
+            EumType = eumItem;
+        }
+
+        /// <summary>The row whose type decides the unit of the value, kept for display.</summary>
+        [Browsable(false)]
+        public string DynamicEumMuid { get; private set; }
+
+        public void UpdateDynamicEumType(string muid)
+        {
+            DynamicEumMuid = muid;
+        }
+
+        protected override void OnValidated(EventArgs e)
+        {
+            base.OnValidated(e);
+            Commit();
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && !Multiline)
+                Commit();
+            base.OnKeyDown(e);
+        }
+
+        internal void Commit()
+        {
+            if (Showing || Text == _shown || ReadOnly)
+                return;
+            _shown = Text;
+            if (BindingOwner != null)
+                BindingOwner.WriteControlValue(this, Text);
+        }
+    }
+
+    /// <summary>A text box bound to a coordinate field (GeomX, GeomY).</summary>
+    public class EditorPointTextBox : EditorTextBox
+    {
+    }
+
+    /// <summary>A combo box bound to a field: it lists the field's domain unless the view gives it a data source; a choice by the user is written.</summary>
+    public class EditorComboBox : ComboBox, IEditorCommonCtrl
+    {
+        private EditorDbGrid _dbGrid;
+        private GridBindingOwner _gridOwner;
+
+        public string Table { get; set; }
+        public string BindTableField { get; set; }
+        public string DependentMuid { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public EditorDbGrid DbGrid
+        {
+            get { return _dbGrid; }
+            set
+            {
+                if (_gridOwner != null)
+                    _gridOwner.Detach();
+                _dbGrid = value;
+                _gridOwner = value == null ? null : new GridBindingOwner(value, this);
+                if (_gridOwner != null)
+                    BindingOwner = _gridOwner;
+            }
+        }
+
+        internal IBindingOwner BindingOwner { get; set; }
+        internal IDataTableContainer Tables { get; set; }
+        internal bool Showing { get; private set; }
+
+        /// <summary>The value of the chosen item: a choice's value, the value member, or the item's text.</summary>
+        [Browsable(false)]
+        public object CurrentValue
+        {
+            get
+            {
+                var item = SelectedItem;
+                if (item == null)
+                    return null;
+                var choice = item as Choice;
+                if (choice != null)
+                    return choice.Value;
+                if (!string.IsNullOrEmpty(ValueMember) && SelectedValue != null)
+                    return SelectedValue;
+                return item.ToString();
+            }
+        }
+
+        public void ShowValue(object value)
+        {
+            Showing = true;
+            try
+            {
+                SelectValue(EditorDataProvider.ToText(value));
+            }
+            finally
+            {
+                Showing = false;
+            }
+        }
+
+        private void SelectValue(string value)
+        {
+            if (value != null)
+            {
+                for (int i = 0; i < Items.Count; i++)
+                {
+                    var item = Items[i];
+                    var choice = item as Choice;
+                    string v = choice != null ? choice.Value : item == null ? null : Convert.ToString(GetItemValue(item));
+                    if (v == value)
+                    {
+                        SelectedIndex = i;
+                        return;
+                    }
+                }
+            }
+            SelectedIndex = -1;
+        }
+
+        private object GetItemValue(object item)
+        {
+            if (string.IsNullOrEmpty(ValueMember))
+                return item;
+            var prop = TypeDescriptor.GetProperties(item)[ValueMember];
+            return prop == null ? item : prop.GetValue(item);
+        }
+
+        /// <summary>Shows the bound field of a row.</summary>
+        public void SetCombboxValue(DataRow row)
+        {
+            ShowValue(FieldBinding.Read(row, BindTableField));
+        }
+
+        /// <summary>Chooses the item at an index and writes its value.</summary>
+        public void SetValueCascaded(int index)
+        {
+            SelectedIndex = index < Items.Count ? index : -1;
+            Commit();
+        }
+
+        /// <summary>Chooses the item with a value and writes it.</summary>
+        public void SetValueCascaded(object value)
+        {
+            SelectValue(EditorDataProvider.ToText(value));
+            Commit();
+        }
+
+        /// <summary>Lists the field's domain, keeping only the entries whose Filter (m_Domain column, when present) is empty or equals filterValue.</summary>
+        public void SetDomainEnumDataSource(string filterValue)
+        {
+            var choices = Domains.Get(Tables, Table, BindTableField, filterValue);
+            SetChoices(choices);
+        }
+
+        /// <summary>Lists the given choices (name shown, value stored).</summary>
+        public void SetComboBoxDataSource(IList choices)
+        {
+            SetChoices(choices);
+        }
+
+        internal void SetChoices(IList choices)
+        {
+            var keep = CurrentValue;
+            Showing = true;
+            try
+            {
+                DataSource = null;
+                DisplayMember = "Name";
+                ValueMember = "Value";
+                DataSource = choices;
+                SelectValue(EditorDataProvider.ToText(keep));
+            }
+            finally
+            {
+                Showing = false;
+            }
+        }
+
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            base.OnSelectionChangeCommitted(e);
+            Commit();
+        }
+
+        internal void Commit()
+        {
+            if (Showing || BindingOwner == null)
+                return;
+            BindingOwner.WriteControlValue(this, CurrentValue);
+        }
+    }
+
+    /// <summary>A combo box listing the status codes (m_StatusCode) of one status code type.</summary>
+    public class EditorStatusCodeComboBox : EditorComboBox
+    {
+        private object _statusCodeType;
+
+        /// <summary>The status code type (a number or a StatusCodeTypeEnum value).</summary>
+        public object StatusCodeType
+        {
+            get { return _statusCodeType; }
+            set
+            {
+                _statusCodeType = value;
+                LoadCodes();
+            }
+        }
+
+        internal void LoadCodes()
+        {
+            if (Tables == null || _statusCodeType == null)
+                return;
+            SetChoices(Domains.GetStatusCodes(Tables, Convert.ToInt32(_statusCodeType)));
+        }
+    }
+
+    /// <summary>A check box bound to a field: checked when the field holds CheckValue; it writes CheckValue or UnCheckValue.</summary>
+    public class EditorCheckBox : CheckBox, IEditorCommonCtrl
+    {
+        private EditorDbGrid _dbGrid;
+        private GridBindingOwner _gridOwner;
+        private Control _valueCtrl;
+
+        public EditorCheckBox()
+        {
+            CheckValue = "1";
+            UnCheckValue = "0";
+        }
+
+        public string Table { get; set; }
+        public string BindTableField { get; set; }
+        public string DependentMuid { get; set; }
+        public string CheckValue { get; set; }
+        public string UnCheckValue { get; set; }
+
+        /// <summary>When true, the check box is checked while ValueCtrl shows a value (and checking is not written itself).</summary>
+        public bool CtrlBindToCheck { get; set; }
+
+        /// <summary>A control enabled only while the box is checked.</summary>
+        public Control ValueCtrl
+        {
+            get { return _valueCtrl; }
+            set
+            {
+                _valueCtrl = value;
+                UpdateValueCtrl();
+            }
+        }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public EditorDbGrid DbGrid
+        {
+            get { return _dbGrid; }
+            set
+            {
+                if (_gridOwner != null)
+                    _gridOwner.Detach();
+                _dbGrid = value;
+                _gridOwner = value == null ? null : new GridBindingOwner(value, this);
+                if (_gridOwner != null)
+                    BindingOwner = _gridOwner;
+            }
+        }
+
+        internal IBindingOwner BindingOwner { get; set; }
+        internal bool Showing { get; private set; }
+
+        public void ShowValue(object value)
+        {
+            Showing = true;
+            try
+            {
+                if (CtrlBindToCheck && _valueCtrl != null)
+                    Checked = !string.IsNullOrEmpty(_valueCtrl.Text);
+                else
+                    Checked = EditorDataProvider.ToText(value) == CheckValue;
+            }
+            finally
+            {
+                Showing = false;
+            }
+        }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            UpdateValueCtrl();
+            base.OnCheckedChanged(e);
+            if (!Showing && !CtrlBindToCheck && BindingOwner != null)
+                BindingOwner.WriteControlValue(this, Checked ? CheckValue : UnCheckValue);
+        }
+
+        private void UpdateValueCtrl()
+        {
+            if (_valueCtrl != null)
+                _valueCtrl.Enabled = Checked;
+        }
+    }
+
+    /// <summary>A radio button bound to a field: checked when the field holds CheckValue; checking it writes CheckValue.</summary>
+    public class EditorRadioButton : RadioButton, IEditorCommonCtrl
+    {
+        private EditorDbGrid _dbGrid;
+        private GridBindingOwner _gridOwner;
+
+        public string Table { get; set; }
+        public string BindTableField { get; set; }
+        public string DependentMuid { get; set; }
+        public string CheckValue { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public EditorDbGrid DbGrid
+        {
+            get { return _dbGrid; }
+            set
+            {
+                if (_gridOwner != null)
+                    _gridOwner.Detach();
+                _dbGrid = value;
+                _gridOwner = value == null ? null : new GridBindingOwner(value, this);
+                if (_gridOwner != null)
+                    BindingOwner = _gridOwner;
+            }
+        }
+
+        internal IBindingOwner BindingOwner { get; set; }
+        internal bool Showing { get; private set; }
+
+        public void ShowValue(object value)
+        {
+            Showing = true;
+            try
+            {
+                Checked = EditorDataProvider.ToText(value) == CheckValue;
+            }
+            finally
+            {
+                Showing = false;
+            }
+        }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            if (Checked && !Showing && BindingOwner != null)
+                BindingOwner.WriteControlValue(this, CheckValue);
+        }
+    }
+
+    /// <summary>A date/time picker bound to a field; with a Partner, one shows the date and the other the time of the same field.</summary>
+    public class EditorDateTime : DateTimePicker, IEditorCommonCtrl
+    {
+        private EditorDbGrid _dbGrid;
+        private GridBindingOwner _gridOwner;
+
+        public string Table { get; set; }
+        public string BindTableField { get; set; }
+        public string DependentMuid { get; set; }
+        public EditorDateTime Partner { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public EditorDbGrid DbGrid
+        {
+            get { return _dbGrid; }
+            set
+            {
+                if (_gridOwner != null)
+                    _gridOwner.Detach();
+                _dbGrid = value;
+                _gridOwner = value == null ? null : new GridBindingOwner(value, this);
+                if (_gridOwner != null)
+                    BindingOwner = _gridOwner;
+            }
+        }
+
+        internal IBindingOwner BindingOwner { get; set; }
+        internal bool Showing { get; private set; }
+
+        private bool IsTimeOnly
+        {
+            get
+            {
+                if (Format == DateTimePickerFormat.Time)
+                    return true;
+                if (Format != DateTimePickerFormat.Custom || string.IsNullOrEmpty(CustomFormat))
+                    return false;
+                return CustomFormat.IndexOfAny(new[] { 'd', 'M', 'y' }) < 0;
+            }
+        }
+
+        public void ShowValue(object value)
+        {
+            Showing = true;
+            try
+            {
+                if (value is DateTime)
+                {
+                    var dt = (DateTime)value;
+                    if (dt < MinDate)
+                        dt = MinDate;
+                    if (dt > MaxDate)
+                        dt = MaxDate;
+                    Value = dt;
+                }
+            }
+            finally
+            {
+                Showing = false;
+            }
+        }
+
+        /// <summary>Sets the value and writes it to the bound field.</summary>
+        public void SetValueCascaded(DateTime value)
+        {
+            Showing = true;
+            try
+            {
+                Value = value;
+            }
+            finally
+            {
+                Showing = false;
+            }
+            Commit();
+        }
+
+        protected override void OnValueChanged(EventArgs eventargs)
+        {
+            base.OnValueChanged(eventargs);
+            Commit();
+        }
+
+        private void Commit()
+        {
+            if (Showing || BindingOwner == null)
+                return;
+            var value = Value;
+            if (Partner != null)
+                value = IsTimeOnly ? Partner.Value.Date + Value.TimeOfDay : Value.Date + Partner.Value.TimeOfDay;
+            BindingOwner.WriteControlValue(this, value);
+        }
+    }
+
+    /// <summary>A label showing a field's value (read only), with the field's unit when UnitLabelVisible.</summary>
+    public class EditorLabel : Label, IEditorCommonCtrl
+    {
+        private EditorDbGrid _dbGrid;
+        private GridBindingOwner _gridOwner;
+
+        public string Table { get; set; }
+        public string BindTableField { get; set; }
+        public string DependentMuid { get; set; }
+        public bool UnitLabelVisible { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public EditorDbGrid DbGrid
+        {
+            get { return _dbGrid; }
+            set
+            {
+                if (_gridOwner != null)
+                    _gridOwner.Detach();
+                _dbGrid = value;
+                _gridOwner = value == null ? null : new GridBindingOwner(value, this);
+            }
+        }
+
+        internal string Unit { get; set; }
+
+        public void ShowValue(object value)
+        {
+            var text = EditorDataProvider.ToText(value) ?? string.Empty;
+            if (UnitLabelVisible && !string.IsNullOrEmpty(Unit))
+                text = text + " " + Unit;
+            Text = text;
+        }
+    }
+
+    /// <summary>A button that belongs to a field of the editor's table (enabled with the input controls).</summary>
+    public class EditorButton : Button, IEditorCommonCtrl
+    {
+        public string Table { get; set; }
+        public string BindTableField { get; set; }
+        public string DependentMuid { get; set; }
+
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public EditorDbGrid DbGrid { get; set; }
+
+        public void ShowValue(object value)
+        {
+        }
+    }
+}

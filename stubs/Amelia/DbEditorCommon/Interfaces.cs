@@ -1,0 +1,184 @@
+// Stand-in for the Amelia shell's editor framework (LANNOLOR.Amelia.DbEditorCommon, the host's own library): interfaces and small shared types.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using LANNOLOR.Amelia.Infrastructure.Interface.Enum;
+
+namespace LANNOLOR.Amelia.DbEditorCommon.Interface
+{
+    /// <summary>An editor control bound to a field of a table row.</summary>
+    public interface IEditorCommonCtrl
+    {
+        string Table { get; set; }
+        string BindTableField { get; set; }
+        string DependentMuid { get; set; }
+
+        /// <summary>When set, the control shows and edits the current row of this grid instead of its editor's.</summary>
+        LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorDbGrid DbGrid { get; set; }
+
+        /// <summary>Shows a field value without writing it back.</summary>
+        void ShowValue(object value);
+    }
+
+    /// <summary>What the editor framework needs of the module's editor accessor.</summary>
+    public interface IEditorAccessor
+    {
+        object GetViewFromName(string viewName);
+        string[] GetViewNameFromTable(string tableName);
+    }
+
+    /// <summary>Adapts the module's editor accessor (an IEditorAccessor, or any object with GetViewFromName(string) and GetViewNameFromTable(string)).</summary>
+    public sealed class EditorAccessor : IEditorAccessor
+    {
+        private readonly object _target;
+
+        private EditorAccessor(object target)
+        {
+            _target = target;
+        }
+
+        public static IEditorAccessor From(object accessor)
+        {
+            if (accessor == null)
+                return null;
+            return accessor as IEditorAccessor ?? new EditorAccessor(accessor);
+        }
+
+        public object GetViewFromName(string viewName)
+        {
+            return Call("GetViewFromName", viewName);
+        }
+
+        public string[] GetViewNameFromTable(string tableName)
+        {
+            var names = Call("GetViewNameFromTable", tableName) as IEnumerable<string>;
+            return names == null ? null : new List<string>(names).ToArray();
+        }
+
+        private object Call(string method, string argument)
+        {
+            var info = _target.GetType().GetMethod(method, new[] { typeof(string) });
+            return info == null ? null : info.Invoke(_target, new object[] { argument });
+        }
+    }
+
+    /// <summary>Reason for restoring an editor's view data.</summary>
+    public enum InvokeReason
+    {
+        None,
+        DataBaseChanged,
+        Undo,
+        Redo
+    }
+
+    /// <summary>A view hosted in the tabbed MDI workspace that hears of floating and docking.</summary>
+    public interface ITabbedMdiViewr
+    {
+        void BeginFloating(object sender, DevExpress.XtraTabbedMdi.FloatingCancelEventArgs e);
+        void BeginDocking(object sender, DevExpress.XtraTabbedMdi.FloatingCancelEventArgs e);
+        void EndFloating(object sender, DevExpress.XtraTabbedMdi.FloatingEventArgs e);
+        void EndDocking(object sender, DevExpress.XtraTabbedMdi.FloatingEventArgs e);
+    }
+}
+
+namespace LANNOLOR.Amelia.DbEditorCommon.DataType
+{
+    /// <summary>Rows of a grid's table were inserted or deleted.</summary>
+    public class DataTableChangedEventArgs : EventArgs
+    {
+        public DataTableChangedEventArgs(string tableName, DbAction action, string[] muids)
+        {
+            TableName = tableName;
+            Action = action;
+            Muids = muids;
+        }
+
+        public string TableName { get; private set; }
+        public DbAction Action { get; private set; }
+        public string[] Muids { get; private set; }
+    }
+
+    /// <summary>Values of rows of a grid's table were updated.</summary>
+    public class DataTableUpdatedEventArgs : DataTableChangedEventArgs
+    {
+        public DataTableUpdatedEventArgs(string tableName, DbAction action, string[] muids)
+            : base(tableName, action, muids)
+        {
+        }
+    }
+}
+
+namespace LANNOLOR.Amelia.DbEditorCommon.EditorInterface
+{
+    /// <summary>An editor that the sync router can tell of table changes.</summary>
+    public interface IDbSyncEditor
+    {
+        string TableName { get; }
+        void DbTableChanged(string tableName, DbAction action, string[] muids);
+        void DbTableUpdated(string tableName, DbAction action, string[] muids);
+        void RelatedTableUpdated(string tableName, DbAction action, string[] muids);
+        void ValidationUpdated();
+        bool SelectRow(string muid);
+    }
+}
+
+namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase.Interface
+{
+    /// <summary>A view that shows the rows of a data provider.</summary>
+    public interface IDBEditorView
+    {
+        LANNOLOR.Amelia.DbEditorCommon.DataSource.EditorDataProvider DataProvider { get; set; }
+        Microsoft.Practices.CompositeUI.WorkItem WorkItem { get; set; }
+    }
+}
+
+namespace LANNOLOR.Amelia.DbEditorCommon.Validators
+{
+    /// <summary>Checks a new MUID for a table: not empty and not in use.</summary>
+    public static class MuidValidator
+    {
+        public static string Validate(IEnumerable<string> usedMuids, string oldMuid, string newMuid)
+        {
+            if (string.IsNullOrEmpty(newMuid) || newMuid.Trim().Length == 0)
+                return "The ID cannot be empty.";
+            if (newMuid == oldMuid)
+                return null;
+            foreach (var m in usedMuids)
+            {
+                if (string.Equals(m, newMuid, StringComparison.Ordinal))
+                    return string.Format("The ID '{0}' is already used.", newMuid);
+            }
+            return null;
+        }
+    }
+}
+
+namespace LANNOLOR.Amelia.DbEditorCommon.EditorHandling
+{
+    /// <summary>Finds the open editors of the work item, including the two halves of double-grid editors.</summary>
+    public static class OpenEditors
+    {
+        public static List<LANNOLOR.Amelia.DbEditorCommon.EditorBase.DBEditorBase> Of(Microsoft.Practices.CompositeUI.WorkItem workItem, object smartPart)
+        {
+            var result = new List<LANNOLOR.Amelia.DbEditorCommon.EditorBase.DBEditorBase>();
+            var db = smartPart as LANNOLOR.Amelia.DbEditorCommon.EditorBase.DBEditorBase;
+            if (db != null)
+                result.Add(db);
+            var dg = smartPart as LANNOLOR.Amelia.DbEditorCommon.EditorBase.DBEditorDoubleGridBase;
+            if (dg != null)
+            {
+                if (dg.MasterEditor != null)
+                    result.Add(dg.MasterEditor);
+                if (dg.SecondEditor != null)
+                    result.Add(dg.SecondEditor);
+            }
+            return result;
+        }
+    }
+}
+
+namespace LANNOLOR.Amelia.DbEditorCommon.Delegates
+{
+    /// <summary>Asks for the value that filters the domain of a field.</summary>
+    public delegate string GetDomainFieldFilterValueHandler(string domainField);
+}
