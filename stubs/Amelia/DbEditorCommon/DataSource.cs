@@ -6,6 +6,7 @@ using System.Globalization;
 using System.Linq;
 using LANNOLOR.Amelia.DataModule;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
+using LANNOLOR.Amelia.DbEditorCommon.DataType;
 using LANNOLOR.Amelia.Infrastructure.Interface.Enum;
 
 namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
@@ -173,39 +174,12 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
 
         internal static object ConvertTo(Type type, object value)
         {
-            if (value == null || value == DBNull.Value)
-                return DBNull.Value;
-            var s = value as string;
-            if (s != null)
-            {
-                if (s.Trim().Length == 0)
-                    return type == typeof(string) ? (object)s : DBNull.Value;
-                if (type == typeof(string))
-                    return s;
-                if (type == typeof(bool))
-                    return s == "1" || string.Equals(s, "true", StringComparison.OrdinalIgnoreCase);
-                if (type == typeof(DateTime))
-                    return DateTime.Parse(s, CultureInfo.CurrentCulture);
-                double d;
-                if (!double.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out d)
-                    && !double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out d))
-                    throw new FormatException(string.Format("'{0}' is not a number.", s));
-                return Convert.ChangeType(d, type, CultureInfo.InvariantCulture);
-            }
-            if (type.IsInstanceOfType(value))
-                return value;
-            if (type == typeof(string))
-                return Convert.ToString(value, CultureInfo.InvariantCulture);
-            return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+            return FieldValue.ConvertTo(type, value);
         }
 
         internal static string ToText(object value)
         {
-            if (value == null || value == DBNull.Value)
-                return null;
-            if (value is double || value is float || value is decimal)
-                return Convert.ToString(value, CultureInfo.CurrentCulture);
-            return Convert.ToString(value, CultureInfo.InvariantCulture);
+            return FieldValue.ToText(value);
         }
 
         /// <summary>The choices (text, value) of a field's domain, read from the model's m_Domain table.</summary>

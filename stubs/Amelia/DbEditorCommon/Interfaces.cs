@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using LANNOLOR.Amelia.Infrastructure.Interface.Enum;
 
 namespace LANNOLOR.Amelia.DbEditorCommon.Interface
@@ -70,40 +71,50 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Interface
         Undo,
         Redo
     }
-
-    /// <summary>A view hosted in the tabbed MDI workspace that hears of floating and docking.</summary>
-    public interface ITabbedMdiViewr
-    {
-        void BeginFloating(object sender, DevExpress.XtraTabbedMdi.FloatingCancelEventArgs e);
-        void BeginDocking(object sender, DevExpress.XtraTabbedMdi.FloatingCancelEventArgs e);
-        void EndFloating(object sender, DevExpress.XtraTabbedMdi.FloatingEventArgs e);
-        void EndDocking(object sender, DevExpress.XtraTabbedMdi.FloatingEventArgs e);
-    }
 }
 
 namespace LANNOLOR.Amelia.DbEditorCommon.DataType
 {
-    /// <summary>Rows of a grid's table were inserted or deleted.</summary>
-    public class DataTableChangedEventArgs : EventArgs
+    /// <summary>Conversions between a field's stored value and the text a control shows.</summary>
+    public static class FieldValue
     {
-        public DataTableChangedEventArgs(string tableName, DbAction action, string[] muids)
+        /// <summary>Converts a shown value to a column type (empty text: DBNull); throws FormatException when it does not fit.</summary>
+        public static object ConvertTo(Type type, object value)
         {
-            TableName = tableName;
-            Action = action;
-            Muids = muids;
+            if (value == null || value == DBNull.Value)
+                return DBNull.Value;
+            var s = value as string;
+            if (s != null)
+            {
+                if (s.Trim().Length == 0)
+                    return type == typeof(string) ? (object)s : DBNull.Value;
+                if (type == typeof(string))
+                    return s;
+                if (type == typeof(bool))
+                    return s == "1" || string.Equals(s, "true", StringComparison.OrdinalIgnoreCase);
+                if (type == typeof(DateTime))
+                    return DateTime.Parse(s, CultureInfo.CurrentCulture);
+                double d;
+                if (!double.TryParse(s, NumberStyles.Float, CultureInfo.CurrentCulture, out d)
+                    && !double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out d))
+                    throw new FormatException(string.Format("'{0}' is not a number.", s));
+                return Convert.ChangeType(d, type, CultureInfo.InvariantCulture);
+            }
+            if (type.IsInstanceOfType(value))
+                return value;
+            if (type == typeof(string))
+                return Convert.ToString(value, CultureInfo.InvariantCulture);
+            return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
 
-        public string TableName { get; private set; }
-        public DbAction Action { get; private set; }
-        public string[] Muids { get; private set; }
-    }
-
-    /// <summary>Values of rows of a grid's table were updated.</summary>
-    public class DataTableUpdatedEventArgs : DataTableChangedEventArgs
-    {
-        public DataTableUpdatedEventArgs(string tableName, DbAction action, string[] muids)
-            : base(tableName, action, muids)
+        /// <summary>The text shown for a stored value (null for no value).</summary>
+        public static string ToText(object value)
         {
+            if (value == null || value == DBNull.Value)
+                return null;
+            if (value is double || value is float || value is decimal)
+                return Convert.ToString(value, CultureInfo.CurrentCulture);
+            return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
     }
 }
