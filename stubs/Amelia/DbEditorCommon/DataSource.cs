@@ -135,11 +135,11 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
             return row == null ? null : ToText(row["MUID"]);
         }
 
-        public List<string> GetMuids()
+        public string[] GetMuids()
         {
-            var list = new List<string>();
+            var list = new string[_rows.Count];
             for (int i = 0; i < _rows.Count; i++)
-                list.Add(GetMuid(i));
+                list[i] = GetMuid(i);
             return list;
         }
 

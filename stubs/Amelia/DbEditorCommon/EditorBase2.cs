@@ -30,7 +30,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
         protected EditorComboBox cmbBoxNetworkType;
         protected PictureBox pictureBox;
         protected Button btnAddPicture;
-        protected Button btnHideHelp;
 
         public TabedDescriptionEditorBase()
         {
@@ -48,7 +47,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             cmbBoxNetworkType = new EditorComboBox();
             pictureBox = new PictureBox();
             btnAddPicture = new Button();
-            btnHideHelp = new Button();
             SuspendLayout();
 
             tabControl.Name = "tabControl";
@@ -79,13 +77,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             btnAddPicture.Size = new Size(75, 23);
             btnAddPicture.Click += OnAddPicture;
             tabPageDescription.Controls.Add(btnAddPicture);
-
-            btnHideHelp.Name = "btnHideHelp";
-            btnHideHelp.Text = "Help";
-            btnHideHelp.Location = new Point(415, 135);
-            btnHideHelp.Size = new Size(75, 23);
-            btnHideHelp.Click += (s, e) => splitContainerLeftRight.Panel2Collapsed = !splitContainerLeftRight.Panel2Collapsed;
-            tabPageDescription.Controls.Add(btnHideHelp);
 
             ResumeLayout(false);
         }
@@ -229,7 +220,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
     }
 
     /// <summary>An editor of a master table (left) and its detail table (right), the detail rows following the master's current row.</summary>
-    public class DBEditorDoubleGridBase : EditorBase, ISmartPartInfoProvider
+    public class DBEditorDoubleGridBase : EditorBase, ISmartPartInfoProvider, IDbEditor
     {
         protected SplitContainer doubleGridSplitContainer;
         protected DBEditorBase masterEditor;
@@ -262,6 +253,13 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
         public virtual ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)
         {
             return masterEditor != null ? masterEditor.GetSmartPartInfo(smartPartInfoType) : (ISmartPartInfo)Activator.CreateInstance(smartPartInfoType);
+        }
+
+        /// <summary>Makes the master row with a MUID current.</summary>
+        public void FocusOnRow(string muid)
+        {
+            if (masterEditor != null)
+                masterEditor.FocusOnRow(muid);
         }
 
         /// <summary>The second editor's grid follows the master editor's current row.</summary>

@@ -96,7 +96,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             get { return _waiting == this; }
         }
 
-        public void Initialize(Control ownerView, WorkItem workItem, Control textBox, IMUTable featureTable)
+        public void Initialize(Control ownerView, WorkItem workItem, Control textBox = null, IMUTable featureTable = null)
         {
             OwnerView = ownerView;
             WorkItem = workItem;

@@ -157,7 +157,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Forms
     /// <summary>Lists the MUIDs of a table with more columns, keeping the rows whose filterField holds one of filterValues.</summary>
     public class IDSelectionMultiColumnsForm : InMemIDSelectionForm
     {
-        public IDSelectionMultiColumnsForm(IMUTable table, List<string> displayColumns, string filterField, string filterValues)
+        public IDSelectionMultiColumnsForm(IMUTable table, List<string> displayColumns, string filterField = null, string filterValues = null)
         {
             var rows = Rows(table, filterField, filterValues);
             var columns = new List<string> { "MUID" };

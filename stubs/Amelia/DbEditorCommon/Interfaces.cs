@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Windows.Forms;
 using LANNOLOR.Amelia.Infrastructure.Interface.Enum;
 
 namespace LANNOLOR.Amelia.DbEditorCommon.Interface
@@ -19,6 +20,42 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Interface
 
         /// <summary>Shows a field value without writing it back.</summary>
         void ShowValue(object value);
+    }
+
+    /// <summary>An editor that can make one of its rows current.</summary>
+    public interface IDbEditor
+    {
+        void FocusOnRow(string muid);
+    }
+
+    /// <summary>Tree node helpers of the editors.</summary>
+    public static class TreeNodeExtensions
+    {
+        private static readonly HashSet<TreeNode> NoCheckBox = new HashSet<TreeNode>();
+        private static readonly HashSet<TreeView> Guarded = new HashSet<TreeView>();
+
+        /// <summary>Makes a node (already in a tree view) not checkable: its check box cannot be checked.</summary>
+        public static void HideCheckBox(this TreeNode node)
+        {
+            if (node == null)
+                return;
+            NoCheckBox.Add(node);
+            node.Checked = false;
+            var tree = node.TreeView;
+            if (tree != null && Guarded.Add(tree))
+            {
+                tree.BeforeCheck += (s, e) =>
+                {
+                    if (e.Node != null && NoCheckBox.Contains(e.Node) && !e.Node.Checked)
+                        e.Cancel = true;
+                };
+                tree.Disposed += (s, e) =>
+                {
+                    Guarded.Remove(tree);
+                    NoCheckBox.RemoveWhere(n => n.TreeView == null || n.TreeView == tree);
+                };
+            }
+        }
     }
 
     /// <summary>What the editor framework needs of the module's editor accessor.</summary>

@@ -46,8 +46,14 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
         {
         }
 
-        /// <summary>Closes the view: removes it from the work item's smart parts and disposes it.</summary>
+        /// <summary>Called when the view is to be closed; the base closes it.</summary>
         public virtual void OnCloseView()
+        {
+            CloseView();
+        }
+
+        /// <summary>Closes the view: removes it from the work item's smart parts and disposes it.</summary>
+        protected void CloseView()
         {
             object view = _view;
             var control = view as System.Windows.Forms.Control;
