@@ -144,6 +144,22 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         internal IDataTableContainer Tables { get; set; }
         internal bool Showing { get; private set; }
 
+        /// <summary>The items listed; a list of plain items (e.g. IDs) drops the Name/Value members set for choices.</summary>
+        public new object DataSource
+        {
+            get { return base.DataSource; }
+            set
+            {
+                if (value != null && !(value is IEnumerable<Choice>) && (DisplayMember == "Name" || ValueMember == "Value"))
+                {
+                    base.DataSource = null;
+                    DisplayMember = string.Empty;
+                    ValueMember = string.Empty;
+                }
+                base.DataSource = value;
+            }
+        }
+
         /// <summary>The value of the chosen item: a choice's value, the value member, or the item's text.</summary>
         [Browsable(false)]
         public object CurrentValue
@@ -241,10 +257,10 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             Showing = true;
             try
             {
-                DataSource = null;
+                base.DataSource = null;
                 DisplayMember = "Name";
                 ValueMember = "Value";
-                DataSource = choices;
+                base.DataSource = choices;
                 SelectValue(EditorDataProvider.ToText(keep));
             }
             finally
