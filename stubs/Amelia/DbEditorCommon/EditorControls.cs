@@ -326,7 +326,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public string CheckValue { get; set; }
         public string UnCheckValue { get; set; }
 
-        /// <summary>When true, the check box is checked while ValueCtrl shows a value (and checking is not written itself).</summary>
+        /// <summary>When true, the box is checked while the field is not UnCheckValue; checking writes ValueCtrl's value, unchecking writes UnCheckValue.</summary>
         public bool CtrlBindToCheck { get; set; }
 
         /// <summary>A control enabled only while the box is checked.</summary>
@@ -364,10 +364,11 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             Showing = true;
             try
             {
-                if (CtrlBindToCheck && _valueCtrl != null)
-                    Checked = !string.IsNullOrEmpty(_valueCtrl.Text);
+                var text = EditorDataProvider.ToText(value);
+                if (CtrlBindToCheck)
+                    Checked = text != null && text != UnCheckValue;
                 else
-                    Checked = EditorDataProvider.ToText(value) == CheckValue;
+                    Checked = text == CheckValue;
             }
             finally
             {
@@ -379,8 +380,28 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         {
             UpdateValueCtrl();
             base.OnCheckedChanged(e);
-            if (!Showing && !CtrlBindToCheck && BindingOwner != null)
+            if (Showing || BindingOwner == null)
+                return;
+            if (!CtrlBindToCheck)
+            {
                 BindingOwner.WriteControlValue(this, Checked ? CheckValue : UnCheckValue);
+                return;
+            }
+            if (!Checked)
+            {
+                BindingOwner.WriteControlValue(this, UnCheckValue);
+                return;
+            }
+            var combo = _valueCtrl as EditorComboBox;
+            if (combo != null)
+            {
+                if (combo.SelectedIndex < 0 && combo.Items.Count > 0)
+                    combo.SelectedIndex = 0;
+                if (combo.CurrentValue != null)
+                    BindingOwner.WriteControlValue(this, combo.CurrentValue);
+            }
+            else if (_valueCtrl != null && !string.IsNullOrEmpty(_valueCtrl.Text))
+                BindingOwner.WriteControlValue(this, _valueCtrl.Text);
         }
 
         private void UpdateValueCtrl()
