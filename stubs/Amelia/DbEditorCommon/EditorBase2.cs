@@ -162,8 +162,10 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             btnToNode = new EditorButtonIDsBrowser();
             btnPickToNode = new EditorButtonFeaturePicker();
             groupBoxID.SuspendLayout();
-            AddNode(labelFromNode, "labelFromNode", "From node:", textBoxFromNode, "textBoxFromNode", "FromNodeID", btnFromNode, "btnFromNode", btnPickFromNode, "btnPickFromNode", 200);
-            AddNode(labelToNode, "labelToNode", "To node:", textBoxToNode, "textBoxToNode", "ToNodeID", btnToNode, "btnToNode", btnPickToNode, "btnPickToNode", 400);
+            AddNode(labelFromNode, "labelFromNode", "From node:", textBoxFromNode, "textBoxFromNode", "FromNodeID", btnFromNode, "btnFromNode", btnPickFromNode, "btnPickFromNode", 185);
+            AddNode(labelToNode, "labelToNode", "To node:", textBoxToNode, "textBoxToNode", "ToNodeID", btnToNode, "btnToNode", btnPickToNode, "btnPickToNode", 362);
+            if (groupBoxID.Width < 540)
+                groupBoxID.Width = 540;
             groupBoxID.ResumeLayout(false);
         }
 
@@ -177,15 +179,15 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             box.Name = boxName;
             box.BindTableField = field;
             box.Location = new Point(left, 51);
-            box.Size = new Size(120, 20);
+            box.Size = new Size(110, 20);
             browse.Name = browseName;
             browse.Text = "...";
-            browse.Location = new Point(left + 124, 50);
-            browse.Size = new Size(26, 22);
+            browse.Location = new Point(left + 112, 50);
+            browse.Size = new Size(24, 22);
             pick.Name = pickName;
             pick.Text = "+";
-            pick.Location = new Point(left + 152, 50);
-            pick.Size = new Size(26, 22);
+            pick.Location = new Point(left + 138, 50);
+            pick.Size = new Size(24, 22);
             groupBoxID.Controls.Add(label);
             groupBoxID.Controls.Add(box);
             groupBoxID.Controls.Add(browse);
