@@ -195,50 +195,57 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
         }
     }
 
-    /// <summary>Reads domains (m_Domain: TableName, FieldName, Value, Text) and status codes (m_StatusCode) of the model.</summary>
+    /// <summary>Domains (m_Domain: TableName, FieldName, Value, Text, and an optional Filter) and status codes (m_StatusCode) as choices, read through the data module.</summary>
     internal static class Domains
     {
-        internal static DataSet DataSetOf(IDataTableContainer tables)
-        {
-            var c = tables as DataTableContainer;
-            return c != null ? c.DataSet : null;
-        }
-
         internal static List<Choice> Get(IDataTableContainer tables, string tableName, string fieldName, string filterValue = null)
         {
             var list = new List<Choice>();
-            var ds = DataSetOf(tables);
-            if (ds == null || !ds.Tables.Contains("m_Domain") || tableName == null || fieldName == null)
+            var container = tables as DataTableContainer;
+            if (container == null || tableName == null || fieldName == null)
                 return list;
-            var rows = ds.Tables["m_Domain"].Rows.Cast<DataRow>()
-                .Where(r => r.RowState != DataRowState.Deleted
-                            && string.Equals(Convert.ToString(r["TableName"]), tableName, StringComparison.OrdinalIgnoreCase)
-                            && string.Equals(Convert.ToString(r["FieldName"]), fieldName, StringComparison.OrdinalIgnoreCase)
-                            && (filterValue == null || !r.Table.Columns.Contains("Filter") || r["Filter"] == DBNull.Value
-                                || Convert.ToString(r["Filter"]) == string.Empty || Convert.ToString(r["Filter"]) == filterValue))
-                .OrderBy(r => Convert.ToInt32(r["Value"], CultureInfo.InvariantCulture));
-            foreach (var r in rows)
-                list.Add(new Choice(Convert.ToString(r["Text"]), Convert.ToString(r["Value"], CultureInfo.InvariantCulture)));
+            HashSet<int> allowed = null;
+            var domain = container.DataSet.Tables["m_Domain"];
+            if (filterValue != null && domain != null && domain.Columns.Contains("Filter"))
+            {
+                allowed = new HashSet<int>(domain.Rows.Cast<DataRow>()
+                    .Where(r => r.RowState != DataRowState.Deleted
+                                && string.Equals(Convert.ToString(r["TableName"]), tableName, StringComparison.OrdinalIgnoreCase)
+                                && string.Equals(Convert.ToString(r["FieldName"]), fieldName, StringComparison.OrdinalIgnoreCase)
+                                && r["Value"] != DBNull.Value
+                                && (r["Filter"] == DBNull.Value || Convert.ToString(r["Filter"]) == string.Empty || Convert.ToString(r["Filter"]) == filterValue))
+                    .Select(r => Convert.ToInt32(r["Value"], CultureInfo.InvariantCulture)));
+            }
+            foreach (var pair in container.GetDomainPairs(tableName, fieldName))
+            {
+                if (allowed == null || allowed.Contains(pair.Key))
+                    list.Add(new Choice(pair.Value, pair.Key.ToString(CultureInfo.InvariantCulture)));
+            }
             return list;
         }
 
-        internal static List<Choice> GetStatusCodes(IDataTableContainer tables, int typeNo)
+        /// <summary>The status codes of a type (all codes when typeNo is null): name the code's MUID, value its StatusCodeNo.</summary>
+        internal static List<Choice> GetStatusCodes(IDataTableContainer tables, int? typeNo)
         {
             var list = new List<Choice>();
-            var ds = DataSetOf(tables);
-            if (ds == null || !ds.Tables.Contains("m_StatusCode"))
+            var container = tables as DataTableContainer;
+            if (container == null)
                 return list;
-            var t = ds.Tables["m_StatusCode"];
-            string valueColumn = t.Columns.Contains("Code") ? "Code" : "MUID";
-            foreach (DataRow r in t.Rows)
+            if (typeNo.HasValue)
             {
-                if (r.RowState == DataRowState.Deleted)
-                    continue;
-                if (t.Columns.Contains("StatusCodeTypeNo") && r["StatusCodeTypeNo"] != DBNull.Value
-                    && Convert.ToInt32(r["StatusCodeTypeNo"], CultureInfo.InvariantCulture) != typeNo)
-                    continue;
-                list.Add(new Choice(Convert.ToString(r["MUID"]), Convert.ToString(r[valueColumn], CultureInfo.InvariantCulture)));
+                foreach (var pair in container.GetStatusCodes(typeNo.Value))
+                    list.Add(new Choice(pair.Value, pair.Key.ToString(CultureInfo.InvariantCulture)));
+                return list;
             }
+            var codes = container.DataSet.Tables["m_StatusCode"];
+            if (codes == null)
+                return list;
+            var types = codes.Columns.Contains("StatusCodeTypeNo")
+                ? codes.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r["StatusCodeTypeNo"] != DBNull.Value)
+                    .Select(r => Convert.ToInt32(r["StatusCodeTypeNo"], CultureInfo.InvariantCulture)).Distinct().OrderBy(t => t).ToList()
+                : new List<int> { 0 };
+            foreach (var type in types)
+                list.AddRange(GetStatusCodes(tables, type));
             return list;
         }
     }

@@ -288,7 +288,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
     {
         private object _statusCodeType;
 
-        /// <summary>The status code type (a number or a StatusCodeTypeEnum value).</summary>
+        /// <summary>The status code type (a number or a StatusCodeTypeEnum value); none lists every code.</summary>
         public object StatusCodeType
         {
             get { return _statusCodeType; }
@@ -301,9 +301,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         internal void LoadCodes()
         {
-            if (Tables == null || _statusCodeType == null)
+            if (Tables == null)
                 return;
-            SetChoices(Domains.GetStatusCodes(Tables, Convert.ToInt32(_statusCodeType)));
+            SetChoices(Domains.GetStatusCodes(Tables, _statusCodeType == null ? (int?)null : Convert.ToInt32(_statusCodeType)));
         }
     }
 
