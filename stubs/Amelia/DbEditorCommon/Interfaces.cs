@@ -167,6 +167,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorInterface
         void RelatedTableUpdated(string tableName, DbAction action, string[] muids);
         void ValidationUpdated();
         bool SelectRow(string muid);
+        void ConcernedSelection(string concernedTable, List<string> muids);
     }
 }
 
@@ -209,6 +210,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorHandling
         public static List<LANNOLOR.Amelia.DbEditorCommon.EditorBase.DBEditorBase> Of(Microsoft.Practices.CompositeUI.WorkItem workItem, object smartPart)
         {
             var result = new List<LANNOLOR.Amelia.DbEditorCommon.EditorBase.DBEditorBase>();
+            if (smartPart == null)
+                return result;
             var db = smartPart as LANNOLOR.Amelia.DbEditorCommon.EditorBase.DBEditorBase;
             if (db != null)
                 result.Add(db);

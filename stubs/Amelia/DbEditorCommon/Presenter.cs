@@ -3,6 +3,7 @@ using System;
 using Microsoft.Practices.CompositeUI;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.DataSource;
+using LANNOLOR.Amelia.DbEditorCommon.EditorBase.Interface;
 
 namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
 {
@@ -94,9 +95,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             var editor = view as EditorBase;
             if (editor != null)
                 editor.WorkItem = WorkItem;
-            var dbEditor = view as DBEditorBase;
-            if (dbEditor != null)
-                dbEditor.DataProvider = DataProvider;
+            var dbView = view as IDBEditorView;
+            if (dbView != null)
+                dbView.DataProvider = DataProvider;
         }
 
         public void Dispose()

@@ -6,6 +6,7 @@ using LANNOLOR.Amelia.DataModule.Interface.EventArgs;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorHandling;
+using LANNOLOR.Amelia.DbEditorCommon.EditorInterface;
 using LANNOLOR.Amelia.DbEditorCommon.Interface;
 using LANNOLOR.Amelia.Infrastructure.Interface.Enum;
 using Microsoft.Practices.CompositeUI;
@@ -17,9 +18,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Utility
     public static class DbEditorSyncRouter
     {
         /// <summary>Editors (halves of double-grid editors included) of the smart parts open in the work item.</summary>
-        private static List<DBEditorBase> AllOpenEditors(WorkItem workItem)
+        private static List<IDbSyncEditor> AllOpenEditors(WorkItem workItem)
         {
-            var list = new List<DBEditorBase>();
+            var list = new List<IDbSyncEditor>();
             if (workItem == null)
                 return list;
             foreach (var item in workItem.SmartParts)
@@ -28,9 +29,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Utility
         }
 
         /// <summary>Editors of a table: the open views that the accessor names for it.</summary>
-        private static List<DBEditorBase> EditorsOfTable(WorkItem workItem, IEditorAccessor accessor, string tableName)
+        private static List<IDbSyncEditor> EditorsOfTable(WorkItem workItem, IEditorAccessor accessor, string tableName)
         {
-            var list = new List<DBEditorBase>();
+            var list = new List<IDbSyncEditor>();
             if (workItem == null || accessor == null || tableName == null)
                 return list;
             var names = accessor.GetViewNameFromTable(tableName);
