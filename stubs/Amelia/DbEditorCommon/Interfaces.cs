@@ -167,6 +167,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorInterface
         void RelatedTableUpdated(string tableName, DbAction action, string[] muids);
         void ValidationUpdated();
         bool SelectRow(string muid);
+        void SelectRows(List<string> muids);
         void ConcernedSelection(string concernedTable, List<string> muids);
     }
 }

@@ -80,7 +80,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Utility
                 if (editor == sender)
                     continue;
                 if (own.Contains(editor) || editor.TableName == args.TableName)
-                    editor.SelectRow(args.Muids[0]);
+                    editor.SelectRows(args.Muids.ToList());
                 else
                     editor.ConcernedSelection(args.TableName, args.Muids.ToList());
             }
