@@ -224,28 +224,27 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
             return list;
         }
 
-        /// <summary>The status codes of a type (all codes when typeNo is null): name the code's MUID, value its StatusCodeNo.</summary>
+        /// <summary>The status codes (m_StatusCode) of a type (all codes when typeNo is null): name the code's MUID, value its Code (the MUID when there is no Code column), ordered by value.</summary>
         internal static List<Choice> GetStatusCodes(IDataTableContainer tables, int? typeNo)
         {
             var list = new List<Choice>();
             var container = tables as DataTableContainer;
-            if (container == null)
-                return list;
-            if (typeNo.HasValue)
-            {
-                foreach (var pair in container.GetStatusCodes(typeNo.Value))
-                    list.Add(new Choice(pair.Value, pair.Key.ToString(CultureInfo.InvariantCulture)));
-                return list;
-            }
-            var codes = container.DataSet.Tables["m_StatusCode"];
+            var codes = container == null ? null : container.DataSet.Tables["m_StatusCode"];
             if (codes == null)
                 return list;
-            var types = codes.Columns.Contains("StatusCodeTypeNo")
-                ? codes.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r["StatusCodeTypeNo"] != DBNull.Value)
-                    .Select(r => Convert.ToInt32(r["StatusCodeTypeNo"], CultureInfo.InvariantCulture)).Distinct().OrderBy(t => t).ToList()
-                : new List<int> { 0 };
-            foreach (var type in types)
-                list.AddRange(GetStatusCodes(tables, type));
+            bool hasCode = codes.Columns.Contains("Code");
+            bool hasType = codes.Columns.Contains("StatusCodeTypeNo");
+            var rows = codes.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
+            if (typeNo.HasValue && hasType)
+                rows = rows.Where(r => r["StatusCodeTypeNo"] != DBNull.Value && Convert.ToInt32(r["StatusCodeTypeNo"], CultureInfo.InvariantCulture) == typeNo.Value);
+            if (hasCode)
+                rows = rows.OrderBy(r => r["Code"] == DBNull.Value ? 0 : Convert.ToDouble(r["Code"], CultureInfo.InvariantCulture));
+            foreach (var r in rows)
+            {
+                var name = Convert.ToString(r["MUID"], CultureInfo.InvariantCulture);
+                var value = hasCode && r["Code"] != DBNull.Value ? Convert.ToString(r["Code"], CultureInfo.InvariantCulture) : name;
+                list.Add(new Choice(name, value));
+            }
             return list;
         }
     }
