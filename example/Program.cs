@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using LANNOLOR.Amelia.CSEditors.Interface;
+using LANNOLOR.Amelia.CSEditors.Interface.Services;
 
 namespace LANNOLOR.Amelia.CSEditors.Example
 {

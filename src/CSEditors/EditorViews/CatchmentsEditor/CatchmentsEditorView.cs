@@ -178,10 +178,6 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.CatchmentsEditor
 
 		#region Controls
 
-		public CatchmentsEditorViewPresenter Presenter
-		{
-			set { _presenter = value; }
-		}
 
 		#endregion Controls
 

@@ -11,6 +11,21 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.OrificesEditor
 {
     public class OrificesEditorViewPresenter : DBEditorPresenterBase<IOrificesEditorView>
     {
+        /// <summary>Index of the orifice table's column categories that the view's tab pages show.</summary>
+        public enum CategoryIndex
+        {
+            Geometry = 1,
+            Regulation = 2
+        }
+
+        /// <summary>The orifice types, in the order of the type combo box (msm_Orifice.TypeNo).</summary>
+        public enum TypeNo
+        {
+            Circular = 0,
+            Rectangular = 1,
+            Irregular = 2
+        }
+
         protected override void OnViewSet()
         {
             if (DataProvider != null)

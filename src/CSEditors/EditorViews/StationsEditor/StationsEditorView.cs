@@ -10,7 +10,6 @@ using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.ObjectBuilder;
 using LANNOLOR.Amelia.DbEditorCommon.DataSource;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
-using LANNOLOR.Amelia.CSEditors.Presenter.StationsEditor;
 
 namespace LANNOLOR.Amelia.CSEditors.EditorViews.StationsEditor
 {
@@ -210,7 +209,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.StationsEditor
             this.label2 = new System.Windows.Forms.Label();
             this.cbbLocationType = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorComboBox();
             this.tabMeasurement = new LANNOLOR.Amelia.SharedComponents.HelpControls.HelpXtraTabPage();
-            this.measurementEditorControl = new LANNOLOR.Amelia.CSEditors.EditorViews.MeasurementEditorControl();
+            this.measurementEditorControl = new LANNOLOR.Amelia.CSEditors.EditorViews.StationsEditor.MeasurementEditorControl();
             this.labelY = new System.Windows.Forms.Label();
             this.labelX = new System.Windows.Forms.Label();
             this.textBoxX = new LANNOLOR.Amelia.DbEditorCommon.EditorControls.EditorPointTextBox();

@@ -135,7 +135,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.ValvesEditor
                 return;
             }
             double r = 0.5 * Convert.ToDouble(textBoxDiameter.Text);
-            labelAreaCalculated.Text = string.Format("({0:F2})", Math.PI * r * r);
+            labelAreaCalculated.Text = string.Format("({0:F2})", System.Math.PI * r * r);
             labelAreaCalculated.Enabled = false;
         }
 

@@ -552,7 +552,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.CRSEditor
                 }
                 if (crsType == "4")
                 {
-                    maxLevel = Math.Min(rawPoints[0].Z, rawPoints[rawPoints.Count - 1].Z);
+                    maxLevel = System.Math.Min(rawPoints[0].Z, rawPoints[rawPoints.Count - 1].Z);
                 }
                 
                 if (rawPoints[0].Z != rawPoints.LstPoints[rawPoints.LstPoints.Count - 1].Z)
@@ -593,7 +593,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.CRSEditor
             IMUTable processedDataTable = _processedDataProvider.MuTable;
             string[] muids = _processedDataProvider.GetMuids();
             XSBase xsBase = crsCreated.BaseCrossSection;
-            int minDataCount = Math.Min(muids.Length,
+            int minDataCount = System.Math.Min(muids.Length,
                                         xsBase.ProcessedLevels.Length);
 
             DataProvider.MuTables.BeginTransaction();
