@@ -33,7 +33,11 @@ namespace LANNOLOR.Amelia.DataModule
             UndoRedoManager = new AmlUndoRedoManager(this);
             foreach (DataTable table in dataSet.Tables)
             {
-                _tables[table.TableName] = MUTable.Create(table, this);
+                // m_Domain holds the choice lists of the fields (GetDomain), not model data
+                if (table.TableName != "m_Domain")
+                {
+                    _tables[table.TableName] = MUTable.Create(table, this);
+                }
             }
 
             var manager = new ScenarioManager(AlternativeGroupsOf(dataSet));
