@@ -157,10 +157,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
 namespace LANNOLOR.Amelia.DbEditorCommon.EditorViews.ExternalFlowsEditor
 {
-    /// <summary>Names of the external flows editor of the shell (the tables it edits).</summary>
+    /// <summary>Name of the shell's external flows editor view.</summary>
     public static class ExternalFlowsEditorNames
     {
         public const string ViewName = "ExternalFlowsEditorView";
-        public const string TableName = "msm_ExternalFlow";
     }
 }
