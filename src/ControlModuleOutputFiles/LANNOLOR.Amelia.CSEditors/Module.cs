@@ -1,5 +1,3 @@
-using LANNOLOR.Amelia.CSEditors.EditorViews.LossCoefficientEditor;
-using LANNOLOR.Amelia.CSEditors.EditorViews.SWCrossSectionEditor;
 using LANNOLOR.Amelia.CSEditors.Services;
 using LANNOLOR.Amelia.CSEditors.EditorViews.StatusCodeEditor;
 using LANNOLOR.Amelia.CSEditors.Interface.Services;

@@ -1,9 +1,6 @@
 #region using statements
 
 using Constants = LANNOLOR.Amelia.CSEditors.Constants;
-using LANNOLOR.Amelia.CSEditors.EditorViews.LossCoefficientEditor;
-using LANNOLOR.Amelia.CSEditors.EditorViews.SWCrossSectionEditor;
-using LANNOLOR.Amelia.CSEditors.EditorViews.SWZStructureEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.StatusCodeEditor;
 using LANNOLOR.Amelia.CSEditors.Interface.Services;
 using LANNOLOR.Amelia.CSEditors.Services;

@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.ObjectBuilder;
-using LANNOLOR.Amelia.CSEditors.CommonWinForms;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using LANNOLOR.Amelia.Infrastructure.Interface.Enum;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using LANNOLOR.Amelia.CSEditors.EditorViews.ADComponentIni;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;

@@ -2,7 +2,6 @@ using System;
 
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
-using LANNOLOR.Amelia.CSEditors.Interface.MuEditors;
 using Microsoft.Practices.CompositeUI.SmartParts;
 
 namespace LANNOLOR.Amelia.CSEditors.EditorViews.DPSpecialDayEditor

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using LANNOLOR.Amelia.DataModule.Interface;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
-using LANNOLOR.Amelia.CSEditors.Interface.MuEditors;
 using LANNOLOR.Amelia.SharedComponents;
 using Microsoft.Practices.CompositeUI.SmartParts;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using LANNOLOR.Amelia.CSEditors.Entities.AppModel;
 using LANNOLOR.Amelia.DataModule.Interface.DataProvider;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LANNOLOR.Amelia.CSEditors.EditorViews.Base;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.SmartParts;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using LANNOLOR.Amelia.CSEditors.EditorViews.CSEditorViewCommon.EditorPresenter;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 
 namespace LANNOLOR.Amelia.CSEditors.EditorViews.NodesEditor

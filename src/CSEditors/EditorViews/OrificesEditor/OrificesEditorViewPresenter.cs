@@ -11,6 +11,25 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.OrificesEditor
 {
     public class OrificesEditorViewPresenter : DBEditorPresenterBase<IOrificesEditorView>
     {
+        /// <summary>
+        /// Index of the column categories of msm_Orifice that name the editor's tabs.
+        /// </summary>
+        public enum CategoryIndex
+        {
+            Geometry = 1,
+            Regulation = 2
+        }
+
+        /// <summary>
+        /// Orifice cross section types, as indexes of the type combo box (the order of the TypeNo domain).
+        /// </summary>
+        public enum TypeNo
+        {
+            Circular = 0,
+            Rectangular = 1,
+            Irregular = 2
+        }
+
         protected override void OnViewSet()
         {
             if (DataProvider != null)

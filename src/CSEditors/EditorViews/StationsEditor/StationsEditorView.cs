@@ -10,7 +10,6 @@ using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.ObjectBuilder;
 using LANNOLOR.Amelia.DbEditorCommon.DataSource;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
-using LANNOLOR.Amelia.CSEditors.Presenter.StationsEditor;
 
 namespace LANNOLOR.Amelia.CSEditors.EditorViews.StationsEditor
 {

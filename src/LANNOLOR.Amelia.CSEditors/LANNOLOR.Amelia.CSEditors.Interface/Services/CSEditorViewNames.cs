@@ -2,7 +2,7 @@ namespace LANNOLOR.Amelia.CSEditors.Interface.Services
 {
     /// <summary>
     /// Names of the CS editor views: the smart part name under which
-    /// <see cref="ICsEditorAccessor.GetViewFromName"/> creates each editor.
+    /// <see cref="ICsEditorAccessor"/> creates each editor.
     /// </summary>
     public static class CSEditorViewNames
     {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LANNOLOR.Amelia.CSEditors.EditorViews.SensorsEditor.SmartParts;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.SharedComponents;

@@ -1,5 +1,4 @@
 using System;
-using LANNOLOR.Amelia.CSEditors.EditorViews.StationsEditor.SmartParts;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using Microsoft.Practices.CompositeUI.SmartParts;

@@ -1,6 +1,5 @@
 using System;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
-using LANNOLOR.Amelia.CSEditors.EditorViews.ADComponentIni;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Generic.MikeZero;
 using LANNOLOR.Generic.MikeZero.DB;

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using LANNOLOR.Amelia.CSEditors.EditorViews.Interface;
 
-using LANNOLOR.Amelia.CSEditors.Library;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.Infrastructure.Interface.Enum;
 using LANNOLOR.Amelia.Infrastructure.Interface;

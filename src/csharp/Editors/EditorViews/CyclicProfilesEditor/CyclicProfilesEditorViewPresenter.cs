@@ -5,7 +5,6 @@ using LANNOLOR.Amelia.ProjectNodeData;
 using LANNOLOR.Amelia.CSEditors.Properties;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.Infrastructure.Interface;
-using LANNOLOR.Amelia.CSEditors.EditorViews.Interface;
 using LANNOLOR.Amelia.ProjectNodeData.Editor;
 using LANNOLOR.Amelia.DataModule.Interface.ProjectLoaderPFS;
 using LANNOLOR.Mike1D.ResultDataAccess;

@@ -1,4 +1,3 @@
-using LANNOLOR.Amelia.CSEditors.EditorViews.BalanceModeEditor;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.DataBinding;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using LANNOLOR.Amelia.CSEditors.AmeliaArcCommand;
 using LANNOLOR.Amelia.CSEditors.Interface;
 using LANNOLOR.Amelia.CSEditors.Properties;
 using LANNOLOR.Amelia.DataModule.Interface;

@@ -2,7 +2,6 @@ using System;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DataModule.Interface.Services;
 using Microsoft.Practices.CompositeUI.SmartParts;
-using LANNOLOR.Amelia.CSEditors.EditorViews.CSSelectCurveEditor;
 
 
 namespace LANNOLOR.Amelia.CSEditors.EditorViews.SWQPollutantEditor

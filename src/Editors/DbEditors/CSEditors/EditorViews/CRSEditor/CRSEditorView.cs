@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LANNOLOR.Amelia.CSEditors.EditorPresenters.CRSEditor;
-using LANNOLOR.Amelia.CSEditors.EditorViews.Helpers;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.Infrastructure.Interface;
 using Microsoft.Practices.CompositeUI.SmartParts;
