@@ -11,14 +11,18 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.OrificesEditor
 {
     public class OrificesEditorViewPresenter : DBEditorPresenterBase<IOrificesEditorView>
     {
-        /// <summary>Index of the orifice table's column categories that the view's tab pages show.</summary>
+        /// <summary>
+        /// Index of the column categories of msm_Orifice that name the editor's tabs.
+        /// </summary>
         public enum CategoryIndex
         {
             Geometry = 1,
             Regulation = 2
         }
 
-        /// <summary>The orifice types, in the order of the type combo box (msm_Orifice.TypeNo).</summary>
+        /// <summary>
+        /// Orifice cross section types, as indexes of the type combo box (the order of the TypeNo domain).
+        /// </summary>
         public enum TypeNo
         {
             Circular = 0,
