@@ -134,6 +134,18 @@ namespace LANNOLOR.Amelia.DataModule
             : base(table, container)
         {
         }
+
+        public List<string> GetFunctionStrings(string regulationType)
+        {
+            int type;
+            return int.TryParse(regulationType, NumberStyles.Integer, CultureInfo.InvariantCulture, out type) ? CurveIds(type) : new List<string>();
+        }
+
+        public double? GetMaterialValue(string materialMuid, string field)
+        {
+            var materials = Container["ms_Material"];
+            return materials == null ? null : materials.GetDouble(materialMuid, field);
+        }
     }
 
     public class MSMNodeTable : MUGeomTable, IMSMNodeTable
@@ -346,7 +358,7 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>The code type the status code editor shows (-1: all); new codes get this type.</summary>
+        /// <summary>The code type the status code editor shows (-1: all); a new code gets this type and the next free Code.</summary>
         public int StatusCodeType { get; set; } = -1;
 
         public override bool InsertByCommand(ref string muid, List<Point2D> geometry, Dictionary<string, object> values, object sender = null, bool notify = true, bool select = false)
@@ -357,10 +369,10 @@ namespace LANNOLOR.Amelia.DataModule
                 values["StatusCodeTypeNo"] = StatusCodeType;
             }
 
-            if (Table.Columns.Contains("StatusCodeNo") && (values == null || !values.ContainsKey("StatusCodeNo")))
+            if (Table.Columns.Contains("Code") && Table.Columns["Code"].DataType != typeof(string) && (values == null || !values.ContainsKey("Code")))
             {
                 values = values == null ? new Dictionary<string, object>() : new Dictionary<string, object>(values);
-                values["StatusCodeNo"] = LiveRows.Select(r => r["StatusCodeNo"] == DBNull.Value ? 0 : Convert.ToInt32(r["StatusCodeNo"])).DefaultIfEmpty(0).Max() + 1;
+                values["Code"] = LiveRows.Select(r => r["Code"] == DBNull.Value ? 0 : Convert.ToInt32(r["Code"])).DefaultIfEmpty(0).Max() + 1;
             }
 
             return base.InsertByCommand(ref muid, geometry, values, sender, notify, select);
