@@ -155,16 +155,16 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>Basin geometries (ms_Tab TypeNo 1).</summary>
+        /// <summary>Basin geometries (ms_Tab TypeNo 31).</summary>
         public List<string> GetBasinGeomIds()
         {
-            return MUFromToNodesTable.CurveIds(Container, 1);
+            return MUFromToNodesTable.CurveIds(Container, 31);
         }
 
-        /// <summary>Q-H relations (ms_Tab TypeNo 5).</summary>
+        /// <summary>Q-H relations (ms_Tab TypeNo 6).</summary>
         public List<string> GetQhRelationIds()
         {
-            return MUFromToNodesTable.CurveIds(Container, 5);
+            return MUFromToNodesTable.CurveIds(Container, 6);
         }
     }
 
@@ -175,10 +175,10 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>Q-H relations (ms_Tab TypeNo 5) a weir can use.</summary>
+        /// <summary>Q-H relations (ms_Tab TypeNo 6) a weir can use.</summary>
         public List<string> GetQHFunctionStrings()
         {
-            return CurveIds(5);
+            return CurveIds(6);
         }
 
         /// <summary>The weir's discharge coefficient field.</summary>
@@ -195,16 +195,16 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>Pump capacity curves Q(H) (ms_Tab TypeNo 2).</summary>
+        /// <summary>Pump capacity curves Q(H) (ms_Tab TypeNo 1).</summary>
         public List<string> GetCapacityCurvesQH()
         {
-            return CurveIds(2);
+            return CurveIds(1);
         }
 
-        /// <summary>Pump capacity curves Q(dH) (ms_Tab TypeNo 3).</summary>
+        /// <summary>Pump capacity curves Q(dH) (ms_Tab TypeNo 2).</summary>
         public List<string> GetCapacityCurvesQdH()
         {
-            return CurveIds(3);
+            return CurveIds(2);
         }
     }
 
@@ -215,10 +215,10 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>Valve rating curves (ms_Tab TypeNo 13).</summary>
+        /// <summary>Valve rating curves, opening-K (ms_Tab TypeNo 10).</summary>
         public List<string> GetRatingCurveStrings()
         {
-            return CurveIds(13);
+            return CurveIds(10);
         }
     }
 
