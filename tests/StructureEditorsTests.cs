@@ -29,6 +29,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             Shell.Pump();
         }
 
+        /// <summary>Brings a tab page to the front, so that its buttons can be clicked.</summary>
+        private static void ShowTab(Control view, string page)
+        {
+            var tab = Find<TabPage>(view, page);
+            ((TabControl)tab.Parent).SelectedTab = tab;
+            Shell.Pump();
+        }
+
         private static string ValueOf(ComboBox box, object item)
         {
             var member = string.IsNullOrEmpty(box.ValueMember) ? null : item.GetType().GetProperty(box.ValueMember);
@@ -81,6 +89,65 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new[] { true, true, false }, enabled());
                 Choose(method, 4);
                 Assert.Equal(new[] { false, false, false }, enabled());
+            }
+        }
+
+        [Fact]
+        public void WeirsEditorEditsTheCurrentWeir()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell, "WeirsEditorView", "Weirs");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Weir_2", Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("MH_2", Find<TextBox>(view, "textBoxFromNode").Text);
+
+                Shell.Type(Find<EditorTextBox>(view, "textBoxCrestLevel"), "11.6");
+
+                Assert.Equal(11.6, (double)shell.Row("msm_Weir", "Weir_2")["CrestLevel"]);
+            }
+        }
+
+        [Fact]
+        public void WeirMethodEnablesItsFieldsAndListsItsCurvesAndCrossSections()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("WeirsEditorView");
+                var method = Find<EditorComboBox>(view, "cmbBoxCompMethod");
+                var qh = Find<EditorComboBox>(view, "cmbBoxQHTable");
+                var crest = Find<EditorComboBox>(view, "cmbBoxCrestGeom");
+                var width = Find<EditorTextBox>(view, "textBoxCrestWidth");
+                var coeff = Find<EditorTextBox>(view, "textBoxDischargeCoeff");
+                var toNode = Find<TextBox>(view, "textBoxToNode");
+                Func<bool[]> enabled = () => new[] { width.Enabled, coeff.Enabled, qh.Enabled, crest.Enabled, toNode.Enabled };
+
+                Assert.Equal(new[] { true, true, false, false, true }, enabled());
+                Choose(method, 3);
+                Assert.Equal(3, shell.Row("msm_Weir", "Weir_1")["TypeNo"]);
+                Assert.Equal(new[] { false, false, true, false, false }, enabled());
+                Assert.Equal(new[] { "QH_outlet", "QH_weir" }, Items(qh));
+                Choose(method, 4);
+                Assert.Equal(new[] { false, true, false, true, true }, enabled());
+                Assert.Equal(new[] { "CRS_Box", "CRS_Trapez" }, Items(crest));
+                Choose(crest, "CRS_Trapez");
+                Assert.Equal("CRS_Trapez", shell.Row("msm_Weir", "Weir_1")["WeirCrestID"]);
+            }
+        }
+
+        [Fact]
+        public void WeirQHEditJumpsToItsCurve()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("WeirsEditorView");
+                Shell.SelectRow(view, 1);
+                ShowTab(view, "tabPageGeometry");
+
+                Shell.Click(Find<Button>(view, "btnQHEdit"));
+
+                var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
+                Assert.Equal("QH_weir", Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
             }
         }
     }
