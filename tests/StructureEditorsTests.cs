@@ -150,5 +150,89 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("QH_weir", Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
             }
         }
+
+        [Fact]
+        public void PumpsEditorEditsTheCurrentPump()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell, "PumpsEditorView", "Pumps");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Pump_2", Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("MH_2", Find<TextBox>(view, "textBoxToNode").Text);
+
+                Shell.Type(Find<EditorTextBox>(view, "textBoxStopLevel"), "9.2");
+
+                Assert.Equal(9.2, (double)shell.Row("msm_Pump", "Pump_2")["StopLevel"]);
+            }
+        }
+
+        [Fact]
+        public void PumpTypeChoosesConstantFlowOrItsCapacityCurves()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("PumpsEditorView");
+                var type = Find<EditorComboBox>(view, "cmbBoxPumpType");
+                var qmax = Find<EditorComboBox>(view, "cmbBoxQMaxSetID");
+                var duty = Find<EditorTextBox>(view, "textBoxDutyPoint");
+
+                Assert.Equal(new[] { false, true }, new[] { duty.Enabled, qmax.Enabled });
+                Assert.Equal(new[] { "Pump_QH" }, Items(qmax));
+                Assert.Equal("Pump_QH", qmax.SelectedItem);
+                Choose(type, 2);
+                Assert.Equal(2, shell.Row("msm_Pump", "Pump_1")["CapTypeNo"]);
+                Assert.Equal(new[] { "Pump_QdH" }, Items(qmax));
+                Choose(type, 3);
+                Assert.Equal(new[] { true, false }, new[] { duty.Enabled, qmax.Enabled });
+                Assert.Equal(new[] { "Pump_QH", "Pump_QdH" }, Items(qmax));
+            }
+        }
+
+        [Fact]
+        public void PumpRegulationAndSpeedEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("PumpsEditorView");
+                ShowTab(view, "tabPageRegulation");
+                var regulation = Find<EditorCheckBox>(view, "checkBoxUseRegulation");
+                var variableSpeed = Find<EditorRadioButton>(view, "radiobtnVariableSpeed");
+                var qmin = Find<EditorComboBox>(view, "cmbBoxQMinSetID");
+                var wetWell = Find<EditorTextBox>(view, "textBoxWetWellSetPoint2");
+
+                Assert.True(Find<GroupBox>(view, "groupBoxRTC").Enabled);
+                Assert.False(Find<GroupBox>(view, "groupBoxVariableSpeed").Enabled);
+                Assert.Equal(new[] { false, false }, new[] { qmin.Enabled, wetWell.Enabled });
+                variableSpeed.Checked = true;
+                Shell.Pump();
+                Assert.Equal(2, shell.Row("msm_Pump", "Pump_1")["SpeedNo"]);
+                Assert.Equal(new[] { true, true }, new[] { qmin.Enabled, wetWell.Enabled });
+                Find<EditorRadioButton>(view, "radioBtnControlVS").Checked = true;
+                Shell.Pump();
+                Assert.Equal(2, shell.Row("msm_Pump", "Pump_1")["ControlTypeNo"]);
+                Assert.True(Find<GroupBox>(view, "groupBoxVariableSpeed").Enabled);
+                Assert.False(Find<GroupBox>(view, "groupBoxRTC").Enabled);
+                regulation.Checked = false;
+                Shell.Pump();
+                Assert.Equal(0, shell.Row("msm_Pump", "Pump_1")["RegNo"]);
+                Assert.False(Find<GroupBox>(view, "groupBoxUseRegulation").Enabled);
+            }
+        }
+
+        [Fact]
+        public void PumpCapacityCurveEditOpensTheCurve()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("PumpsEditorView");
+                ShowTab(view, "tabPageCapacity");
+
+                Shell.Click(Find<Button>(view, "btnEditQMax"));
+
+                var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
+                Assert.Equal("Pump_QH", Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
+            }
+        }
     }
 }
