@@ -243,6 +243,7 @@ namespace DevExpress.XtraTab
     {
         private bool _updating;
         private XtraTabPage _lastSelected;
+        private XtraTabPage _pendingSelection;
         private TabHeaderLocation _headerLocation = TabHeaderLocation.Top;
 
         public XtraTabControl()
@@ -289,9 +290,15 @@ namespace DevExpress.XtraTab
             get { return SelectedTab as XtraTabPage; }
             set
             {
+                // a page not shown yet (designers select before adding the pages) is selected once it shows
+                _pendingSelection = null;
                 if (value != null && value.PageVisible && base.TabPages.Contains(value))
                 {
                     SelectedTab = value;
+                }
+                else
+                {
+                    _pendingSelection = value;
                 }
             }
         }
@@ -359,6 +366,11 @@ namespace DevExpress.XtraTab
                         }
                     }
                 }
+                if (_pendingSelection != null && shown.Contains(_pendingSelection))
+                {
+                    selected = _pendingSelection;
+                    _pendingSelection = null;
+                }
                 if (selected != null && shown.Contains(selected))
                 {
                     SelectedTab = selected;
@@ -370,6 +382,21 @@ namespace DevExpress.XtraTab
                 _updating = false;
             }
             RaiseIfSelectionChanged();
+        }
+
+        protected override Control.ControlCollection CreateControlsInstance()
+        {
+            return new PageControls(this);
+        }
+
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            XtraTabPage page = e.Control as XtraTabPage;
+            if (!_updating && page != null && TabPages.Knows(page))
+            {
+                TabPages.Remove(page);
+            }
         }
 
         protected override void OnControlAdded(ControlEventArgs e)
@@ -409,6 +436,22 @@ namespace DevExpress.XtraTab
             }
         }
 
+        /// <summary>The child controls: the pages' z-order (SetChildIndex) leaves the tab order, which is TabPages' order.</summary>
+        private class PageControls : TabControl.ControlCollection
+        {
+            public PageControls(XtraTabControl owner) : base(owner)
+            {
+            }
+
+            public override void SetChildIndex(Control child, int newIndex)
+            {
+                if (!(child is XtraTabPage))
+                {
+                    base.SetChildIndex(child, newIndex);
+                }
+            }
+        }
+
         private void RaiseIfSelectionChanged()
         {
             XtraTabPage current = SelectedTabPage;
@@ -444,6 +487,10 @@ namespace DevExpress.XtraTab
                     fore = header.UsedForeColor;
                 }
                 font = header.UsedFont ?? font;
+                if (header.UsedForeColor.IsEmpty && back.GetBrightness() < 0.4f)
+                {
+                    fore = Color.White;
+                }
                 if (!page.PageEnabled)
                 {
                     fore = SystemColors.GrayText;
