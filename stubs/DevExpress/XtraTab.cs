@@ -496,9 +496,22 @@ namespace DevExpress.XtraTab
                     fore = SystemColors.GrayText;
                 }
             }
+            bool selected = e.Index == SelectedIndex;
+            if (selected && back == SystemColors.Control)
+            {
+                back = SystemColors.Window;
+            }
             using (SolidBrush brush = new SolidBrush(back))
             {
                 e.Graphics.FillRectangle(brush, e.Bounds);
+            }
+            if (selected)
+            {
+                // a bar on the outer edge of the selected tab
+                Rectangle bar = Alignment == TabAlignment.Bottom
+                    ? new Rectangle(e.Bounds.Left, e.Bounds.Bottom - 2, e.Bounds.Width, 2)
+                    : new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, 2);
+                e.Graphics.FillRectangle(SystemBrushes.Highlight, bar);
             }
             TextRenderer.DrawText(e.Graphics, tab.Text, font, e.Bounds, fore,
                 TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);

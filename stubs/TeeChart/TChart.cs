@@ -649,8 +649,14 @@ namespace Steema.TeeChart
             // room for the axis titles and labels
             string bottomTitle = bottom.Title.Visible ? string.Join(" ", bottom.Title.Lines) : string.Empty;
             string leftTitle = left.Title.Visible ? string.Join(" ", left.Title.Lines) : string.Empty;
-            float leftLabelWidth = left.Visible ? g.MeasureString(FormatLabel(left.Maximum), font).Width + 6 : 0;
-            leftLabelWidth = Math.Max(leftLabelWidth, left.Visible ? g.MeasureString(FormatLabel(left.Minimum), font).Width + 6 : 0);
+            float leftLabelWidth = 0;
+            if (left.Visible)
+            {
+                foreach (double v in left.LabelValues(area.Height, 40))
+                {
+                    leftLabelWidth = Math.Max(leftLabelWidth, g.MeasureString(FormatLabel(v), font).Width + 6);
+                }
+            }
             float plotLeft = area.Left + leftLabelWidth + (leftTitle.Length > 0 ? lineHeight + 4 : 0);
             float plotBottom = area.Bottom - (bottom.Visible ? lineHeight + 4 : 0) - (bottomTitle.Length > 0 ? lineHeight + 2 : 0);
             RectangleF plot = new RectangleF(plotLeft, area.Top + lineHeight / 2, Math.Max(1, area.Right - plotLeft - 8),
