@@ -71,12 +71,12 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor
             {
                 DataRow dataRow = dataProvider.GetDataRow(i);
                 double xValue;
-                if (!double.TryParse(dataRow["ApproachFlow"] as string, NumberStyles.Float, CultureInfo.CurrentCulture, out xValue))
+                if (!TryGetValue(dataRow["ApproachFlow"], out xValue))
                     continue;
 
                 double yValue;
                 tempX.Add(xValue);
-                tempY.Add(double.TryParse(dataRow["CapturedFlow"] as string, NumberStyles.Float, CultureInfo.CurrentCulture, out yValue) ? yValue : defaultValue);
+                tempY.Add(TryGetValue(dataRow["CapturedFlow"], out yValue) ? yValue : defaultValue);
             }
 
             if (tempX.Count == 0)
@@ -85,6 +85,15 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor
             _tsData.XValues = tempX.ToArray();
             _tsData.YValues = tempY.ToArray();
             return true;
+        }
+
+        /// <summary>
+        /// Reads a field value of a row, shown as text or held as a number.
+        /// </summary>
+        private static bool TryGetValue(object field, out double value)
+        {
+            var text = Convert.ToString(field, CultureInfo.CurrentCulture);
+            return double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out value);
         }
     }
 }
