@@ -21,8 +21,8 @@ namespace LANNOLOR.Amelia.DataModule
             RootWorkItem?.EventTopics[topic].Fire(sender ?? this, args, null, PublicationScope.Global);
         }
 
-        /// <summary>Checks every table (a value missing in a column that does not allow it, a from/to node that does not exist),
-        /// then publishes "DataTablesValidationUpdated" with the tables that have invalid rows and "DataTablesValidationCompleted" with all tables.</summary>
+        /// <summary>Checks every table (a value missing in a column that does not allow it, a from/to node that does not exist), marks the errors
+        /// of the invalid rows, then publishes "DataTablesValidationUpdated" with the tables that have invalid rows and "DataTablesValidationCompleted" with all tables.</summary>
         public List<TableValidationInfo> ValidateTables()
         {
             var nodes = this["msm_Node"];
@@ -30,13 +30,15 @@ namespace LANNOLOR.Amelia.DataModule
             foreach (var table in _tables.Values)
             {
                 var required = table.Table.Columns.Cast<DataColumn>().Where(c => !c.AllowDBNull).ToList();
-                var nodeFields = new[] { "FromNodeID", "ToNodeID" }.Where(f => nodes != null && table.Table.Columns.Contains(f)).ToList();
+                var nodeFields = new[] { "_FromNodeID", "_ToNodeID" }.Where(f => nodes != null && table.Table.Columns.Contains(f)).ToList();
                 var invalid = new List<string>();
                 foreach (var row in table.LiveRows)
                 {
-                    var missing = required.Any(c => row[c] == DBNull.Value);
-                    var badNode = nodeFields.Any(f => row[f] != DBNull.Value && !nodes.IsMUIDExist(Convert.ToString(row[f])));
-                    if (missing || badNode)
+                    var missing = required.Where(c => row[c] == DBNull.Value).Select(c => c.Caption + " has no value");
+                    var badNode = nodeFields.Where(f => row[f] != DBNull.Value && !nodes.IsMUIDExist(Convert.ToString(row[f])))
+                        .Select(f => "node " + row[f] + " does not exist");
+                    row.RowError = string.Join("; ", missing.Concat(badNode));
+                    if (row.HasErrors)
                     {
                         invalid.Add(MUTable.Text(row[MUTable.KeyField]));
                     }

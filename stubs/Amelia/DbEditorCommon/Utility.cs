@@ -52,15 +52,20 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Utility
             if (tableActionMuids == null)
                 return;
             var editorAccessor = EditorAccessor.From(accessor);
-            foreach (var change in tableActionMuids.ToList())
-                Route(workItem, editorAccessor, change.TableName, change.Action, change.Muids == null ? new string[0] : change.Muids.ToArray());
+            var changes = tableActionMuids.ToList();
+            // every editor first hears of its own table's changes, then of the related tables'
+            foreach (var ownTable in new[] { true, false })
+            {
+                foreach (var change in changes)
+                    Route(workItem, editorAccessor, change.TableName, change.Action, change.Muids == null ? new string[0] : change.Muids.ToArray(), ownTable);
+            }
         }
 
-        private static void Route(WorkItem workItem, IEditorAccessor accessor, string tableName, DbAction action, string[] muids)
+        private static void Route(WorkItem workItem, IEditorAccessor accessor, string tableName, DbAction action, string[] muids, bool ownTable)
         {
             bool isUpdate = action == DbAction.Update || action == DbAction.UpdateAll || action == DbAction.UpdateMore;
             var own = EditorsOfTable(workItem, accessor, tableName);
-            foreach (var editor in own.Concat(AllOpenEditors(workItem)).Distinct().ToList())
+            foreach (var editor in (ownTable ? own : AllOpenEditors(workItem).Except(own)).ToList())
             {
                 if (isUpdate)
                     editor.DbTableUpdated(tableName, action, muids);
