@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Utils (a commercial library no package registry serves): appearance settings and small shared types.
+// Stand-in for DevExpress.Utils and DevExpress.Utils.Drawing (a commercial library no package registry serves): appearance settings and small shared types.
 using System;
 using System.Drawing;
 
