@@ -234,5 +234,56 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Pump_QH", Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
             }
         }
+
+        [Fact]
+        public void ValvesEditorEditsTheDiameterAndShowsItsArea()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell, "ValvesEditorView", "Valves");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Valve_2", Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Find<EditorTextBox>(view, "textBoxDiameter"), "0.5");
+
+                Assert.Equal(0.5, (double)shell.Row("msm_Valve", "Valve_2")["Diameter"]);
+                Assert.Equal(string.Format("({0:F2})", 0.19635), Find<Label>(view, "labelAreaCalculated").Text);
+            }
+        }
+
+        [Fact]
+        public void ValveRatingCurvesAreOpeningKCurvesAndEditOpensOne()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ValvesEditorView");
+                Assert.Equal(new[] { "Valve_K" }, Items(Find<EditorComboBox>(view, "cmbBoxRatingCurve")));
+
+                Shell.Click(Find<Button>(view, "editorButtonRatingCurve"));
+
+                var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
+                Assert.Equal("Valve_K", Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
+            }
+        }
+
+        [Fact]
+        public void ValveRtcCheckBoxEnablesTheRtcSettings()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ValvesEditorView");
+                ShowTab(view, "tabPageRegulation");
+                var rtc = Find<EditorCheckBox>(view, "checkBoxUseRTC");
+                Assert.True(rtc.Checked);
+                Assert.True(Find<GroupBox>(view, "groupBoxRTC").Enabled);
+
+                rtc.Checked = false;
+                Shell.Pump();
+
+                Assert.Equal(0, shell.Row("msm_Valve", "Valve_1")["ControlTypeNo"]);
+                Assert.False(Find<GroupBox>(view, "groupBoxRTC").Enabled);
+                Assert.False(Find<Button>(view, "editorButtonRTC").Enabled);
+            }
+        }
     }
 }
