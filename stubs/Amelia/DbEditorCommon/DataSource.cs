@@ -33,6 +33,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
     public class EditorDataProvider
     {
         private readonly List<DataRow> _rows = new List<DataRow>();
+        private DataTable _textTable;
 
         public EditorDataProvider(object view, IDataTableContainer muTables, IMUTable muTable)
             : this(view, muTables, muTable, false, null, null)
@@ -121,7 +122,25 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
             return string.CompareOrdinal(Convert.ToString(a, CultureInfo.InvariantCulture), Convert.ToString(b, CultureInfo.InvariantCulture));
         }
 
+        /// <summary>The row at an index as the editors read it: each value as the text the editor shows.</summary>
         public DataRow GetDataRow(int index)
+        {
+            var row = GetRow(index);
+            if (row == null)
+                return null;
+            if (_textTable == null || _textTable.Columns.Count != row.Table.Columns.Count)
+            {
+                _textTable = new DataTable(row.Table.TableName);
+                foreach (DataColumn column in row.Table.Columns)
+                    _textTable.Columns.Add(column.ColumnName, typeof(string));
+            }
+            var text = _textTable.NewRow();
+            text.ItemArray = row.ItemArray.Select(v => (object)ToText(v)).ToArray();
+            return text;
+        }
+
+        /// <summary>The model's row at an index, with its typed values.</summary>
+        internal DataRow GetRow(int index)
         {
             if (index < 0 || index >= _rows.Count)
                 return null;
@@ -131,7 +150,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
 
         public string GetMuid(int index)
         {
-            var row = GetDataRow(index);
+            var row = GetRow(index);
             return row == null ? null : ToText(row["MUID"]);
         }
 
