@@ -285,5 +285,47 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(Find<Button>(view, "editorButtonRTC").Enabled);
             }
         }
+
+        [Fact]
+        public void OrificesEditorEditsTheCurrentOrifice()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell, "OrificesEditorView", "Orifices");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Orifice_2", Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Find<EditorTextBox>(view, "textBoxWidth"), "0.9");
+
+                Assert.Equal(0.9, (double)shell.Row("msm_Orifice", "Orifice_2")["Width"]);
+            }
+        }
+
+        [Fact]
+        public void OrificeTypeEnablesItsGeometryAndTheCrossSectionOpensInItsEditor()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("OrificesEditorView");
+                var type = Find<EditorComboBox>(view, "comboBoxType");
+                var crs = Find<EditorComboBox>(view, "comboBoxCRS");
+                Func<bool[]> enabled = () => new[] { Find<TextBox>(view, "textBoxDiameter").Enabled, Find<TextBox>(view, "textBoxWidth").Enabled, Find<TextBox>(view, "textBoxHeight").Enabled, crs.Enabled };
+
+                Assert.Equal(new[] { true, false, false, false }, enabled());
+                Choose(type, 2);
+                Assert.Equal(2, shell.Row("msm_Orifice", "Orifice_1")["TypeNo"]);
+                Assert.Equal(new[] { false, true, true, false }, enabled());
+                Choose(type, 3);
+                Assert.Equal(new[] { false, false, false, true }, enabled());
+                Assert.Equal(new[] { "CRS_Box", "CRS_Trapez" }, Items(crs));
+                Choose(crs, "CRS_Trapez");
+                Assert.Equal("CRS_Trapez", shell.Row("msm_Orifice", "Orifice_1")["CrsID"]);
+
+                Shell.Click(Find<Button>(view, "buttonEditCRS"));
+
+                var crsEditor = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
+                Assert.Equal("CRS_Trapez", Find<TextBox>(crsEditor.MasterEditor, "textBoxID").Text);
+            }
+        }
     }
 }
