@@ -264,6 +264,17 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
                 masterEditor.FocusOnRow(muid);
         }
 
+        /// <summary>Once both editors have loaded: a second editor that was not given its shell gets it and follows the master's current row.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (secondEditor != null && secondEditor.EditorShell == null)
+            {
+                secondEditor.EditorShell = this;
+                SyncSecondEditor();
+            }
+        }
+
         /// <summary>The second editor's grid follows the master editor's current row.</summary>
         internal void SyncSecondEditor()
         {
