@@ -1,10 +1,12 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.CSEditors.EditorViews.HeadlossEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
+using Steema.TeeChart;
 using Xunit;
 
 namespace LANNOLOR.Amelia.CSEditors.Tests
@@ -34,6 +36,15 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             var tab = Find<TabPage>(view, page);
             ((TabControl)tab.Parent).SelectedTab = tab;
+            Shell.Pump();
+        }
+
+        /// <summary>Opens a control's context menu, as a right click on it does.</summary>
+        private static void RightClick(Control control)
+        {
+            var p = control.PointToScreen(new Point(10, 10));
+            var message = Message.Create(control.Handle, 0x007B, control.Handle, (IntPtr)((p.Y << 16) | (p.X & 0xFFFF)));
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { message });
             Shell.Pump();
         }
 
@@ -325,6 +336,87 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 var crsEditor = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
                 Assert.Equal("CRS_Trapez", Find<TextBox>(crsEditor.MasterEditor, "textBoxID").Text);
+            }
+        }
+
+        [Fact]
+        public void CrossSectionEditorShowsThePointsOfTheCurrentSectionAndEditsIt()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)Open(shell, "CRSEditorView", "Cross sections");
+                Shell.SelectRow(view.MasterEditor, 1);
+                var points = Find<DataGridView>(Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid"), "dataGridView");
+                Assert.Equal(4, points.RowCount);
+                Assert.Equal(new[] { "X", "Z" }, new[] { points.Columns["HX"].HeaderText, points.Columns["WZ"].HeaderText });
+                var chart = Find<TChart>(view.SecondEditor, "tChartRawData");
+                Assert.Equal("CRS_Trapez", chart.Text);
+                Assert.Contains(chart.Series.Cast<object>(), l => l is Steema.TeeChart.Styles.Line line && line.Count == 4);
+
+                Shell.Type(Find<EditorTextBox>(view.SecondEditor, "extBoxDescription"), "Trapezoid");
+                Assert.Equal("Trapezoid", shell.Row("ms_CRS", "CRS_Trapez")["Description"]);
+
+                Choose(Find<EditorComboBox>(view.SecondEditor, "cmbBoxCrsType"), 2);
+                Assert.Equal(2, shell.Row("ms_CRS", "CRS_Trapez")["TypeNo"]);
+                Assert.Equal(new[] { "Hight", "Width" }, new[] { points.Columns["HX"].HeaderText, points.Columns["WZ"].HeaderText });
+                Assert.True(Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid").Enabled);
+                Choose(Find<EditorComboBox>(view.SecondEditor, "cmbBoxCrsType"), 6);
+                Assert.False(Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid").Enabled);
+            }
+        }
+
+        [Fact]
+        public void CrossSectionRecomputeFillsTheProcessedDataFromTheProfile()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)shell.Open("CRSEditorView");
+                ShowTab(view.SecondEditor, "tabPageProcessedData");
+                var processed = Find<DataGridView>(Find<Control>(view.SecondEditor, "processedDbGrid"), "dataGridView");
+                Assert.Equal(0, processed.RowCount);
+
+                Shell.Click(Find<Button>(view.SecondEditor, "btnRecompute"));
+
+                var rows = shell.Table("ms_ProcessedCRSD").Select("CrsId = 'CRS_Box'", "Sqn");
+                Assert.Equal(50, rows.Length);
+                Assert.Equal(50, processed.RowCount);
+                Assert.Equal(new[] { 0.0, 0.0 }, new[] { (double)rows[0]["Level"], (double)rows[0]["FlowArea"] });
+                Assert.Equal(new[] { 1.0, 1.5, 1.5 }, new[] { (double)rows[49]["Level"], System.Math.Round((double)rows[49]["FlowArea"], 6), (double)rows[49]["StorageWidth"] });
+                Assert.Equal(1.5, (double)rows[24]["FlowArea"] / (double)rows[24]["Level"], 6);
+            }
+        }
+
+        [Fact]
+        public void CrossSectionChartMenuStepsThroughTheZoomHistory()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)shell.Open("CRSEditorView");
+                var chart = Find<TChart>(view.SecondEditor, "tChartRawData");
+                var menu = chart.ContextMenuStrip;
+                Action<string> pick = item =>
+                {
+                    RightClick(chart);
+                    menu.Items[item].PerformClick();
+                    menu.Close();
+                    Shell.Pump();
+                };
+                Func<double[]> bottom = () => new[] { chart.Axes.Bottom.Minimum, chart.Axes.Bottom.Maximum };
+                RightClick(chart);
+                menu.Close();
+                Assert.True(chart.Zoom.History);
+                chart.Zoom.ZoomRect(new Rectangle(chart.Width / 4, chart.Height / 4, chart.Width / 2, chart.Height / 2));
+                var first = bottom();
+                chart.Zoom.ZoomRect(new Rectangle(chart.Width / 3, chart.Height / 3, chart.Width / 4, chart.Height / 4));
+                var second = bottom();
+
+                pick("previousZoomToolStripMenuItem");
+                Assert.Equal(first, bottom());
+                pick("nextZoomToolStripMenuItem");
+                Assert.Equal(second, bottom());
+                pick("zoomToFullExtentToolStripMenuItem");
+                Assert.True(chart.Axes.Bottom.Automatic);
+                Assert.Empty(chart.Zoom.HistorySteps);
             }
         }
     }

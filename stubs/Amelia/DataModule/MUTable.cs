@@ -316,17 +316,12 @@ namespace LANNOLOR.Amelia.DataModule
             }
         }
 
-        /// <summary>Adds a row. An empty muid gets a new unique one (returned through the ref).</summary>
+        /// <summary>Adds a row. An empty or already used muid gets a new unique one (returned through the ref).</summary>
         public virtual bool InsertByCommand(ref string muid, List<Point2D> geometry, Dictionary<string, object> values, object sender = null, bool notify = true, bool select = false)
         {
-            if (string.IsNullOrEmpty(muid))
+            if (string.IsNullOrEmpty(muid) || IsMUIDExist(muid))
             {
                 muid = CreateUniqueMuid();
-            }
-
-            if (IsMUIDExist(muid))
-            {
-                return false;
             }
 
             var row = Table.NewRow();
