@@ -270,6 +270,11 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
                         g.DrawEllipse(pen, r.Left + r.Width / 2 - 8, r.Top + 8, 16, 16);
                         break;
                     default:
+                        if (_nodeLine != null)
+                        {
+                            DrawNode(g, r, pen);
+                            break;
+                        }
                         var box = new Rectangle(r.Left + r.Width / 3, r.Top + r.Height / 4, r.Width / 3, r.Height / 2);
                         g.FillRectangle(brush, box);
                         g.DrawRectangle(pen, box);
@@ -360,6 +365,13 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             return x.HasValue && y.HasValue ? new Point2D(x.Value, y.Value) : null;
         }
 
+        /// <summary>A link's end node: its field "_FromNodeID"/"_ToNodeID" (the model's name) or "FromNodeID"/"ToNodeID".</summary>
+        private static string LinkEnd(DataRow link, string field)
+        {
+            var v = DataBinding.FieldBinding.Read(link, "_" + field) ?? DataBinding.FieldBinding.Read(link, field);
+            return v == null ? null : Convert.ToString(v, CultureInfo.InvariantCulture);
+        }
+
         /// <summary>A node's point (msm_Node GeomX, GeomY) and the lines of the links (msm_Link) flowing into and out of it.</summary>
         public static void GetNodeSchemaInfo(IDataTableContainer tables, string nodeId, out List<Point2D> line, out IDictionary<string, List<Point2D>> inflows, out IDictionary<string, List<Point2D>> outflows)
         {
@@ -370,14 +382,16 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             if (p != null)
                 line.Add(p);
             var links = tables == null ? null : tables["msm_Link"] as MUTable;
-            if (links == null || links.Table == null || !links.Table.Columns.Contains("FromNodeID") || !links.Table.Columns.Contains("ToNodeID"))
+            if (links == null || links.Table == null)
                 return;
             foreach (DataRow r in links.Table.Rows)
             {
                 if (r.RowState == DataRowState.Deleted)
                     continue;
-                var from = Convert.ToString(r["FromNodeID"]);
-                var to = Convert.ToString(r["ToNodeID"]);
+                var from = LinkEnd(r, "FromNodeID");
+                var to = LinkEnd(r, "ToNodeID");
+                if (from == null && to == null)
+                    continue;
                 if (from != nodeId && to != nodeId)
                     continue;
                 var a = NodePoint(tables, from);
@@ -399,8 +413,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public static void GetPipeSchemaInfo(IDataTableContainer tables, string pipeId, out double? downLevel, out double? upLevel, out double? offsetBegin, out double? offsetEnd, out double? length)
         {
             var link = Row(tables, "msm_Link", pipeId);
-            var from = Convert.ToString(DataBinding.FieldBinding.Read(link, "FromNodeID"));
-            var to = Convert.ToString(DataBinding.FieldBinding.Read(link, "ToNodeID"));
+            var from = LinkEnd(link, "FromNodeID");
+            var to = LinkEnd(link, "ToNodeID");
             upLevel = Number(Row(tables, "msm_Node", from), "InvertLevel");
             downLevel = Number(Row(tables, "msm_Node", to), "InvertLevel");
             offsetBegin = Number(link, "UpOffset");
