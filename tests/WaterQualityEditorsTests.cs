@@ -1,0 +1,341 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LANNOLOR.Amelia.CSEditors.EditorViews.StatusCodeEditor;
+using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
+using Microsoft.Practices.CompositeUI.SmartParts;
+using Xunit;
+
+namespace LANNOLOR.Amelia.CSEditors.Tests
+{
+    public class WaterQualityEditorsTests
+    {
+        private static string Title(Control view)
+        {
+            return ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title;
+        }
+
+        private static DataGridView Grid(Control view)
+        {
+            return Shell.Find<DataGridView>(Shell.Find<Control>(view, "EditorDbGrid"), "dataGridView");
+        }
+
+        /// <summary>Chooses the item shown with this text, as a user does.</summary>
+        private static void Choose(ComboBox box, string text)
+        {
+            box.SelectedIndex = box.FindStringExact(text);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+            Shell.Pump();
+        }
+
+        private static void Check(RadioButton button)
+        {
+            button.Checked = true;
+            Shell.Pump();
+        }
+
+        private static string[] Items(ComboBox box)
+        {
+            return box.Items.Cast<object>().Select(box.GetItemText).ToArray();
+        }
+
+        [Fact]
+        public void ADComponentEditorEditsTheCurrentComponent()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ADComponentEditorView");
+                Assert.Equal("AD components", Title(view));
+                Shell.SelectRow(view, 1);
+                Assert.Equal("SS", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Sediment fraction", Shell.Find<EditorComboBox>(view, "cbbType").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbDecay"), "0.5");
+                Choose(Shell.Find<EditorComboBox>(view, "cbbType"), "Dissolved");
+
+                Assert.Equal(0.5, (double)shell.Row("msm_ADComponent", "SS")["DecayConst"]);
+                Assert.Equal(1, (int)shell.Row("msm_ADComponent", "SS")["TypeNo"]);
+            }
+        }
+
+        [Fact]
+        public void ADComponentIniConnectionTypeEnablesManholeOrList()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ADComponentIniEditorView");
+                Assert.Equal("AD initial conditions", Title(view));
+                var manhole = Shell.Find<EditorTextBox>(view, "txbManhole");
+                var list = Shell.Find<EditorTextBox>(view, "txbConnTypeList");
+                Assert.True(Shell.Find<EditorRadioButton>(view, "rdbConnTypeAll").Checked);
+                Assert.False(manhole.Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.True(Shell.Find<EditorRadioButton>(view, "rdbConnTypeManhole").Checked);
+                Assert.True(manhole.Enabled);
+                Assert.Equal("MH_1", manhole.Text);
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbIni"), "7");
+                Assert.Equal(7.0, (double)shell.Row("msm_ADComponentIni", "Ini_2")["InitCondLocalValue"]);
+
+                Check(Shell.Find<EditorRadioButton>(view, "rdbConnTypeList"));
+                Assert.Equal("3", Convert.ToString(shell.Row("msm_ADComponentIni", "Ini_2")["ConnectionTypeNo"]));
+                Assert.False(manhole.Enabled);
+                Assert.True(list.Enabled);
+            }
+        }
+
+        [Fact]
+        public void ADDispersionEditsTheGlobalRowAndTheCurrentLocalRow()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ADDispersionEditorView");
+                Assert.Equal("AD local dispersion", Title(view));
+                Assert.True(Shell.Find<EditorRadioButton>(view, "rdbPipe").Checked);
+                Shell.SelectRow(view, 1);
+                Assert.True(Shell.Find<EditorRadioButton>(view, "rdbList").Checked);
+                Assert.True(Shell.Find<EditorTextBox>(view, "txbConnTypeList").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "txbPipe").Enabled);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbDispersionFactorG"), "3");
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbDispersionFactorL"), "4");
+                Check(Shell.Find<EditorRadioButton>(view, "rdbPipe"));
+
+                Assert.Equal(3.0, (double)shell.Row("msm_ADDispersion", "Disp_Global")["DispFactor"]);
+                Assert.Equal(4.0, (double)shell.Row("msm_ADDispersionLocal", "Disp_2")["DispFactor"]);
+                Assert.Equal(2.0, (double)shell.Row("msm_ADDispersionLocal", "Disp_1")["DispFactor"]);
+                Assert.Equal("1", Convert.ToString(shell.Row("msm_ADDispersionLocal", "Disp_2")["ConnectionTypeNo"]));
+                Assert.True(Shell.Find<EditorTextBox>(view, "txbPipe").Enabled);
+            }
+        }
+
+        [Fact]
+        public void WaterQualityBoundaryRowsFollowTheSelectedBoundaryAndTheirType()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("WaterQualityPropertiesEditor");
+                Assert.Equal("Water quality boundaries", Title(view));
+                Assert.Equal("BC_Rain", Shell.Find<TextBox>(view, "textBoxBoundaryConditionSelected").Text);
+                Assert.Equal(1, Grid(view).RowCount);
+                Assert.Equal("WQ_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.True(Shell.Find<EditorTextBox>(view, "txbSt").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "txbAd").Enabled);
+
+                Choose(Shell.Find<EditorComboBox>(view, "cbbType"), "AD component concentration");
+                Assert.Equal(1, (int)shell.Row("msm_WQBoundaryProperties", "WQ_2")["WQBoundaryTypeNo"]);
+                Assert.False(Shell.Find<EditorTextBox>(view, "txbSt").Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "txbAd").Enabled);
+
+                Shell.Click(Shell.Find<Button>(view, "btnInsert"));
+                Assert.Equal(2, shell.Table("msm_WQBoundaryProperties").Select("BoundaryID = 'BC_Rain'").Length);
+                Assert.Equal(2, Grid(view).RowCount);
+
+                Shell.Find<CheckBox>(view, "CheckboxApplyBCSelector").CheckState = CheckState.Unchecked;
+                Shell.Pump();
+                Assert.Equal(3, Grid(view).RowCount);
+            }
+        }
+
+        [Fact]
+        public void SWQPollutantMethodEnablesItsFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("SWQPollutantEditorView");
+                Assert.Equal("Surface runoff pollutants", Title(view));
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Poll_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.True(Shell.Find<EditorTextBox>(view, "txbSRCConc").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "txbSRCDataset").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "txbK").Enabled);
+
+                Choose(Shell.Find<EditorComboBox>(view, "cbbMethod"), "Build-up and wash-off");
+                Assert.Equal(3, (int)shell.Row("msm_SWQPollutant", "Poll_2")["MethodNo"]);
+                Assert.False(Shell.Find<EditorTextBox>(view, "txbSRCConc").Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "txbK").Enabled);
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbK"), "0.2");
+                Assert.Equal(0.2, (double)shell.Row("msm_SWQPollutant", "Poll_2")["K"]);
+            }
+        }
+
+        /// <summary>An ECO Lab template with two state variables, three constants and one forcing.</summary>
+        private static string WriteTemplate()
+        {
+            var file = Path.Combine(Path.GetTempPath(), "wq-tests-" + Guid.NewGuid().ToString("N") + ".ecolab");
+            File.WriteAllLines(file, new[]
+            {
+                "[ECO_LAB_SETUP]",
+                "   [STATE_VARIABLES]",
+                "      [STATE_VARIABLE]", "         ID = 'BOD'", "         Transport = 1", "      EndSect",
+                "      [STATE_VARIABLE]", "         ID = 'DO'", "         Transport = 1", "      EndSect",
+                "   EndSect",
+                "   [CONSTANTS]",
+                "      [CONSTANT]", "         ID = 'K1'", "      EndSect",
+                "      [CONSTANT]", "         ID = 'THETA'", "      EndSect",
+                "      [CONSTANT]", "         ID = 'KDO'", "      EndSect",
+                "   EndSect",
+                "   [FORCINGS]",
+                "      [FORCING]", "         ID = 'TEMP'", "      EndSect",
+                "   EndSect",
+                "EndSect"
+            });
+            return file;
+        }
+
+        [Fact]
+        public void ECOLABTemplateSummarisesItsFileAndShowsTheConnectionFields()
+        {
+            var file = WriteTemplate();
+            try
+            {
+                using (var shell = new Shell())
+                {
+                    var view = shell.Open("ECOLABTemplateEditorView");
+                    Assert.Equal("ECO Lab templates", Title(view));
+                    Shell.Type(Shell.Find<EditorTextBox>(view, "txTemplateFile"), file);
+                    Assert.Equal(file, shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"]);
+                    Assert.Equal("2", Shell.Find<TextBox>(view, "tbStateVars").Text);
+                    Assert.Equal("3", Shell.Find<TextBox>(view, "tbConstants").Text);
+                    Assert.Equal("1", Shell.Find<TextBox>(view, "tbForcings").Text);
+
+                    Shell.SelectRow(view, 1);
+                    Assert.Equal("0", Shell.Find<TextBox>(view, "tbStateVars").Text);
+                    Shell.Find<TabControl>(view, "xtraTabControl").SelectedIndex = 1;
+                    Shell.Pump();
+                    Assert.True(Shell.Find<EditorRadioButton>(view, "rbIndividual").Checked);
+                    Assert.True(Shell.Find<EditorTextBox>(view, "tbLinkID").Visible);
+                    Assert.True(Shell.Find<EditorTextBox>(view, "tbLinkID").Enabled);
+                    Assert.False(Shell.Find<EditorTextBox>(view, "tbNodeID").Visible);
+                    Assert.False(Shell.Find<EditorTextBox>(view, "tbList").Enabled);
+
+                    Check(Shell.Find<EditorRadioButton>(view, "rbList"));
+                    Assert.Equal("2", Convert.ToString(shell.Row("msm_ECOLABTemplate", "Tmpl_2")["ConnectionTypeNo"]));
+                    Assert.True(Shell.Find<EditorTextBox>(view, "tbList").Enabled);
+                    Assert.False(Shell.Find<EditorTextBox>(view, "tbLinkID").Enabled);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void ECOLABCoefficientsListAndInsertTheTemplatesConstants()
+        {
+            var file = WriteTemplate();
+            try
+            {
+                using (var shell = new Shell())
+                {
+                    shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = file;
+                    var view = shell.Open("ECOLABCoeffEditorView");
+                    Assert.Equal("ECO Lab coefficients", Title(view));
+                    var coefficient = Shell.Find<EditorComboBox>(view, "cbbCoeffId");
+                    Assert.Equal(new[] { "K1", "THETA", "KDO" }, Items(coefficient));
+                    Assert.Equal("K1", coefficient.Text);
+                    Shell.Type(Shell.Find<EditorTextBox>(view, "txbValue"), "0.3");
+                    Assert.Equal(0.3, (double)shell.Row("msm_ECOLABCoeff", "Coef_1")["Value"]);
+
+                    Shell.Click(Shell.Find<Button>(view, "btnInsertAll"));
+                    var coeffs = shell.Table("msm_ECOLABCoeff").Select("ECOLABTemplateID = 'Tmpl_1'").Select(r => (string)r["CoeffID"]).ToArray();
+                    Assert.Equal(new[] { "K1", "THETA", "KDO" }, coeffs);
+                    Assert.Equal(3, Grid(view).RowCount);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void ECOLABForcingTypeEnablesConstantOrTimeSeries()
+        {
+            var file = WriteTemplate();
+            try
+            {
+                using (var shell = new Shell())
+                {
+                    shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = file;
+                    var view = shell.Open("ECOLABForcingEditorView");
+                    Assert.Equal("ECO Lab forcings", Title(view));
+                    Assert.Equal(new[] { "TEMP" }, Items(Shell.Find<EditorComboBox>(view, "cbbForcingId")));
+                    Assert.True(Shell.Find<GroupBox>(view, "gbConstant").Enabled);
+                    Assert.False(Shell.Find<GroupBox>(view, "gbTimeseries").Enabled);
+                    Shell.Type(Shell.Find<EditorTextBox>(view, "txbConstantValue"), "14");
+                    Assert.Equal(14.0, (double)shell.Row("msm_ECOLABForcing", "Forc_1")["Value"]);
+
+                    Check(Shell.Find<EditorRadioButton>(view, "rdbTypeTs"));
+                    Assert.Equal(Convert.ToString(shell.Row("msm_ECOLABForcing", "Forc_2")["TSTypeNo"]), Convert.ToString(shell.Row("msm_ECOLABForcing", "Forc_1")["TSTypeNo"]));
+                    Assert.False(Shell.Find<GroupBox>(view, "gbConstant").Enabled);
+                    Assert.True(Shell.Find<GroupBox>(view, "gbTimeseries").Enabled);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void ECOLABComponentsListAndInsertTheTemplatesStateVariables()
+        {
+            var file = WriteTemplate();
+            try
+            {
+                using (var shell = new Shell())
+                {
+                    shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = file;
+                    var view = shell.Open("ECOLABComponentEditorView");
+                    Assert.Equal("ECO Lab components", Title(view));
+                    var state = Shell.Find<EditorComboBox>(view, "cmbECOLABState");
+                    Assert.Equal(new[] { "BOD", "DO" }, Items(state));
+                    Assert.Equal("BOD", state.Text);
+                    Assert.Equal(new[] { "BOD", "SS" }, Items(Shell.Find<EditorComboBox>(view, "cmbADComponent")));
+                    Assert.True(Shell.Find<EditorTextBox>(view, "tbConFactor").Enabled);
+                    Shell.Type(Shell.Find<EditorTextBox>(view, "tbConFactor"), "2");
+                    Assert.Equal(2.0, Convert.ToDouble(shell.Row("msm_ECOLABComponent", "EComp_1")["ConversionFactor"]));
+
+                    Shell.Click(Shell.Find<Button>(view, "btnInsertAll"));
+                    var states = shell.Table("msm_ECOLABComponent").Select("ECOLABTemplateID = 'Tmpl_1'").Select(r => (string)r["StateVariableID"]).ToArray();
+                    Assert.Equal(new[] { "BOD", "SS", "DO" }, states);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void StatusCodeEditorFiltersByTypeInsertsOfThatTypeAndEditsInTheGrid()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<StatusCodeEditorView>(shell.Open("StatusCodeEditor"));
+                Assert.Equal("Status codes", Title(view));
+                Assert.Equal(shell.Table("m_StatusCode").Rows.Count, Grid(view).RowCount);
+
+                view.SetStatusCodeTypeNoFilter(3);
+                Shell.Pump();
+                Assert.Equal(2, Grid(view).RowCount);
+                Shell.Click(Shell.Find<Button>(view, "btnInsert"));
+                Assert.Equal(3, Grid(view).RowCount);
+                var added = shell.Table("m_StatusCode").Rows.Cast<System.Data.DataRow>().Last();
+                Assert.Equal(3, Convert.ToInt32(added["StatusCodeTypeNo"]));
+
+                var grid = Grid(view);
+                grid.CurrentCell = grid.Rows[0].Cells["Description"];
+                grid.BeginEdit(false);
+                grid.EditingControl.Text = "Combined sewer";
+                grid.EndEdit();
+                Shell.Pump();
+                Assert.Equal("Combined sewer", shell.Row("m_StatusCode", "Sewer")["Description"]);
+            }
+        }
+    }
+}
