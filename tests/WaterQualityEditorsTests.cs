@@ -337,5 +337,27 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Combined sewer", shell.Row("m_StatusCode", "Sewer")["Description"]);
             }
         }
+
+        [Fact]
+        public void StatusCodeComboBoxesListTheCodesOfTheirTypeAndFollowTypeChanges()
+        {
+            using (var shell = new Shell())
+            {
+                var loads = shell.Open("LoadPointsEditorView");
+                var category = Shell.Find<EditorStatusCodeComboBox>(loads, "cmbBoxLoadCategory");
+                Assert.Equal(new[] { "Domestic", "Commercial" }, Items(category));
+
+                var codes = shell.Open("StatusCodeEditor");
+                var grid = Grid(codes);
+                grid.CurrentCell = grid.Rows[0].Cells["StatusCodeTypeNo"];
+                grid.BeginEdit(false);
+                grid.EditingControl.Text = "4";
+                grid.EndEdit();
+                Shell.Pump();
+
+                Assert.Equal(4, Convert.ToInt32(shell.Row("m_StatusCode", "Residential")["StatusCodeTypeNo"]));
+                Assert.Equal(new[] { "Residential", "Domestic", "Commercial" }, Items(category));
+            }
+        }
     }
 }
