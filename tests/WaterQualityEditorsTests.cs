@@ -133,6 +133,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(2, shell.Table("msm_WQBoundaryProperties").Select("BoundaryID = 'BC_Rain'").Length);
                 Assert.Equal(2, Grid(view).RowCount);
 
+                var boundaries = (LANNOLOR.Amelia.DbEditorCommon.EditorBase.DBEditorBase)shell.Open("HdBoundaryConditionEditorView");
+                boundaries.SyncOperationFired("msm_BBoundary", LANNOLOR.Amelia.Infrastructure.Interface.Enum.DbViewOperation.Select, new System.Collections.Generic.List<string> { "BC_Inflow" });
+                Shell.Pump();
+                Assert.Equal("BC_Inflow", Shell.Find<TextBox>(view, "textBoxBoundaryConditionSelected").Text);
+                Assert.Equal(1, Grid(view).RowCount);
+                Assert.Equal("WQ_1", Shell.Find<TextBox>(view, "textBoxID").Text);
+
                 Shell.Find<CheckBox>(view, "CheckboxApplyBCSelector").CheckState = CheckState.Unchecked;
                 Shell.Pump();
                 Assert.Equal(3, Grid(view).RowCount);
