@@ -128,6 +128,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(1, (int)shell.Row("msm_WQBoundaryProperties", "WQ_2")["WQBoundaryTypeNo"]);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbSt").Enabled);
                 Assert.True(Shell.Find<EditorTextBox>(view, "txbAd").Enabled);
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbAd"), "BOD");
+                Assert.Equal("BOD", shell.Row("msm_WQBoundaryProperties", "WQ_2")["TrapComponentID"]);
+                Assert.Equal("Type:Dissolved", Shell.Find<Label>(view, "labelADInfo1").Text);
+                Assert.Equal("Initial condition:2", Shell.Find<Label>(view, "labelADInfo3").Text);
 
                 Shell.Click(Shell.Find<Button>(view, "btnInsert"));
                 Assert.Equal(2, shell.Table("msm_WQBoundaryProperties").Select("BoundaryID = 'BC_Rain'").Length);
@@ -143,6 +147,40 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Find<CheckBox>(view, "CheckboxApplyBCSelector").CheckState = CheckState.Unchecked;
                 Shell.Pump();
                 Assert.Equal(3, Grid(view).RowCount);
+            }
+        }
+
+        [Fact]
+        public void WaterQualityTemporalVariationEnablesItsFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("WaterQualityPropertiesEditor");
+                var constant = Shell.Find<EditorTextBox>(view, "txbTempoConstant");
+                var from = Shell.Find<EditorTextBox>(view, "txbTempoConstantFrom");
+                var cyclic = Shell.Find<EditorTextBox>(view, "txbTempoCyclic");
+                var file = Shell.Find<EditorTextBox>(view, "txbTempoTimeFile");
+                Assert.True(Shell.Find<EditorRadioButton>(view, "rdbTempoConstant").Checked);
+                Assert.True(constant.Enabled);
+                Assert.False(from.Enabled);
+                Assert.False(cyclic.Enabled);
+
+                Shell.Find<EditorCheckBox>(view, "chbTempoConstantGradual").CheckState = CheckState.Checked;
+                Shell.Pump();
+                Assert.Equal(1, Convert.ToInt32(shell.Row("msm_WQBoundaryProperties", "WQ_2")["StartupNo"]));
+                Assert.True(from.Enabled);
+
+                Check(Shell.Find<EditorRadioButton>(view, "rdbTempoCyclic"));
+                Assert.Equal(2, Convert.ToInt32(shell.Row("msm_WQBoundaryProperties", "WQ_2")["VariationNo"]));
+                Assert.False(constant.Enabled);
+                Assert.False(from.Enabled);
+                Assert.True(cyclic.Enabled);
+                Assert.False(file.Enabled);
+
+                Check(Shell.Find<EditorRadioButton>(view, "rdbTempoTime"));
+                Assert.Equal(3, Convert.ToInt32(shell.Row("msm_WQBoundaryProperties", "WQ_2")["VariationNo"]));
+                Assert.False(cyclic.Enabled);
+                Assert.True(file.Enabled);
             }
         }
 
