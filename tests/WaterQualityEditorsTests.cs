@@ -10,8 +10,16 @@ using Xunit;
 
 namespace LANNOLOR.Amelia.CSEditors.Tests
 {
-    public class WaterQualityEditorsTests
+    public class WaterQualityEditorsTests : IDisposable
     {
+        /// <summary>An ECO Lab template with two state variables, three constants and one forcing.</summary>
+        private readonly string _template = WriteTemplate();
+
+        public void Dispose()
+        {
+            File.Delete(_template);
+        }
+
         private static string Title(Control view)
         {
             return ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title;
@@ -206,7 +214,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             }
         }
 
-        /// <summary>An ECO Lab template with two state variables, three constants and one forcing.</summary>
         private static string WriteTemplate()
         {
             var file = Path.Combine(Path.GetTempPath(), "wq-tests-" + Guid.NewGuid().ToString("N") + ".ecolab");
@@ -233,126 +240,94 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         [Fact]
         public void ECOLABTemplateSummarisesItsFileAndShowsTheConnectionFields()
         {
-            var file = WriteTemplate();
-            try
+            using (var shell = new Shell())
             {
-                using (var shell = new Shell())
-                {
-                    var view = shell.Open("ECOLABTemplateEditorView");
-                    Assert.Equal("ECO Lab templates", Title(view));
-                    Shell.Type(Shell.Find<EditorTextBox>(view, "txTemplateFile"), file);
-                    Assert.Equal(file, shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"]);
-                    Assert.Equal("2", Shell.Find<TextBox>(view, "tbStateVars").Text);
-                    Assert.Equal("3", Shell.Find<TextBox>(view, "tbConstants").Text);
-                    Assert.Equal("1", Shell.Find<TextBox>(view, "tbForcings").Text);
+                var view = shell.Open("ECOLABTemplateEditorView");
+                Assert.Equal("ECO Lab templates", Title(view));
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txTemplateFile"), _template);
+                Assert.Equal(_template, shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"]);
+                Assert.Equal("2", Shell.Find<TextBox>(view, "tbStateVars").Text);
+                Assert.Equal("3", Shell.Find<TextBox>(view, "tbConstants").Text);
+                Assert.Equal("1", Shell.Find<TextBox>(view, "tbForcings").Text);
 
-                    Shell.SelectRow(view, 1);
-                    Assert.Equal("0", Shell.Find<TextBox>(view, "tbStateVars").Text);
-                    Shell.Find<TabControl>(view, "xtraTabControl").SelectedIndex = 1;
-                    Shell.Pump();
-                    Assert.True(Shell.Find<EditorRadioButton>(view, "rbIndividual").Checked);
-                    Assert.True(Shell.Find<EditorTextBox>(view, "tbLinkID").Visible);
-                    Assert.True(Shell.Find<EditorTextBox>(view, "tbLinkID").Enabled);
-                    Assert.False(Shell.Find<EditorTextBox>(view, "tbNodeID").Visible);
-                    Assert.False(Shell.Find<EditorTextBox>(view, "tbList").Enabled);
+                Shell.SelectRow(view, 1);
+                Assert.Equal("0", Shell.Find<TextBox>(view, "tbStateVars").Text);
+                Shell.Find<TabControl>(view, "xtraTabControl").SelectedIndex = 1;
+                Shell.Pump();
+                Assert.True(Shell.Find<EditorRadioButton>(view, "rbIndividual").Checked);
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbLinkID").Visible);
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbLinkID").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbNodeID").Visible);
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbList").Enabled);
 
-                    Check(Shell.Find<EditorRadioButton>(view, "rbList"));
-                    Assert.Equal("2", Convert.ToString(shell.Row("msm_ECOLABTemplate", "Tmpl_2")["ConnectionTypeNo"]));
-                    Assert.True(Shell.Find<EditorTextBox>(view, "tbList").Enabled);
-                    Assert.False(Shell.Find<EditorTextBox>(view, "tbLinkID").Enabled);
-                }
-            }
-            finally
-            {
-                File.Delete(file);
+                Check(Shell.Find<EditorRadioButton>(view, "rbList"));
+                Assert.Equal("2", Convert.ToString(shell.Row("msm_ECOLABTemplate", "Tmpl_2")["ConnectionTypeNo"]));
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbList").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbLinkID").Enabled);
             }
         }
 
         [Fact]
         public void ECOLABCoefficientsListAndInsertTheTemplatesConstants()
         {
-            var file = WriteTemplate();
-            try
+            using (var shell = new Shell())
             {
-                using (var shell = new Shell())
-                {
-                    shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = file;
-                    var view = shell.Open("ECOLABCoeffEditorView");
-                    Assert.Equal("ECO Lab coefficients", Title(view));
-                    var coefficient = Shell.Find<EditorComboBox>(view, "cbbCoeffId");
-                    Assert.Equal(new[] { "K1", "THETA", "KDO" }, Items(coefficient));
-                    Assert.Equal("K1", coefficient.Text);
-                    Shell.Type(Shell.Find<EditorTextBox>(view, "txbValue"), "0.3");
-                    Assert.Equal(0.3, (double)shell.Row("msm_ECOLABCoeff", "Coef_1")["Value"]);
+                shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
+                var view = shell.Open("ECOLABCoeffEditorView");
+                Assert.Equal("ECO Lab coefficients", Title(view));
+                var coefficient = Shell.Find<EditorComboBox>(view, "cbbCoeffId");
+                Assert.Equal(new[] { "K1", "THETA", "KDO" }, Items(coefficient));
+                Assert.Equal("K1", coefficient.Text);
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbValue"), "0.3");
+                Assert.Equal(0.3, (double)shell.Row("msm_ECOLABCoeff", "Coef_1")["Value"]);
 
-                    Shell.Click(Shell.Find<Button>(view, "btnInsertAll"));
-                    var coeffs = shell.Table("msm_ECOLABCoeff").Select("ECOLABTemplateID = 'Tmpl_1'").Select(r => (string)r["CoeffID"]).ToArray();
-                    Assert.Equal(new[] { "K1", "THETA", "KDO" }, coeffs);
-                    Assert.Equal(3, Grid(view).RowCount);
-                }
-            }
-            finally
-            {
-                File.Delete(file);
+                Shell.Click(Shell.Find<Button>(view, "btnInsertAll"));
+                var coeffs = shell.Table("msm_ECOLABCoeff").Select("ECOLABTemplateID = 'Tmpl_1'").Select(r => (string)r["CoeffID"]).ToArray();
+                Assert.Equal(new[] { "K1", "THETA", "KDO" }, coeffs);
+                Assert.Equal(3, Grid(view).RowCount);
             }
         }
 
         [Fact]
         public void ECOLABForcingTypeEnablesConstantOrTimeSeries()
         {
-            var file = WriteTemplate();
-            try
+            using (var shell = new Shell())
             {
-                using (var shell = new Shell())
-                {
-                    shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = file;
-                    var view = shell.Open("ECOLABForcingEditorView");
-                    Assert.Equal("ECO Lab forcings", Title(view));
-                    Assert.Equal(new[] { "TEMP" }, Items(Shell.Find<EditorComboBox>(view, "cbbForcingId")));
-                    Assert.True(Shell.Find<GroupBox>(view, "gbConstant").Enabled);
-                    Assert.False(Shell.Find<GroupBox>(view, "gbTimeseries").Enabled);
-                    Shell.Type(Shell.Find<EditorTextBox>(view, "txbConstantValue"), "14");
-                    Assert.Equal(14.0, (double)shell.Row("msm_ECOLABForcing", "Forc_1")["Value"]);
+                shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
+                var view = shell.Open("ECOLABForcingEditorView");
+                Assert.Equal("ECO Lab forcings", Title(view));
+                Assert.Equal(new[] { "TEMP" }, Items(Shell.Find<EditorComboBox>(view, "cbbForcingId")));
+                Assert.True(Shell.Find<GroupBox>(view, "gbConstant").Enabled);
+                Assert.False(Shell.Find<GroupBox>(view, "gbTimeseries").Enabled);
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbConstantValue"), "14");
+                Assert.Equal(14.0, (double)shell.Row("msm_ECOLABForcing", "Forc_1")["Value"]);
 
-                    Check(Shell.Find<EditorRadioButton>(view, "rdbTypeTs"));
-                    Assert.Equal(Convert.ToString(shell.Row("msm_ECOLABForcing", "Forc_2")["TSTypeNo"]), Convert.ToString(shell.Row("msm_ECOLABForcing", "Forc_1")["TSTypeNo"]));
-                    Assert.False(Shell.Find<GroupBox>(view, "gbConstant").Enabled);
-                    Assert.True(Shell.Find<GroupBox>(view, "gbTimeseries").Enabled);
-                }
-            }
-            finally
-            {
-                File.Delete(file);
+                Check(Shell.Find<EditorRadioButton>(view, "rdbTypeTs"));
+                Assert.Equal(Convert.ToString(shell.Row("msm_ECOLABForcing", "Forc_2")["TSTypeNo"]), Convert.ToString(shell.Row("msm_ECOLABForcing", "Forc_1")["TSTypeNo"]));
+                Assert.False(Shell.Find<GroupBox>(view, "gbConstant").Enabled);
+                Assert.True(Shell.Find<GroupBox>(view, "gbTimeseries").Enabled);
             }
         }
 
         [Fact]
         public void ECOLABComponentsListAndInsertTheTemplatesStateVariables()
         {
-            var file = WriteTemplate();
-            try
+            using (var shell = new Shell())
             {
-                using (var shell = new Shell())
-                {
-                    shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = file;
-                    var view = shell.Open("ECOLABComponentEditorView");
-                    Assert.Equal("ECO Lab components", Title(view));
-                    var state = Shell.Find<EditorComboBox>(view, "cmbECOLABState");
-                    Assert.Equal(new[] { "BOD", "DO" }, Items(state));
-                    Assert.Equal("BOD", state.Text);
-                    Assert.Equal(new[] { "BOD", "SS" }, Items(Shell.Find<EditorComboBox>(view, "cmbADComponent")));
-                    Assert.True(Shell.Find<EditorTextBox>(view, "tbConFactor").Enabled);
-                    Shell.Type(Shell.Find<EditorTextBox>(view, "tbConFactor"), "2");
-                    Assert.Equal(2.0, Convert.ToDouble(shell.Row("msm_ECOLABComponent", "EComp_1")["ConversionFactor"]));
+                shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
+                var view = shell.Open("ECOLABComponentEditorView");
+                Assert.Equal("ECO Lab components", Title(view));
+                var state = Shell.Find<EditorComboBox>(view, "cmbECOLABState");
+                Assert.Equal(new[] { "BOD", "DO" }, Items(state));
+                Assert.Equal("BOD", state.Text);
+                Assert.Equal(new[] { "BOD", "SS" }, Items(Shell.Find<EditorComboBox>(view, "cmbADComponent")));
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbConFactor").Enabled);
+                Shell.Type(Shell.Find<EditorTextBox>(view, "tbConFactor"), "2");
+                Assert.Equal(2.0, Convert.ToDouble(shell.Row("msm_ECOLABComponent", "EComp_1")["ConversionFactor"]));
 
-                    Shell.Click(Shell.Find<Button>(view, "btnInsertAll"));
-                    var states = shell.Table("msm_ECOLABComponent").Select("ECOLABTemplateID = 'Tmpl_1'").Select(r => (string)r["StateVariableID"]).ToArray();
-                    Assert.Equal(new[] { "BOD", "SS", "DO" }, states);
-                }
-            }
-            finally
-            {
-                File.Delete(file);
+                Shell.Click(Shell.Find<Button>(view, "btnInsertAll"));
+                var states = shell.Table("msm_ECOLABComponent").Select("ECOLABTemplateID = 'Tmpl_1'").Select(r => (string)r["StateVariableID"]).ToArray();
+                Assert.Equal(new[] { "BOD", "SS", "DO" }, states);
             }
         }
 
