@@ -355,6 +355,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 grid.EndEdit();
                 Shell.Pump();
                 Assert.Equal("Combined sewer", shell.Row("m_StatusCode", "Sewer")["Description"]);
+
+                Assert.Contains(view, shell.Host.MdiWorkspace.SmartParts.Cast<object>());
+                var root = shell.Host.RootWorkItem;
+                root.EventTopics["topic://Shell/CanProjectClose"].Fire(this, new LANNOLOR.Amelia.Infrastructure.Interface.Events.ProjectCloseCancelEventArgs(null), root, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+                Shell.Pump();
+                Assert.DoesNotContain(view, shell.Host.MdiWorkspace.SmartParts.Cast<object>());
             }
         }
 
