@@ -332,7 +332,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
-        public void StatusCodeEditorFiltersByTypeInsertsOfThatTypeAndEditsInTheGrid()
+        public void StatusCodeEditorFiltersByTypeInsertsOfThatTypeEditsInTheGridAndClosesWithTheProject()
         {
             using (var shell = new Shell())
             {
