@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using LANNOLOR.Amelia.CSEditors.EditorViews.CurvesRelationsEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.HeadlossEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
@@ -417,6 +418,50 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 pick("zoomToFullExtentToolStripMenuItem");
                 Assert.True(chart.Axes.Bottom.Automatic);
                 Assert.Empty(chart.Zoom.HistorySteps);
+            }
+        }
+
+        [Fact]
+        public void CurvesEditorShowsTheValuesOfTheCurrentCurveAndEditsIt()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)Open(shell, "CurvesRelationsEditorView", "Curves and relations");
+                Shell.SelectRow(view.MasterEditor, 3);
+                Assert.Equal("QH_weir", Find<TextBox>(view.MasterEditor, "textBoxID").Text);
+                var values = Find<DataGridView>(view.SecondEditor, "dataGridView");
+                Assert.Equal(3, values.RowCount);
+                Assert.Equal("QH_weir", values.Rows[2].Cells["TabID"].Value);
+
+                Shell.Type(Find<EditorTextBox>(view.MasterEditor, "textBoxDescription"), "Weir rating");
+
+                Assert.Equal("Weir rating", shell.Row("ms_Tab", "QH_weir")["Description"]);
+            }
+        }
+
+        [Fact]
+        public void CurveTypeNamesTheValueColumnsAndTheChartDrawsTheClickedColumn()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)shell.Open("CurvesRelationsEditorView");
+                var data = ((CurvesRelationsEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                var values = Find<DataGridView>(view.SecondEditor, "dataGridView");
+                Func<string, string> header = field => values.Columns[field].Visible ? values.Columns[field].HeaderText : null;
+                Shell.SelectRow(view.MasterEditor, 8);
+
+                Assert.Equal(new[] { "H [m]", "Ac [m^2]", "As [m^2]", "Vol" }, new[] { header("Value1"), header("Value2"), header("Value3"), header("DerivedValue") });
+                Assert.Equal(new[] { 8.5, 10.0, 12.0 }, data.XValues);
+                Assert.Equal(new[] { 100.0, 150.0, 200.0 }, data.YValues);
+                Assert.Equal("m^2", data.Unit);
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(values,
+                    new object[] { new DataGridViewCellMouseEventArgs(values.Columns["Value3"].Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                Assert.Equal(new[] { 100.0, 150.0, 220.0 }, data.YValues);
+
+                Choose(Find<EditorComboBox>(view.MasterEditor, "cmbBoxType"), 11);
+
+                Assert.Equal(11, shell.Row("ms_Tab", "Basin_geom")["TypeNo"]);
+                Assert.Equal(new[] { "t/T [%]", "a/A [%]", null, null }, new[] { header("Value1"), header("Value2"), header("Value3"), header("DerivedValue") });
             }
         }
     }
