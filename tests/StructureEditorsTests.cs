@@ -464,5 +464,21 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new[] { "t/T [%]", "a/A [%]", null, null }, new[] { header("Value1"), header("Value2"), header("Value3"), header("DerivedValue") });
             }
         }
+
+        [Fact]
+        public void MaterialsEditorEditsTheCurrentMaterial()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell, "MaterialsEditorView", "Materials");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Plastic", Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("140", Find<EditorTextBox>(view, "txbHw").Text);
+
+                Shell.Type(Find<EditorTextBox>(view, "txbManning"), "90");
+
+                Assert.Equal(90.0, (double)shell.Row("ms_Material", "Plastic")["Manning"]);
+            }
+        }
     }
 }
