@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CurvesRelationsEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.HeadlossEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using Steema.TeeChart;
@@ -478,6 +479,91 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Type(Find<EditorTextBox>(view, "txbManning"), "90");
 
                 Assert.Equal(90.0, (double)shell.Row("ms_Material", "Plastic")["Manning"]);
+            }
+        }
+
+        [Fact]
+        public void CurbInletsEditorEditsTheCurrentInlet()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell, "CurbInletEditor", "Curb inlets");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Inlet_2", Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Find<EditorTextBox>(view, "txbFreeboard"), "2");
+
+                Assert.Equal(2.0, (double)shell.Row("msm_CurbInlet", "Inlet_2")["Freeboard"]);
+            }
+        }
+
+        [Fact]
+        public void CurbInletTypeChoosesDQRelationOrOnGradeCaptureAndCheckBoxesEnableTheirValues()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CurbInletEditor");
+                var dq = Find<EditorComboBox>(view, "cbbDq");
+                var capture = Find<EditorComboBox>(view, "cbbQq");
+                Assert.Equal(new[] { true, false }, new[] { dq.Enabled, capture.Enabled });
+                Assert.Equal(new[] { "DQ_inlet" }, Items(dq));
+                Assert.Equal("DQ_inlet", dq.Text);
+
+                Choose(Find<EditorComboBox>(view, "cbbType"), 2);
+                Assert.Equal(2, shell.Row("msm_CurbInlet", "Inlet_1")["TypeNo"]);
+                Assert.Equal(new[] { false, true }, new[] { dq.Enabled, capture.Enabled });
+                Assert.Equal(new[] { "Capture_1", "Capture_2" }, Items(capture));
+
+                Assert.False(Find<TextBox>(view, "txbSlope").Enabled);
+                Find<EditorCheckBox>(view, "chbSlopeNo").Checked = true;
+                Shell.Pump();
+                Assert.Equal(1, shell.Row("msm_CurbInlet", "Inlet_1")["SlopeNo"]);
+                Assert.True(Find<TextBox>(view, "txbSlope").Enabled);
+                Assert.False(Find<TextBox>(view, "txbBlockage").Enabled);
+                Find<EditorCheckBox>(view, "chbBlockageNo").Checked = true;
+                Shell.Pump();
+                Assert.True(Find<TextBox>(view, "txbBlockage").Enabled);
+            }
+        }
+
+        [Fact]
+        public void CurbInletCaptureListFollowsTheOnGradeTableAndEditOpensTheCapture()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CurbInletEditor");
+                Shell.SelectRow(view, 1);
+                ShowTab(view, "tabHydraulic");
+                string muid = "Capture_3";
+                shell.Host.Model["msm_OnGrade"].InsertByCommand(ref muid, null, null);
+                Shell.Pump();
+                Assert.Equal(new[] { "Capture_1", "Capture_2", "Capture_3" }, Items(Find<EditorComboBox>(view, "cbbQq")));
+
+                Shell.Click(Find<Button>(view, "btnQq"));
+
+                var captures = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
+                Assert.Equal("Capture_1", Find<TextBox>(captures.MasterEditor, "textBoxID").Text);
+            }
+        }
+
+        [Fact]
+        public void OnGradeCaptureEditorDrawsTheCurveOfTheCurrentCapture()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)Open(shell, "OnGradeCapturesEditorView", "On-grade captures");
+                var data = ((OnGradeCaptureEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                var points = Find<DataGridView>(view.SecondEditor, "dataGridView");
+                Shell.SelectRow(view.MasterEditor, 1);
+                Assert.Equal(3, points.RowCount);
+                Assert.Equal("Capture_2", points.Rows[0].Cells["OnGradeID"].Value);
+                Assert.Equal(new[] { 0.0, 0.05, 0.1 }, data.XValues);
+                Assert.Equal(new[] { 0.0, 0.03, 0.05 }, data.YValues);
+
+                Shell.Type(Find<EditorTextBox>(view.MasterEditor, "textBoxID"), "Capture_B");
+
+                Assert.Equal(1, shell.Table("msm_OnGrade").Select("MUID = 'Capture_B'").Length);
+                Assert.Equal(3, points.RowCount);
             }
         }
     }
