@@ -20,6 +20,7 @@ namespace LANNOLOR.Amelia.CSEditors.Example
         public Host(string modelFile)
         {
             RootWorkItem = new WorkItem();
+            Project.ProjectFilePath = Path.GetFullPath(modelFile);
             Model = new DataTableContainer(modelFile) { RootWorkItem = RootWorkItem };
             RootWorkItem.Services.Add<IDataTableContainer>(Model);
             RootWorkItem.Services.Add<ILogService>(Log);
