@@ -62,7 +62,7 @@ namespace LANNOLOR.Amelia.DataModule
                 case "m_StatusCode":
                     return new MStatusCodeTable(table, container);
                 default:
-                    return table.Columns.Contains("Geometry") || (table.Columns.Contains("X") && table.Columns.Contains("Y"))
+                    return table.Columns.Contains("Geometry") || (table.Columns.Contains("GeomX") && table.Columns.Contains("GeomY"))
                         ? new MUGeomTable(table, container)
                         : new MUTable(table, container);
             }
@@ -373,17 +373,17 @@ namespace LANNOLOR.Amelia.DataModule
             return true;
         }
 
-        /// <summary>Stores a geometry: in a "Geometry" column as "x y;x y", or in X/Y columns for a point.</summary>
+        /// <summary>Stores a geometry: in a "Geometry" column as "x y;x y", or in GeomX/GeomY columns for a point.</summary>
         protected virtual void SetGeometry(DataRow row, List<Point2D> geometry)
         {
             if (Table.Columns.Contains("Geometry"))
             {
                 row["Geometry"] = string.Join(";", geometry.Select(p => Text(p.X) + " " + Text(p.Y)));
             }
-            else if (Table.Columns.Contains("X") && Table.Columns.Contains("Y"))
+            else if (Table.Columns.Contains("GeomX") && Table.Columns.Contains("GeomY"))
             {
-                row["X"] = ToColumnValue(Table.Columns["X"], geometry[0].X);
-                row["Y"] = ToColumnValue(Table.Columns["Y"], geometry[0].Y);
+                row["GeomX"] = ToColumnValue(Table.Columns["GeomX"], geometry[0].X);
+                row["GeomY"] = ToColumnValue(Table.Columns["GeomY"], geometry[0].Y);
             }
         }
 

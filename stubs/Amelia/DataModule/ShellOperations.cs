@@ -30,7 +30,7 @@ namespace LANNOLOR.Amelia.DataModule
             foreach (var table in _tables.Values)
             {
                 var required = table.Table.Columns.Cast<DataColumn>().Where(c => !c.AllowDBNull).ToList();
-                var nodeFields = new[] { "FromNodeID", "ToNodeID" }.Where(f => nodes != null && table.Table.Columns.Contains(f)).ToList();
+                var nodeFields = new[] { "_FromNodeID", "_ToNodeID" }.Where(f => nodes != null && table.Table.Columns.Contains(f)).ToList();
                 var invalid = new List<string>();
                 foreach (var row in table.LiveRows)
                 {

@@ -9,7 +9,7 @@ using LANNOLOR.Amelia.SharedComponents;
 
 namespace LANNOLOR.Amelia.DataModule
 {
-    /// <summary>A table whose rows have a geometry ("Geometry" column "x y;x y", or X/Y columns).</summary>
+    /// <summary>A table whose rows have a geometry ("Geometry" column "x y;x y", or GeomX/GeomY columns).</summary>
     public class MUGeomTable : MUTable, IMUGeomTable
     {
         public MUGeomTable(DataTable table, DataTableContainer container)
@@ -30,9 +30,9 @@ namespace LANNOLOR.Amelia.DataModule
                 return ParseGeometry(Convert.ToString(row["Geometry"], CultureInfo.InvariantCulture));
             }
 
-            if (Table.Columns.Contains("X") && Table.Columns.Contains("Y") && row["X"] != DBNull.Value && row["Y"] != DBNull.Value)
+            if (Table.Columns.Contains("GeomX") && Table.Columns.Contains("GeomY") && row["GeomX"] != DBNull.Value && row["GeomY"] != DBNull.Value)
             {
-                return new List<Point2D> { new Point2D(Convert.ToDouble(row["X"], CultureInfo.InvariantCulture), Convert.ToDouble(row["Y"], CultureInfo.InvariantCulture)) };
+                return new List<Point2D> { new Point2D(Convert.ToDouble(row["GeomX"], CultureInfo.InvariantCulture), Convert.ToDouble(row["GeomY"], CultureInfo.InvariantCulture)) };
             }
 
             return new List<Point2D>();
@@ -155,16 +155,16 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>Basin geometries (ms_Tab TypeNo 1).</summary>
+        /// <summary>Basin geometries (ms_Tab TypeNo 31).</summary>
         public List<string> GetBasinGeomIds()
         {
-            return MUFromToNodesTable.CurveIds(Container, 1);
+            return MUFromToNodesTable.CurveIds(Container, 31);
         }
 
-        /// <summary>Q-H relations (ms_Tab TypeNo 5).</summary>
+        /// <summary>Q-H relations (ms_Tab TypeNo 6).</summary>
         public List<string> GetQhRelationIds()
         {
-            return MUFromToNodesTable.CurveIds(Container, 5);
+            return MUFromToNodesTable.CurveIds(Container, 6);
         }
     }
 
@@ -274,11 +274,11 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>The period covered by the boundaries' StartTime/EndTime fields.</summary>
+        /// <summary>The period covered by the ValidityBegin/ValidityEnd fields of the boundaries with a limited validity interval (ValidityIntervalNo 1).</summary>
         public ITimeInterval GetValidityInterval()
         {
-            var starts = Dates("StartTime").ToList();
-            var ends = Dates("EndTime").ToList();
+            var starts = Dates("ValidityBegin").ToList();
+            var ends = Dates("ValidityEnd").ToList();
             if (starts.Count == 0 && ends.Count == 0)
             {
                 return null;
@@ -294,7 +294,8 @@ namespace LANNOLOR.Amelia.DataModule
                 return Enumerable.Empty<DateTime>();
             }
 
-            return LiveRows.Where(r => r[field] != DBNull.Value).Select(r => Convert.ToDateTime(r[field], CultureInfo.InvariantCulture));
+            var limited = Table.Columns.Contains("ValidityIntervalNo");
+            return LiveRows.Where(r => r[field] != DBNull.Value && (!limited || Convert.ToString(r["ValidityIntervalNo"]) == "1")).Select(r => Convert.ToDateTime(r[field], CultureInfo.InvariantCulture));
         }
     }
 

@@ -139,7 +139,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
         }
     }
 
-    /// <summary>An editor of a table whose rows connect two nodes (FromNodeID, ToNodeID): ID boxes with browse and map pick buttons.</summary>
+    /// <summary>An editor of a table whose rows connect two nodes (_FromNodeID, _ToNodeID): ID boxes with browse and map pick buttons.</summary>
     public class DBFromToNodeEditorBase : TabedDescriptionEditorBase
     {
         protected Label labelFromNode;
@@ -162,8 +162,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             btnToNode = new EditorButtonIDsBrowser();
             btnPickToNode = new EditorButtonFeaturePicker();
             groupBoxID.SuspendLayout();
-            AddNode(labelFromNode, "labelFromNode", "From node:", textBoxFromNode, "textBoxFromNode", "FromNodeID", btnFromNode, "btnFromNode", btnPickFromNode, "btnPickFromNode", 185);
-            AddNode(labelToNode, "labelToNode", "To node:", textBoxToNode, "textBoxToNode", "ToNodeID", btnToNode, "btnToNode", btnPickToNode, "btnPickToNode", 362);
+            AddNode(labelFromNode, "labelFromNode", "From node:", textBoxFromNode, "textBoxFromNode", "_FromNodeID", btnFromNode, "btnFromNode", btnPickFromNode, "btnPickFromNode", 185);
+            AddNode(labelToNode, "labelToNode", "To node:", textBoxToNode, "textBoxToNode", "_ToNodeID", btnToNode, "btnToNode", btnPickToNode, "btnPickToNode", 362);
             if (groupBoxID.Width < 540)
                 groupBoxID.Width = 540;
             groupBoxID.ResumeLayout(false);

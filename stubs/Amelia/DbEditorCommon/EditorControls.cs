@@ -119,6 +119,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
     {
         private EditorDbGrid _dbGrid;
         private GridBindingOwner _gridOwner;
+        private object _shownValue;
+        private bool _hasShown;
 
         public string Table { get; set; }
         public string BindTableField { get; set; }
@@ -144,7 +146,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         internal IDataTableContainer Tables { get; set; }
         internal bool Showing { get; private set; }
 
-        /// <summary>The items listed; a list of plain items (e.g. IDs) drops the Name/Value members set for choices.</summary>
+        /// <summary>The items listed; a list of plain items (e.g. IDs) drops the Name/Value members set for choices.
+        /// A bound box keeps showing the field value it last showed.</summary>
         public new object DataSource
         {
             get { return base.DataSource; }
@@ -157,6 +160,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
                     ValueMember = string.Empty;
                 }
                 base.DataSource = value;
+                if (_hasShown)
+                    ShowValue(_shownValue);
             }
         }
 
@@ -180,6 +185,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         public void ShowValue(object value)
         {
+            _shownValue = value;
+            _hasShown = true;
             Showing = true;
             try
             {

@@ -370,14 +370,14 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             if (p != null)
                 line.Add(p);
             var links = tables == null ? null : tables["msm_Link"] as MUTable;
-            if (links == null || links.Table == null || !links.Table.Columns.Contains("FromNodeID") || !links.Table.Columns.Contains("ToNodeID"))
+            if (links == null || links.Table == null || !links.Table.Columns.Contains("_FromNodeID") || !links.Table.Columns.Contains("_ToNodeID"))
                 return;
             foreach (DataRow r in links.Table.Rows)
             {
                 if (r.RowState == DataRowState.Deleted)
                     continue;
-                var from = Convert.ToString(r["FromNodeID"]);
-                var to = Convert.ToString(r["ToNodeID"]);
+                var from = Convert.ToString(r["_FromNodeID"]);
+                var to = Convert.ToString(r["_ToNodeID"]);
                 if (from != nodeId && to != nodeId)
                     continue;
                 var a = NodePoint(tables, from);
@@ -399,8 +399,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public static void GetPipeSchemaInfo(IDataTableContainer tables, string pipeId, out double? downLevel, out double? upLevel, out double? offsetBegin, out double? offsetEnd, out double? length)
         {
             var link = Row(tables, "msm_Link", pipeId);
-            var from = Convert.ToString(DataBinding.FieldBinding.Read(link, "FromNodeID"));
-            var to = Convert.ToString(DataBinding.FieldBinding.Read(link, "ToNodeID"));
+            var from = Convert.ToString(DataBinding.FieldBinding.Read(link, "_FromNodeID"));
+            var to = Convert.ToString(DataBinding.FieldBinding.Read(link, "_ToNodeID"));
             upLevel = Number(Row(tables, "msm_Node", from), "InvertLevel");
             downLevel = Number(Row(tables, "msm_Node", to), "InvertLevel");
             offsetBegin = Number(link, "UpOffset");
