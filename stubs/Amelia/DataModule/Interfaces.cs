@@ -222,7 +222,7 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
     {
         Point2D GetPosition(string catchmentMuid);
 
-        /// <summary>The catchment's connections, each {connection MUID, "1" (catchment upstream), connection type, catchment, connected node/link},
+        /// <summary>The catchment's connections, each {connection MUID, "0" (neither fraction greyed), connected node/link, runoff fraction, PE fraction},
         /// followed by one empty entry (the row that adds a connection).</summary>
         List<string[]> GetConnectionInfoFromMuid(string catchmentMuid);
     }

@@ -247,23 +247,22 @@ namespace LANNOLOR.Amelia.DataModule
             var connections = Container["msm_CatchCon"] as MUTable;
             if (connections != null && connections.Table.Columns.Contains("CatchID"))
             {
-                var types = Container.GetDomain("msm_CatchCon", "TypeNo");
                 foreach (var muid in connections.GetMUIDs("CatchID", catchmentMuid, false))
                 {
                     var typeNo = connections.GetInt(muid, "TypeNo");
-                    string typeText;
-                    if (typeNo == null || !types.TryGetValue(typeNo.Value, out typeText))
-                    {
-                        typeText = typeNo == 1 ? "Node" : "Link";
-                    }
-
-                    var target = typeNo == 1 ? connections.GetString(muid, "NodeID") : connections.GetString(muid, "LinkID");
-                    result.Add(new[] { muid, "1", typeText, catchmentMuid, target ?? string.Empty });
+                    var location = typeNo == 1 ? connections.GetString(muid, "NodeID") : connections.GetString(muid, "LinkID");
+                    result.Add(new[] { muid, "0", location ?? string.Empty, Fraction(connections, muid, "RRFraction"), Fraction(connections, muid, "PEFraction") });
                 }
             }
 
             result.Add(new[] { string.Empty, string.Empty, string.Empty, string.Empty, string.Empty });
             return result;
+        }
+
+        private static string Fraction(MUTable connections, string muid, string field)
+        {
+            var value = connections.Table.Columns.Contains(field) ? connections.GetDouble(muid, field) : null;
+            return value.HasValue ? value.Value.ToString(CultureInfo.InvariantCulture) : string.Empty;
         }
     }
 
