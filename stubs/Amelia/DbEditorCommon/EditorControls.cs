@@ -387,6 +387,27 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         {
             UpdateValueCtrl();
             base.OnCheckedChanged(e);
+            WriteChecked();
+            if (!PlatformRaisesCheckStateChanged)
+                OnCheckStateChanged(e);
+        }
+
+        /// <summary>Whether CheckBox raises CheckStateChanged when Checked is set (Mono's does not).</summary>
+        private static readonly bool PlatformRaisesCheckStateChanged = RaisesCheckStateChanged();
+
+        private static bool RaisesCheckStateChanged()
+        {
+            using (var probe = new CheckBox())
+            {
+                var raised = false;
+                probe.CheckStateChanged += (s, e) => raised = true;
+                probe.Checked = true;
+                return raised;
+            }
+        }
+
+        private void WriteChecked()
+        {
             if (Showing || BindingOwner == null)
                 return;
             if (!CtrlBindToCheck)

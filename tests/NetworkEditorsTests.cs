@@ -1,0 +1,610 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraTab;
+using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
+using LANNOLOR.Amelia.DbEditorCommon.Forms;
+using Xunit;
+
+namespace LANNOLOR.Amelia.CSEditors.Tests
+{
+    /// <summary>The network editors: nodes, links, catchments, catchment connections, load points, network loads, topography.</summary>
+    public class NetworkEditorsTests
+    {
+        [Fact]
+        public void NodesEditorOpensWithItsTitleAndEditsTheCurrentNode()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("NodesEditorView");
+                AssertTitle(view, "Nodes", "Manholes, basins, outlets and junctions of the network");
+
+                Shell.SelectRow(view, 1);
+                Assert.Equal("MH_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("1080", Shell.Find<TextBox>(view, "textBoxX").Text);
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxGroundLevel"), "13.4");
+
+                Assert.Equal(13.4, (double)shell.Row("msm_Node", "MH_2")["GroundLevel"]);
+            }
+        }
+
+        [Fact]
+        public void NodeTypeEnablesDiameterOrBasinGeometryWhoseEditButtonJumpsToTheCurve()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("NodesEditorView");
+                Shell.SelectRow(view, 0);
+                var diameter = Shell.Find<TextBox>(view, "textBoxDiameter");
+                var basin = Shell.Find<ComboBox>(view, "cmbBoxBasinGeom");
+                Assert.True(diameter.Enabled);
+                Assert.False(basin.Enabled);
+
+                Choose(Shell.Find<ComboBox>(view, "cmbBoxNodeType"), "Basin");
+
+                Assert.Equal(2, (int)shell.Row("msm_Node", "MH_1")["TypeNo"]);
+                Assert.False(diameter.Enabled);
+                Assert.True(basin.Enabled);
+                Assert.Equal(new[] { "Basin_geom" }, basin.Items.Cast<string>());
+
+                Choose(basin, "Basin_geom");
+                Shell.Click(Shell.Find<Button>(view, "btnEditGeom"));
+
+                Assert.Equal("Basin_geom", (string)shell.Row("msm_Node", "MH_1")["GeometryID"]);
+                AssertJumpedTo(shell, "CurvesRelationsEditorView", "Basin_geom");
+            }
+        }
+
+        [Fact]
+        public void NodeCoverAndHeadLossEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("NodesEditorView");
+                var useCover = Shell.Find<CheckBox>(view, "checkBoxUseCover");
+                var coverType = Shell.Find<ComboBox>(view, "cmbBoxCoverType");
+                var spill = Shell.Find<TextBox>(view, "textBoxSpillCoeff");
+
+                // The cover types offered leave out "None"; a spilling cover enables its coefficients.
+                Shell.SelectRow(view, 2);
+                Assert.Equal(new[] { "Normal", "Sealed", "Spilling" }, coverType.Items.Cast<object>().Select(coverType.GetItemText));
+                Assert.True(useCover.Checked);
+                Assert.Equal("Spilling", coverType.Text);
+                Assert.True(spill.Enabled);
+                Choose(coverType, "Sealed");
+                Assert.Equal(2, (int)shell.Row("msm_Node", "Basin_1")["CoverTypeNo"]);
+                Assert.False(spill.Enabled);
+                useCover.Checked = false;
+                Shell.Pump();
+                Assert.Equal(1, (int)shell.Row("msm_Node", "Basin_1")["CoverTypeNo"]);
+                Assert.False(coverType.Enabled);
+
+                // A head loss parameter set of "No Head Losses" disables the local parameters.
+                var local = Shell.Find<CheckBox>(view, "checkBoxLocalParameters");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Method: No Head Losses", Shell.Find<Label>(view, "labelHeadLossMethod").Text);
+                Assert.False(local.Enabled);
+                Shell.SelectRow(view, 0);
+                Assert.True(local.Enabled);
+                Assert.True(Shell.Find<TextBox>(view, "textBoxHeadKm").Enabled);
+                Assert.False(Shell.Find<TextBox>(view, "textBoxHeadHLC").Enabled);
+                Shell.Find<RadioButton>(view, "radioBtnHLC").Checked = true;
+                Shell.Pump();
+                Assert.Equal(2, (int)shell.Row("msm_Node", "MH_1")["LossTypeNo"]);
+                Assert.True(Shell.Find<TextBox>(view, "textBoxHeadHLC").Enabled);
+            }
+        }
+
+        [Fact]
+        public void LinksEditorOpensWithItsTitleAndEditsTheCurrentLinkAndItsNodes()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("LinksEditorView");
+                AssertTitle(view, "Pipes and canals", "Pipes and canals connecting the nodes");
+
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Pipe_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("MH_2", Shell.Find<TextBox>(view, "textBoxFromNode").Text);
+                Assert.Equal("Basin_1", Shell.Find<TextBox>(view, "textBoxToNode").Text);
+                Assert.Equal("Plastic", Shell.Find<ComboBox>(view, "cmbBoxMaterials").Text);
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxToNode"), "Out_1");
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxLength"), "90.5");
+
+                Assert.Equal("Out_1", shell.Row("msm_Link", "Pipe_2")["_ToNodeID"]);
+                Assert.Equal(90.5, (double)shell.Row("msm_Link", "Pipe_2")["Length"]);
+            }
+        }
+
+        [Fact]
+        public void LinkTypeEnablesItsGeometryAndTheCrossSectionButtonJumpsToTheCrossSection()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("LinksEditorView");
+                var diameter = Shell.Find<TextBox>(view, "textBoxDiameter");
+                var crs = Shell.Find<ComboBox>(view, "cmbBoxCrossSection");
+                var upLevel = Shell.Find<TextBox>(view, "textBoxUpLevel");
+                Shell.SelectRow(view, 0);
+                Assert.True(diameter.Enabled);
+                Assert.False(crs.Enabled);
+
+                Choose(Shell.Find<ComboBox>(view, "cmbBoxLinkType"), "Natural Channel");
+                Assert.Equal(4, (int)shell.Row("msm_Link", "Pipe_1")["TypeNo"]);
+                Assert.False(diameter.Enabled);
+                Assert.False(upLevel.Enabled);
+                Assert.True(Shell.Find<TextBox>(view, "textBoxMaxDx").Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.True(crs.Enabled);
+                Assert.True(upLevel.Enabled);
+                Assert.Equal("CRS_Box", crs.Text);
+                Shell.Click(Shell.Find<Button>(view, "btnCrossSectionEdit"));
+                AssertJumpedTo(shell, "CRSEditorView", "CRS_Box");
+            }
+        }
+
+        [Fact]
+        public void LinkFlowRegulationListsTheFunctionsOfItsRegulationType()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("LinksEditorView");
+                var useReg = Shell.Find<CheckBox>(view, "checkBoxUseFlowReg");
+                var functions = Shell.Find<ComboBox>(view, "cmbBoxFunctionID");
+                Shell.SelectRow(view, 1);
+                Assert.True(useReg.Checked);
+                Assert.True(functions.Enabled);
+                Assert.Equal(new[] { "Reg_HQmax" }, functions.Items.Cast<string>());
+                Assert.Equal("Reg_HQmax", functions.Text);
+                Assert.False(Shell.Find<TextBox>(view, "textBoxCtrlNodeB").Enabled);
+
+                Choose(Shell.Find<ComboBox>(view, "cmbBoxRegType"), "Function of level difference (dH)");
+                Assert.Equal(2, (int)shell.Row("msm_Link", "Pipe_2")["RegulationTypeNo"]);
+                Assert.Empty(functions.Items);
+                Assert.True(Shell.Find<TextBox>(view, "textBoxCtrlNodeB").Enabled);
+
+                useReg.Checked = false;
+                Shell.Pump();
+                Assert.Equal(0, (int)shell.Row("msm_Link", "Pipe_2")["FlowRegNo"]);
+                Assert.False(functions.Enabled);
+            }
+        }
+
+        [Fact]
+        public void LinkTopographyIdIsChosenFromTheTopographiesOfTheChannel()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("LinksEditorView");
+                Shell.SelectRow(view, 2);
+                string[] offered = null;
+                Answer<InMemIDSelectionForm>(form =>
+                {
+                    var list = form.Controls.OfType<ListView>().Single();
+                    offered = list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+                    list.Items.Cast<ListViewItem>().Single(i => i.Text == "Topo_2").Selected = true;
+                    form.DialogResult = DialogResult.OK;
+                });
+                Shell.Click(Shell.Find<Button>(view, "btnTopoIDSelect"));
+
+                Assert.Equal(new[] { "Topo_1", "Topo_2" }, offered);
+                Assert.Equal("Topo_2", shell.Row("msm_Link", "Channel_1")["TopographyID"]);
+                Assert.Equal("Topo_2", Shell.Find<TextBox>(view, "textBoxTopoID").Text);
+            }
+        }
+
+        [Fact]
+        public void CatchmentsEditorOpensWithItsTitleAndEditsTheCurrentCatchment()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatchmentsEditorView");
+                AssertTitle(view, "Catchments", "Catchments and their hydrological model parameters");
+
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Catch_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("ParB_1", Shell.Find<ComboBox>(view, "cmbBoxParBID").Text);
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxArea"), "3.1");
+
+                Assert.Equal(3.1, (double)shell.Row("msm_Catchment", "Catch_2")["Area"]);
+            }
+        }
+
+        [Fact]
+        public void CatchmentHydrologicalModelMarksItsTabPagesAndTheChoicesEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatchmentsEditorView");
+                var tabs = Shell.Find<XtraTabControl>(view, "tabControl");
+                Func<string, bool> unused = page => Shell.Find<XtraTabPage>(view, page).Appearance.Header.Options.UseBackColor;
+                Shell.SelectRow(view, 0);
+                Assert.False(unused("tabPageTimeArea"));
+                Assert.True(unused("tabPageKinematicWave"));
+                Assert.True(unused("tabPageRDI"));
+
+                Choose(Shell.Find<ComboBox>(view, "cmbBoxHydroModel"), "Kinematic wave (B) and RDI");
+                Assert.Equal(4, (int)shell.Row("msm_Catchment", "Catch_1")["HydrologicalModelNo"]);
+                Assert.True(unused("tabPageTimeArea"));
+                Assert.False(unused("tabPageKinematicWave"));
+                Assert.False(unused("tabPageRDI"));
+
+                // Time-area: a parameter set shows its values, local parameters show their boxes.
+                tabs.SelectedTabPage = Shell.Find<XtraTabPage>(view, "tabPageTimeArea");
+                Shell.Pump();
+                var staticInfo = Shell.Find<Label>(view, "labelTAStatic");
+                Assert.True(staticInfo.Visible);
+                Assert.Contains("TA_curve", staticInfo.Text);
+                Shell.Find<RadioButton>(view, "radioBtnUseLocalA").Checked = true;
+                Shell.Pump();
+                Assert.Equal(2, (int)shell.Row("msm_Catchment", "Catch_1")["ModelALocalNo"]);
+                Assert.False(staticInfo.Visible);
+                Assert.True(Shell.Find<TextBox>(view, "textBoxConcentrationTA").Visible);
+                Assert.False(Shell.Find<ComboBox>(view, "cmbBoxParAID").Enabled);
+
+                // Kinematic wave: local Manning numbers instead of the parameter set; RDI: its group by the check box.
+                var useLocalManning = Shell.Find<CheckBox>(view, "checkBoxUseLocalManning");
+                useLocalManning.Checked = true;
+                Shell.Pump();
+                Assert.True(Shell.Find<TextBox>(view, "textBoxMISteep").Enabled);
+                Assert.False(Shell.Find<ComboBox>(view, "cmbBoxParBID").Enabled);
+                var useRdi = Shell.Find<CheckBox>(view, "checkBoxUseRDI");
+                Assert.False(Shell.Find<GroupBox>(view, "groupBoxRDIUseRDI").Enabled);
+                useRdi.Checked = true;
+                Shell.Pump();
+                Assert.Equal(1, (int)shell.Row("msm_Catchment", "Catch_1")["RdiiNo"]);
+                Assert.True(Shell.Find<GroupBox>(view, "groupBoxRDIUseRDI").Enabled);
+            }
+        }
+
+        [Fact]
+        public void CatchmentEditButtonsJumpToTheParameterEditors()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatchmentsEditorView");
+                Shell.SelectRow(view, 0);
+                Press(view, "btnParAIDEdit");
+                AssertJumpedTo(shell, "CatParamModelAEditorView", "ParA_1");
+
+                shell.Host.MdiWorkspace.Activate(view);
+                Press(view, "btnEditParIDC2");
+                AssertJumpedTo(shell, "CatParamModelCEditorView", "ParC_2");
+
+                // The time-area curve is edited where the catchment's local time-area parameters are used.
+                shell.Host.MdiWorkspace.Activate(view);
+                Shell.Find<RadioButton>(view, "radioBtnUseLocalA").Checked = true;
+                Press(view, "btnTACurveEdit");
+                AssertJumpedTo(shell, "CurvesRelationsEditorView", "TA_curve");
+            }
+        }
+
+        [Fact]
+        public void CatchmentConnectionsGridListsTheConnectionsAndAddsOrEditsThem()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatchmentsEditorView");
+                var grid = Shell.Find<DataGridView>(view, "CatchConnGridView");
+                Shell.SelectRow(view, 0);
+                Assert.Equal(2, grid.RowCount);
+                Assert.Equal(new object[] { "MH_1", "100", "100", "Edit" }, Enumerable.Range(0, 4).Select(c => grid[c, 0].Value));
+
+                // The last row's button adds a connection from this catchment.
+                ClickCell(grid, 3, 1);
+                var added = shell.Table("msm_CatchCon").Rows.Cast<System.Data.DataRow>()
+                                 .Where(r => r.RowState != System.Data.DataRowState.Deleted && (string)r["CatchID"] == "Catch_1").ToList();
+                Assert.Equal(2, added.Count);
+                Assert.Same(shell.Host.Editors.GetViewFromName("CatchmentConnectionsEditorView"), shell.Host.MdiWorkspace.ActiveSmartPart);
+                shell.Host.MdiWorkspace.Activate(view);
+                Shell.Pump();
+                Assert.Equal(3, grid.RowCount);
+
+                // An edit button shows that connection in the connections editor.
+                ClickCell(grid, 3, 0);
+                AssertJumpedTo(shell, "CatchmentConnectionsEditorView", "CatchCon_1");
+            }
+        }
+
+        [Fact]
+        public void CatchmentConnectionsEditorOpensWithItsTitleAndEditsTheConnectionsCatchment()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatchmentConnectionsEditorView");
+                AssertTitle(view, "Catchment connections", "Connections of the catchments to the network");
+
+                Shell.SelectRow(view, 1);
+                var catchment = Shell.Find<EditorTextBox>(view, "textBoxID");
+                Assert.Equal("Catch_2", catchment.Text);
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxFractionRR"), "75");
+                Shell.Type(catchment, "Catch_1");
+
+                Assert.Equal(75.0, (double)shell.Row("msm_CatchCon", "CatchCon_2")["RRFraction"]);
+                Assert.Equal("Catch_1", shell.Row("msm_CatchCon", "CatchCon_2")["CatchID"]);
+            }
+        }
+
+        [Fact]
+        public void CatchmentConnectionLocationAndNetworkTypeEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatchmentConnectionsEditorView");
+                Shell.SelectRow(view, 0);
+                var node = Shell.Find<TextBox>(view, "textBoxNodeID");
+                var link = Shell.Find<TextBox>(view, "textBoxLinkID");
+                var start = Shell.Find<TextBox>(view, "textBoxStartChainage");
+                Assert.True(node.Enabled);
+                Assert.False(link.Enabled);
+
+                Shell.Find<RadioButton>(view, "radioBtnLinkChainage").Checked = true;
+                Shell.Pump();
+                Assert.Equal(3, (int)shell.Row("msm_CatchCon", "CatchCon_1")["TypeNo"]);
+                Assert.False(node.Enabled);
+                Assert.True(link.Enabled);
+                Assert.True(start.Enabled);
+
+                var pe = Shell.Find<TextBox>(view, "textBoxFractionPE");
+                var rr = Shell.Find<TextBox>(view, "textBoxFractionRR");
+                Assert.True(pe.Enabled && rr.Enabled);
+                Choose(Shell.Find<ComboBox>(view, "cmbBoxNetType"), "Wastewater");
+                Assert.Equal(1, (int)shell.Row("msm_CatchCon", "CatchCon_1")["NetTypeNo"]);
+                Assert.True(pe.Enabled);
+                Assert.False(rr.Enabled);
+            }
+        }
+
+        [Fact]
+        public void LoadPointsEditorOpensWithItsTitleAndEditsTheCurrentLoadPoint()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("LoadPointsEditorView");
+                AssertTitle(view, "Load points", "Point loads connected to nodes or links");
+
+                Shell.SelectRow(view, 1);
+                Assert.Equal("LP_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Commercial", Shell.Find<ComboBox>(view, "cmbBoxLoadCategory").Text);
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxFlow"), "0.005");
+                Choose(Shell.Find<ComboBox>(view, "cmbBoxLoadCategory"), "Domestic");
+
+                Assert.Equal(0.005, (double)shell.Row("msm_LoadPoint", "LP_2")["LoadFlow"]);
+                Assert.Equal(5, (int)shell.Row("msm_LoadPoint", "LP_2")["LoadCategoryNo"]);
+            }
+        }
+
+        [Fact]
+        public void LoadPointConnectionEnablesNodeOrLinkAndIsLocatedInTheMap()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("LoadPointsEditorView");
+                var located = Record(shell, "DbViewOperationNotification");
+                Shell.SelectRow(view, 1);
+                Assert.True(Shell.Find<TextBox>(view, "textBoxLinkID").Enabled);
+                Assert.False(Shell.Find<TextBox>(view, "textBoxNodeID").Enabled);
+                Press(view, "SelectInMapBtn");
+                AssertViewOperation(located, "msm_Link", "Pipe_1");
+
+                Shell.Find<RadioButton>(view, "radioBtnNode").Checked = true;
+                Shell.Pump();
+                Assert.Equal(1, (int)shell.Row("msm_LoadPoint", "LP_2")["LoadConnectionTypeNo"]);
+                Assert.False(Shell.Find<TextBox>(view, "textBoxLinkID").Enabled);
+                Assert.False(Shell.Find<TextBox>(view, "textBoxStartChainage").Enabled);
+                var node = Shell.Find<EditorTextBox>(view, "textBoxNodeID");
+                Assert.True(node.Enabled);
+                Shell.Type(node, "MH_2");
+                Press(view, "SelectInMapBtn");
+                AssertViewOperation(located, "msm_Node", "MH_2");
+            }
+        }
+
+        [Fact]
+        public void BoundaryEditorOpensWithItsTitleAndEditsTheCurrentBoundary()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("HdBoundaryConditionEditorView");
+                AssertTitle(view, "Network loads", "Boundary conditions and loads of the network");
+
+                Shell.SelectRow(view, 2);
+                Assert.Equal("BC_Outlet", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Outlet water level", Shell.Find<ComboBox>(view, "cbbType").Text);
+                Assert.Equal("Out_1", Shell.Find<TextBox>(view, "txbConnTypeIndividualNode").Text);
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbTempoConstant"), "8.6");
+
+                Assert.Equal(8.6, (double)shell.Row("msm_BBoundary", "BC_Outlet")["ConstantValue"]);
+            }
+        }
+
+        [Fact]
+        public void BoundaryTypeDecidesTheSpatialAndTemporalChoices()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("HdBoundaryConditionEditorView");
+                Func<string, bool> enabled = name => Shell.Find<Control>(view, name).Enabled;
+
+                // Rainfall: all catchments or a grid, never cyclic; its time series file and ID are enabled.
+                Shell.SelectRow(view, 0);
+                Assert.True(enabled("rdBtnConnTypeAll") && enabled("rdBtnConnTypeGridBased"));
+                Assert.False(enabled("rdbTempoCyclic"));
+                Assert.True(enabled("txbTempoTimeFile") && enabled("txbTempoTimeTsId"));
+
+                // A result file: no constant value and no time series ID.
+                Choose(Shell.Find<ComboBox>(view, "cbbType"), "Result file");
+                Assert.Equal(11, (int)shell.Row("msm_BBoundary", "BC_Rain")["TypeNo"]);
+                Assert.False(enabled("rdbTempoConstant") || enabled("rdBtnConnTypeAll") || enabled("rdBtnConnTypeIndividual"));
+                Assert.True(enabled("txbTempoTimeFile"));
+                Assert.False(enabled("txbTempoTimeTsId"));
+
+                // Link inflow, individual: the link ID box replaces the node's; cyclic enables its pattern.
+                Shell.SelectRow(view, 1);
+                Assert.True(Shell.Find<Control>(view, "txbConnTypeIndividualNode").Visible);
+                Choose(Shell.Find<ComboBox>(view, "cbbType"), "Link inflow");
+                Assert.True(Shell.Find<Control>(view, "txbConnTypeIndividualLink").Visible);
+                Assert.False(Shell.Find<Control>(view, "txbConnTypeIndividualNode").Visible);
+                Assert.True(enabled("txbConnTypeIndividualLink"));
+                Assert.True(enabled("txbTempoCyclicPattern"));
+                Shell.Find<RadioButton>(view, "rdbTempoConstant").Checked = true;
+                Shell.Pump();
+                Assert.Equal(1, (int)shell.Row("msm_BBoundary", "BC_Inflow")["VariationNo"]);
+                Assert.False(enabled("txbTempoCyclicPattern"));
+                Assert.True(enabled("txbTempoConstant"));
+                Assert.False(enabled("txbTempoConstantFrom"));
+                Shell.Find<CheckBox>(view, "chbTempoConstantGradual").Checked = true;
+                Shell.Pump();
+                Assert.True(enabled("txbTempoConstantFrom"));
+            }
+        }
+
+        [Fact]
+        public void BoundaryValidityIntervalIsEditedWhenLimited()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("HdBoundaryConditionEditorView");
+                Shell.SelectRow(view, 1);
+                var start = Shell.Find<DateTimePicker>(view, "dtpValidityStartD");
+                Assert.False(start.Enabled);
+                Assert.Equal(new DateTime(2024, 1, 1), start.Value.Date);
+
+                Shell.Find<CheckBox>(view, "chbValidityInterval").Checked = true;
+                Shell.Pump();
+                Assert.Equal(1, (int)shell.Row("msm_BBoundary", "BC_Inflow")["ValidityIntervalNo"]);
+                Assert.True(start.Enabled);
+                var interval = ((DataModule.Interface.Services.IMSMBBoundaryTable)shell.Host.Model["msm_BBoundary"]).GetValidityInterval();
+                Assert.Equal(new DateTime(2024, 1, 1), interval.Start);
+                Assert.Equal(new DateTime(2024, 12, 31), interval.End);
+            }
+        }
+
+        [Fact]
+        public void TopographyEditorOpensWithItsTitleAndEditsTheCrossSectionsOfTheCurrentTopography()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("TopographyEditorView");
+                AssertTitle(view, "Topography", "Natural channel topographies");
+                Shell.SelectRow(view, 1, "topographyMasterEditor");
+                Assert.Equal(1, Shell.Find<DataGridView>(Shell.Find<Control>(view, "topographySecondEditor"), "dataGridView").RowCount);
+                var chainage = Shell.Find<EditorTextBox>(view, "txbChainage");
+                Assert.Equal("40", chainage.Text);
+                Shell.Type(chainage, "45");
+
+                Assert.Equal(45.0, (double)shell.Row("msm_TopographyD", "TopoD_3")["Chainage"]);
+            }
+        }
+
+        [Fact]
+        public void TopographyViewListsTheTopographiesOfANodeAndSavesOrClearsWhatItShows()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsAssignableFrom<EditorViews.TopographyEditor.TopographyEditorView>(shell.Open("TopographyEditorView"));
+                Assert.Equal(new[] { "Topo_1", "Topo_2", "Topo_3" }, view.GetTopoIDList("Channel_1"));
+                view.SetPresenterNodeViewIdKey("NaturalChannelName");
+                Assert.Equal("NaturalChannelName", view.NodeIdKey);
+                Assert.Equal(new[] { "Topo_1", "Topo_2" }, view.GetTopoIDList("Channel_1"));
+                Assert.Equal(new[] { "Topo_3" }, view.GetTopoIDList("Pipe_2"));
+
+                var channel = Shell.Find<EditorTextBox>(view, "txbNaturalChannel");
+                channel.Focus();
+                channel.Text = "Pipe_2";
+                view.SaveTopography();
+                Assert.Equal("Pipe_2", shell.Row("msm_Topography", "Topo_1")["NaturalChannelName"]);
+
+                view.ClearUIData();
+                Assert.Equal("", channel.Text);
+            }
+        }
+
+        private static void AssertTitle(Control view, string title, string description)
+        {
+            var page = Assert.IsAssignableFrom<TabPage>(view.Parent);
+            Assert.Equal(title, page.Text);
+            Assert.Equal(description, page.ToolTipText);
+        }
+
+        private static void AssertJumpedTo(Shell shell, string viewName, string muid)
+        {
+            Shell.Pump();
+            var active = (Control)shell.Host.MdiWorkspace.ActiveSmartPart;
+            Assert.Same(shell.Host.Editors.GetViewFromName(viewName), active);
+            Assert.Contains(active.Controls.Find("dataGridView", true).Cast<DataGridView>(),
+                            grid => grid.CurrentRow != null && grid.CurrentRow.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, muid)));
+        }
+
+        private static void ClickCell(DataGridView grid, int column, int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
+            Shell.Pump();
+        }
+
+        /// <summary>Records what is published on a topic of the host.</summary>
+        private static System.Collections.Generic.List<EventArgs> Record(Shell shell, string topic)
+        {
+            var recorder = new Recorder();
+            shell.Host.RootWorkItem.EventTopics[topic].AddSubscription(recorder, "On", shell.Host.RootWorkItem, Microsoft.Practices.CompositeUI.EventBroker.ThreadOption.Publisher);
+            return recorder.Events;
+        }
+
+        private static void AssertViewOperation(System.Collections.Generic.List<EventArgs> events, string table, string muid)
+        {
+            var op = Assert.IsType<DataModule.Interface.EventArgs.DbViewOpEventArgs>(events.Last());
+            Assert.Equal(table, op.TableName);
+            Assert.Equal(new[] { muid }, op.Muids);
+        }
+
+        private sealed class Recorder
+        {
+            public System.Collections.Generic.List<EventArgs> Events { get; } = new System.Collections.Generic.List<EventArgs>();
+
+            public void On(object sender, EventArgs e)
+            {
+                Events.Add(e);
+            }
+        }
+
+        /// <summary>Shows the tab page holding a button and clicks it, as the user does.</summary>
+        private static void Press(Control view, string button)
+        {
+            var found = Shell.Find<Button>(view, button);
+            for (var c = found.Parent; c != null; c = c.Parent)
+            {
+                var page = c as XtraTabPage;
+                if (page != null)
+                    ((XtraTabControl)page.Parent).SelectedTabPage = page;
+            }
+            Shell.Pump();
+            Shell.Click(found);
+        }
+
+        /// <summary>Chooses the item shown with this text, as the user does.</summary>
+        private static void Choose(ComboBox box, string text)
+        {
+            box.SelectedIndex = box.Items.Cast<object>().Select(box.GetItemText).ToList().IndexOf(text);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+            Shell.Pump();
+        }
+
+        /// <summary>Acts on the next dialog of type T as soon as it shows (the dialog closes when the action sets its DialogResult).</summary>
+        private static void Answer<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Stop();
+                timer.Dispose();
+                act(form);
+            };
+            timer.Start();
+        }
+    }
+}
