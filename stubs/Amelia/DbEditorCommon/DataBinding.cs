@@ -24,7 +24,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataBinding
         /// <summary>The value of a field of a row, or null when the row or field is missing.</summary>
         internal static object Read(DataRow row, string field)
         {
-            if (row == null || string.IsNullOrEmpty(field) || row.RowState == DataRowState.Deleted || row.RowState == DataRowState.Detached
+            if (row == null || string.IsNullOrEmpty(field) || row.RowState == DataRowState.Deleted || !row.HasVersion(DataRowVersion.Default)
                 || !row.Table.Columns.Contains(field))
                 return null;
             var v = row[field];
