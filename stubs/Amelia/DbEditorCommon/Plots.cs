@@ -365,13 +365,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             return x.HasValue && y.HasValue ? new Point2D(x.Value, y.Value) : null;
         }
 
-        /// <summary>A link's end node: its field "_FromNodeID"/"_ToNodeID" (the model's name) or "FromNodeID"/"ToNodeID".</summary>
-        private static string LinkEnd(DataRow link, string field)
-        {
-            var v = DataBinding.FieldBinding.Read(link, "_" + field) ?? DataBinding.FieldBinding.Read(link, field);
-            return v == null ? null : Convert.ToString(v, CultureInfo.InvariantCulture);
-        }
-
         /// <summary>A node's point (msm_Node GeomX, GeomY) and the lines of the links (msm_Link) flowing into and out of it.</summary>
         public static void GetNodeSchemaInfo(IDataTableContainer tables, string nodeId, out List<Point2D> line, out IDictionary<string, List<Point2D>> inflows, out IDictionary<string, List<Point2D>> outflows)
         {
@@ -382,16 +375,14 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             if (p != null)
                 line.Add(p);
             var links = tables == null ? null : tables["msm_Link"] as MUTable;
-            if (links == null || links.Table == null)
+            if (links == null || links.Table == null || !links.Table.Columns.Contains("_FromNodeID") || !links.Table.Columns.Contains("_ToNodeID"))
                 return;
             foreach (DataRow r in links.Table.Rows)
             {
                 if (r.RowState == DataRowState.Deleted)
                     continue;
-                var from = LinkEnd(r, "FromNodeID");
-                var to = LinkEnd(r, "ToNodeID");
-                if (from == null && to == null)
-                    continue;
+                var from = Convert.ToString(r["_FromNodeID"]);
+                var to = Convert.ToString(r["_ToNodeID"]);
                 if (from != nodeId && to != nodeId)
                     continue;
                 var a = NodePoint(tables, from);
@@ -413,8 +404,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public static void GetPipeSchemaInfo(IDataTableContainer tables, string pipeId, out double? downLevel, out double? upLevel, out double? offsetBegin, out double? offsetEnd, out double? length)
         {
             var link = Row(tables, "msm_Link", pipeId);
-            var from = LinkEnd(link, "FromNodeID");
-            var to = LinkEnd(link, "ToNodeID");
+            var from = Convert.ToString(DataBinding.FieldBinding.Read(link, "_FromNodeID"));
+            var to = Convert.ToString(DataBinding.FieldBinding.Read(link, "_ToNodeID"));
             upLevel = Number(Row(tables, "msm_Node", from), "InvertLevel");
             downLevel = Number(Row(tables, "msm_Node", to), "InvertLevel");
             offsetBegin = Number(link, "UpOffset");
