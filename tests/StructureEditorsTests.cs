@@ -1,0 +1,423 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LANNOLOR.Amelia.CSEditors.EditorViews.HeadlossEditor;
+using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
+using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
+using Steema.TeeChart;
+using Xunit;
+
+namespace LANNOLOR.Amelia.CSEditors.Tests
+{
+    /// <summary>The structure, cross section and curve editors: weirs, pumps, valves, orifices, curb inlets, on-grade captures, head loss, materials, cross sections, curves.</summary>
+    public class StructureEditorsTests
+    {
+        /// <summary>Opens an editor and checks that the workspace shows it under its table's display name.</summary>
+        private static Control Open(Shell shell, string viewName, string title)
+        {
+            var view = shell.Open(viewName);
+            Assert.Same(view, shell.Host.MdiWorkspace.ActiveSmartPart);
+            Assert.Equal(title, shell.Host.MdiWorkspace.SelectedTab.Text);
+            return view;
+        }
+
+        /// <summary>Chooses the item with this value in a combo box, as a user's pick does.</summary>
+        private static void Choose(EditorComboBox box, object value)
+        {
+            box.SelectedIndex = Enumerable.Range(0, box.Items.Count).Single(i => Equals(ValueOf(box, box.Items[i]), value.ToString()));
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+            Shell.Pump();
+        }
+
+        /// <summary>Brings a tab page to the front, so that its buttons can be clicked.</summary>
+        private static void ShowTab(Control view, string page)
+        {
+            var tab = Find<TabPage>(view, page);
+            ((TabControl)tab.Parent).SelectedTab = tab;
+            Shell.Pump();
+        }
+
+        /// <summary>Opens a control's context menu, as a right click on it does.</summary>
+        private static void RightClick(Control control)
+        {
+            var p = control.PointToScreen(new Point(10, 10));
+            var message = Message.Create(control.Handle, 0x007B, control.Handle, (IntPtr)((p.Y << 16) | (p.X & 0xFFFF)));
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { message });
+            Shell.Pump();
+        }
+
+        private static string ValueOf(ComboBox box, object item)
+        {
+            var member = string.IsNullOrEmpty(box.ValueMember) ? null : item.GetType().GetProperty(box.ValueMember);
+            return Convert.ToString(member == null ? item : member.GetValue(item));
+        }
+
+        private static string[] Items(ComboBox box)
+        {
+            return box.Items.Cast<object>().Select(i => box.GetItemText(i)).ToArray();
+        }
+
+        private static T Find<T>(Control root, string name) where T : Control
+        {
+            return Shell.Find<T>(root, name);
+        }
+
+        [Fact]
+        public void HeadlossEditorEditsTheCurrentLossParameterRow()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<HeadlossEditorView>(Open(shell, "HeadlossEditor", "Head loss"));
+                Shell.SelectRow(view, 1);
+                var muid = Find<TextBox>(view, "textBoxID").Text;
+                Assert.Equal(shell.Table("msm_LossPar").Rows[1]["MUID"], muid);
+
+                Shell.Type(Find<EditorTextBox>(view, "txbCoeff"), "2.75");
+
+                Assert.Equal(2.75, (double)shell.Row("msm_LossPar", muid)["Coeff"]);
+            }
+        }
+
+        [Fact]
+        public void HeadlossMethodEnablesCoefficientAndEffectiveArea()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("HeadlossEditor");
+                var method = Find<EditorComboBox>(view, "cbbMethod");
+                var coeff = Find<EditorTextBox>(view, "txbCoeff");
+                var coeffChoice = Find<EditorComboBox>(view, "cbbCoeff");
+                var area = Find<EditorComboBox>(view, "CbbArea");
+                Func<bool[]> enabled = () => new[] { coeff.Enabled, coeffChoice.Enabled, area.Enabled };
+
+                Assert.Equal(new[] { true, true, true }, enabled());
+                Choose(method, 2);
+                Assert.Equal(2, shell.Row("msm_LossPar", "HL_Classic")["OutletShapeNo"]);
+                Assert.Equal(new[] { false, false, false }, enabled());
+                Choose(method, 3);
+                Assert.Equal(new[] { true, true, false }, enabled());
+                Choose(method, 4);
+                Assert.Equal(new[] { false, false, false }, enabled());
+            }
+        }
+
+        [Fact]
+        public void WeirsEditorEditsTheCurrentWeir()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell, "WeirsEditorView", "Weirs");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Weir_2", Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("MH_2", Find<TextBox>(view, "textBoxFromNode").Text);
+
+                Shell.Type(Find<EditorTextBox>(view, "textBoxCrestLevel"), "11.6");
+
+                Assert.Equal(11.6, (double)shell.Row("msm_Weir", "Weir_2")["CrestLevel"]);
+            }
+        }
+
+        [Fact]
+        public void WeirMethodEnablesItsFieldsAndListsItsCurvesAndCrossSections()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("WeirsEditorView");
+                var method = Find<EditorComboBox>(view, "cmbBoxCompMethod");
+                var qh = Find<EditorComboBox>(view, "cmbBoxQHTable");
+                var crest = Find<EditorComboBox>(view, "cmbBoxCrestGeom");
+                var width = Find<EditorTextBox>(view, "textBoxCrestWidth");
+                var coeff = Find<EditorTextBox>(view, "textBoxDischargeCoeff");
+                var toNode = Find<TextBox>(view, "textBoxToNode");
+                Func<bool[]> enabled = () => new[] { width.Enabled, coeff.Enabled, qh.Enabled, crest.Enabled, toNode.Enabled };
+
+                Assert.Equal(new[] { true, true, false, false, true }, enabled());
+                Choose(method, 3);
+                Assert.Equal(3, shell.Row("msm_Weir", "Weir_1")["TypeNo"]);
+                Assert.Equal(new[] { false, false, true, false, false }, enabled());
+                Assert.Equal(new[] { "QH_outlet", "QH_weir" }, Items(qh));
+                Choose(method, 4);
+                Assert.Equal(new[] { false, true, false, true, true }, enabled());
+                Assert.Equal(new[] { "CRS_Box", "CRS_Trapez" }, Items(crest));
+                Choose(crest, "CRS_Trapez");
+                Assert.Equal("CRS_Trapez", shell.Row("msm_Weir", "Weir_1")["WeirCrestID"]);
+            }
+        }
+
+        [Fact]
+        public void WeirQHEditJumpsToItsCurve()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("WeirsEditorView");
+                Shell.SelectRow(view, 1);
+                ShowTab(view, "tabPageGeometry");
+
+                Shell.Click(Find<Button>(view, "btnQHEdit"));
+
+                var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
+                Assert.Equal("QH_weir", Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
+            }
+        }
+
+        [Fact]
+        public void PumpsEditorEditsTheCurrentPump()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell, "PumpsEditorView", "Pumps");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Pump_2", Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("MH_2", Find<TextBox>(view, "textBoxToNode").Text);
+
+                Shell.Type(Find<EditorTextBox>(view, "textBoxStopLevel"), "9.2");
+
+                Assert.Equal(9.2, (double)shell.Row("msm_Pump", "Pump_2")["StopLevel"]);
+            }
+        }
+
+        [Fact]
+        public void PumpTypeChoosesConstantFlowOrItsCapacityCurves()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("PumpsEditorView");
+                var type = Find<EditorComboBox>(view, "cmbBoxPumpType");
+                var qmax = Find<EditorComboBox>(view, "cmbBoxQMaxSetID");
+                var duty = Find<EditorTextBox>(view, "textBoxDutyPoint");
+
+                Assert.Equal(new[] { false, true }, new[] { duty.Enabled, qmax.Enabled });
+                Assert.Equal(new[] { "Pump_QH" }, Items(qmax));
+                Assert.Equal("Pump_QH", qmax.SelectedItem);
+                Choose(type, 2);
+                Assert.Equal(2, shell.Row("msm_Pump", "Pump_1")["CapTypeNo"]);
+                Assert.Equal(new[] { "Pump_QdH" }, Items(qmax));
+                Choose(type, 3);
+                Assert.Equal(new[] { true, false }, new[] { duty.Enabled, qmax.Enabled });
+                Assert.Equal(new[] { "Pump_QH", "Pump_QdH" }, Items(qmax));
+            }
+        }
+
+        [Fact]
+        public void PumpRegulationAndSpeedEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("PumpsEditorView");
+                ShowTab(view, "tabPageRegulation");
+                var regulation = Find<EditorCheckBox>(view, "checkBoxUseRegulation");
+                var variableSpeed = Find<EditorRadioButton>(view, "radiobtnVariableSpeed");
+                var qmin = Find<EditorComboBox>(view, "cmbBoxQMinSetID");
+                var wetWell = Find<EditorTextBox>(view, "textBoxWetWellSetPoint2");
+
+                Assert.True(Find<GroupBox>(view, "groupBoxRTC").Enabled);
+                Assert.False(Find<GroupBox>(view, "groupBoxVariableSpeed").Enabled);
+                Assert.Equal(new[] { false, false }, new[] { qmin.Enabled, wetWell.Enabled });
+                variableSpeed.Checked = true;
+                Shell.Pump();
+                Assert.Equal(2, shell.Row("msm_Pump", "Pump_1")["SpeedNo"]);
+                Assert.Equal(new[] { true, true }, new[] { qmin.Enabled, wetWell.Enabled });
+                Find<EditorRadioButton>(view, "radioBtnControlVS").Checked = true;
+                Shell.Pump();
+                Assert.Equal(2, shell.Row("msm_Pump", "Pump_1")["ControlTypeNo"]);
+                Assert.True(Find<GroupBox>(view, "groupBoxVariableSpeed").Enabled);
+                Assert.False(Find<GroupBox>(view, "groupBoxRTC").Enabled);
+                regulation.Checked = false;
+                Shell.Pump();
+                Assert.Equal(0, shell.Row("msm_Pump", "Pump_1")["RegNo"]);
+                Assert.False(Find<GroupBox>(view, "groupBoxUseRegulation").Enabled);
+            }
+        }
+
+        [Fact]
+        public void PumpCapacityCurveEditOpensTheCurve()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("PumpsEditorView");
+                ShowTab(view, "tabPageCapacity");
+
+                Shell.Click(Find<Button>(view, "btnEditQMax"));
+
+                var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
+                Assert.Equal("Pump_QH", Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
+            }
+        }
+
+        [Fact]
+        public void ValvesEditorEditsTheDiameterAndShowsItsArea()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell, "ValvesEditorView", "Valves");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Valve_2", Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Find<EditorTextBox>(view, "textBoxDiameter"), "0.5");
+
+                Assert.Equal(0.5, (double)shell.Row("msm_Valve", "Valve_2")["Diameter"]);
+                Assert.Equal(string.Format("({0:F2})", 0.19635), Find<Label>(view, "labelAreaCalculated").Text);
+            }
+        }
+
+        [Fact]
+        public void ValveRatingCurvesAreOpeningKCurvesAndEditOpensOne()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ValvesEditorView");
+                Assert.Equal(new[] { "Valve_K" }, Items(Find<EditorComboBox>(view, "cmbBoxRatingCurve")));
+
+                Shell.Click(Find<Button>(view, "editorButtonRatingCurve"));
+
+                var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
+                Assert.Equal("Valve_K", Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
+            }
+        }
+
+        [Fact]
+        public void ValveRtcCheckBoxEnablesTheRtcSettings()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ValvesEditorView");
+                ShowTab(view, "tabPageRegulation");
+                var rtc = Find<EditorCheckBox>(view, "checkBoxUseRTC");
+                Assert.True(rtc.Checked);
+                Assert.True(Find<GroupBox>(view, "groupBoxRTC").Enabled);
+
+                rtc.Checked = false;
+                Shell.Pump();
+
+                Assert.Equal(0, shell.Row("msm_Valve", "Valve_1")["ControlTypeNo"]);
+                Assert.False(Find<GroupBox>(view, "groupBoxRTC").Enabled);
+                Assert.False(Find<Button>(view, "editorButtonRTC").Enabled);
+            }
+        }
+
+        [Fact]
+        public void OrificesEditorEditsTheCurrentOrifice()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell, "OrificesEditorView", "Orifices");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Orifice_2", Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Find<EditorTextBox>(view, "textBoxWidth"), "0.9");
+
+                Assert.Equal(0.9, (double)shell.Row("msm_Orifice", "Orifice_2")["Width"]);
+            }
+        }
+
+        [Fact]
+        public void OrificeTypeEnablesItsGeometryAndTheCrossSectionOpensInItsEditor()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("OrificesEditorView");
+                var type = Find<EditorComboBox>(view, "comboBoxType");
+                var crs = Find<EditorComboBox>(view, "comboBoxCRS");
+                Func<bool[]> enabled = () => new[] { Find<TextBox>(view, "textBoxDiameter").Enabled, Find<TextBox>(view, "textBoxWidth").Enabled, Find<TextBox>(view, "textBoxHeight").Enabled, crs.Enabled };
+
+                Assert.Equal(new[] { true, false, false, false }, enabled());
+                Choose(type, 2);
+                Assert.Equal(2, shell.Row("msm_Orifice", "Orifice_1")["TypeNo"]);
+                Assert.Equal(new[] { false, true, true, false }, enabled());
+                Choose(type, 3);
+                Assert.Equal(new[] { false, false, false, true }, enabled());
+                Assert.Equal(new[] { "CRS_Box", "CRS_Trapez" }, Items(crs));
+                Choose(crs, "CRS_Trapez");
+                Assert.Equal("CRS_Trapez", shell.Row("msm_Orifice", "Orifice_1")["CrsID"]);
+
+                Shell.Click(Find<Button>(view, "buttonEditCRS"));
+
+                var crsEditor = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
+                Assert.Equal("CRS_Trapez", Find<TextBox>(crsEditor.MasterEditor, "textBoxID").Text);
+            }
+        }
+
+        [Fact]
+        public void CrossSectionEditorShowsThePointsOfTheCurrentSectionAndEditsIt()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)Open(shell, "CRSEditorView", "Cross sections");
+                Shell.SelectRow(view.MasterEditor, 1);
+                var points = Find<DataGridView>(Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid"), "dataGridView");
+                Assert.Equal(4, points.RowCount);
+                Assert.Equal(new[] { "X", "Z" }, new[] { points.Columns["HX"].HeaderText, points.Columns["WZ"].HeaderText });
+                var chart = Find<TChart>(view.SecondEditor, "tChartRawData");
+                Assert.Equal("CRS_Trapez", chart.Text);
+                Assert.Contains(chart.Series.Cast<object>(), l => l is Steema.TeeChart.Styles.Line line && line.Count == 4);
+
+                Shell.Type(Find<EditorTextBox>(view.SecondEditor, "extBoxDescription"), "Trapezoid");
+                Assert.Equal("Trapezoid", shell.Row("ms_CRS", "CRS_Trapez")["Description"]);
+
+                Choose(Find<EditorComboBox>(view.SecondEditor, "cmbBoxCrsType"), 2);
+                Assert.Equal(2, shell.Row("ms_CRS", "CRS_Trapez")["TypeNo"]);
+                Assert.Equal(new[] { "Hight", "Width" }, new[] { points.Columns["HX"].HeaderText, points.Columns["WZ"].HeaderText });
+                Assert.True(Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid").Enabled);
+                Choose(Find<EditorComboBox>(view.SecondEditor, "cmbBoxCrsType"), 6);
+                Assert.False(Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid").Enabled);
+            }
+        }
+
+        [Fact]
+        public void CrossSectionRecomputeFillsTheProcessedDataFromTheProfile()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)shell.Open("CRSEditorView");
+                ShowTab(view.SecondEditor, "tabPageProcessedData");
+                var processed = Find<DataGridView>(Find<Control>(view.SecondEditor, "processedDbGrid"), "dataGridView");
+                Assert.Equal(0, processed.RowCount);
+
+                Shell.Click(Find<Button>(view.SecondEditor, "btnRecompute"));
+
+                var rows = shell.Table("ms_ProcessedCRSD").Select("CrsId = 'CRS_Box'", "Sqn");
+                Assert.Equal(50, rows.Length);
+                Assert.Equal(50, processed.RowCount);
+                Assert.Equal(new[] { 0.0, 0.0 }, new[] { (double)rows[0]["Level"], (double)rows[0]["FlowArea"] });
+                Assert.Equal(new[] { 1.0, 1.5, 1.5 }, new[] { (double)rows[49]["Level"], System.Math.Round((double)rows[49]["FlowArea"], 6), (double)rows[49]["StorageWidth"] });
+                Assert.Equal(1.5, (double)rows[24]["FlowArea"] / (double)rows[24]["Level"], 6);
+            }
+        }
+
+        [Fact]
+        public void CrossSectionChartMenuStepsThroughTheZoomHistory()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)shell.Open("CRSEditorView");
+                var chart = Find<TChart>(view.SecondEditor, "tChartRawData");
+                var menu = chart.ContextMenuStrip;
+                Action<string> pick = item =>
+                {
+                    RightClick(chart);
+                    menu.Items[item].PerformClick();
+                    menu.Close();
+                    Shell.Pump();
+                };
+                Func<double[]> bottom = () => new[] { chart.Axes.Bottom.Minimum, chart.Axes.Bottom.Maximum };
+                RightClick(chart);
+                menu.Close();
+                Assert.True(chart.Zoom.History);
+                chart.Zoom.ZoomRect(new Rectangle(chart.Width / 4, chart.Height / 4, chart.Width / 2, chart.Height / 2));
+                var first = bottom();
+                chart.Zoom.ZoomRect(new Rectangle(chart.Width / 3, chart.Height / 3, chart.Width / 4, chart.Height / 4));
+                var second = bottom();
+
+                pick("previousZoomToolStripMenuItem");
+                Assert.Equal(first, bottom());
+                pick("nextZoomToolStripMenuItem");
+                Assert.Equal(second, bottom());
+                pick("zoomToFullExtentToolStripMenuItem");
+                Assert.True(chart.Axes.Bottom.Automatic);
+                Assert.Empty(chart.Zoom.HistorySteps);
+            }
+        }
+    }
+}
