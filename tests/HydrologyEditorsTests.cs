@@ -1,6 +1,9 @@
 using System.Linq;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelAEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelBEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelCEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelRDIEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using Xunit;
 
@@ -14,6 +17,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             var page = Assert.IsType<TabPage>(view.Parent);
             Assert.Equal(title, page.Text);
             Assert.False(string.IsNullOrEmpty(page.ToolTipText));
+        }
+
+        /// <summary>A click on a check box, as the user's.</summary>
+        private static void Toggle(CheckBox box)
+        {
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
+            Shell.Pump();
         }
 
         private static void Check(RadioButton button)
@@ -70,6 +80,102 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var curves = (Control)shell.Host.MdiWorkspace.ActiveSmartPart;
                 Assert.Equal("CurvesRelationsEditorView", curves.GetType().Name);
                 Assert.Equal("TA_curve", curves.Controls.Find("textBoxID", true).Single(c => c.Visible).Text);
+            }
+        }
+            [Fact]
+        public void ModelBEditorEditsTheCurrentParameterSet()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<CatParamModelBEditorView>(shell.Open("CatParamModelBEditoView"));
+                AssertTitle(view, "Model B parameters");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("ParB_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "tbManFlat"), "55");
+
+                Assert.Equal(55.0, (double)shell.Row("msm_HParB", "ParB_2")["ManningFlat"]);
+            }
+        }
+
+        [Fact]
+        public void ModelCEditorEditsTheCurrentParameterSet()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<CatParamModelCEditorView>(shell.Open("CatParamModelCEditorView"));
+                AssertTitle(view, "Model C parameters");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("ParC_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txInitLoss"), "2.5");
+
+                Assert.Equal(2.5, (double)shell.Row("msm_HParC", "ParC_2")["Iloss"]);
+            }
+        }
+
+        [Fact]
+        public void ModelCMethodAndInfiltrationEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatParamModelCEditorView");
+                var timeConstant = Shell.Find<EditorTextBox>(view, "tbTimeConstant");
+                var lagTime = Shell.Find<EditorTextBox>(view, "tbLagTime");
+                var horton = Shell.Find<Control>(view, "gbHortonInfiltration");
+                Assert.True(timeConstant.Enabled);
+                Assert.False(lagTime.Enabled);
+                Assert.False(horton.Enabled);
+
+                Check(Shell.Find<RadioButton>(view, "rdbC2"));
+                Assert.False(timeConstant.Enabled);
+                Assert.True(lagTime.Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbReductionFac").Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.True(horton.Enabled);
+                Toggle(Shell.Find<CheckBox>(view, "checkBoxUseLocalManning"));
+                Assert.False(horton.Enabled);
+                Assert.False(Shell.Find<Control>(view, "gbTimeConstant").Enabled);
+                Assert.Equal(0, System.Convert.ToInt32(shell.Row("msm_HParC", "ParC_2")["InfiltrNo"]));
+            }
+        }
+
+        [Fact]
+        public void RdiEditorEditsTheCurrentParameterSet()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<CatParamModelRDIEditorView>(shell.Open("CatParamModelRDIEditor"));
+                AssertTitle(view, "RDI parameters");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("RDI_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbLmax"), "150");
+
+                Assert.Equal(150.0, (double)shell.Row("msm_HParRDII", "RDI_2")["Lmax"]);
+            }
+        }
+
+        [Fact]
+        public void RdiLabelsComeFromTheColumnsAndSnowmeltEnablesItsCoefficient()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatParamModelRDIEditor");
+                Assert.Equal("Surface and root zone", Shell.Find<Control>(view, "tabMain").Text);
+                Assert.Equal("Groundwater", Shell.Find<Control>(view, "tabGroundwater").Text);
+                Assert.Equal("Root zone storage Lmax", Shell.Find<Label>(view, "lbLmax").Text);
+                var coefficient = Shell.Find<EditorTextBox>(view, "txbSnowmeltC");
+                Assert.False(coefficient.Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.True(coefficient.Enabled);
+                Assert.Equal("2", coefficient.Text);
+
+                Toggle(Shell.Find<CheckBox>(view, "chbSnowmeltNo"));
+                Assert.False(coefficient.Enabled);
+                Assert.Equal(0, System.Convert.ToInt32(shell.Row("msm_HParRDII", "RDI_2")["SnowmeltNo"]));
             }
         }
     }

@@ -365,10 +365,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             try
             {
                 var text = EditorDataProvider.ToText(value);
-                if (CtrlBindToCheck)
-                    Checked = text != null && text != UnCheckValue;
-                else
-                    Checked = text == CheckValue;
+                // through CheckState, so that CheckStateChanged is raised too (Mono's Checked setter raises only CheckedChanged)
+                var check = CtrlBindToCheck ? text != null && text != UnCheckValue : text == CheckValue;
+                CheckState = check ? CheckState.Checked : CheckState.Unchecked;
             }
             finally
             {
