@@ -4,6 +4,7 @@ using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelAEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelBEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelCEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelRDIEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.LIDControlEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using Xunit;
 
@@ -24,6 +25,19 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
             Shell.Pump();
+        }
+
+        /// <summary>Chooses the item with this text in a combo box, as the user does.</summary>
+        private static void Choose(ComboBox box, string text)
+        {
+            box.SelectedIndex = box.FindStringExact(text);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
+            Shell.Pump();
+        }
+
+        private static bool PageEnabled(Control view, string page)
+        {
+            return Shell.Find<DevExpress.XtraTab.XtraTabPage>(view, page).PageEnabled;
         }
 
         private static void Check(RadioButton button)
@@ -176,6 +190,56 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Toggle(Shell.Find<CheckBox>(view, "chbSnowmeltNo"));
                 Assert.False(coefficient.Enabled);
                 Assert.Equal(0, System.Convert.ToInt32(shell.Row("msm_HParRDII", "RDI_2")["SnowmeltNo"]));
+            }
+        }
+            [Fact]
+        public void LidControlEditorEditsTheCurrentControl()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<LIDControlEditorView>(shell.Open("LIDControlEditorView"));
+                AssertTitle(view, "LID controls");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("LID_Barrel", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Rain Barrel", Shell.Find<ComboBox>(view, "cmbType").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "tbSurfaceRoughness"), "0.2");
+
+                Assert.Equal(0.2, (double)shell.Row("msm_LIDcontrol", "LID_Barrel")["Rough"]);
+            }
+        }
+
+        [Fact]
+        public void LidControlTypeEnablesItsPagesAndMethodsTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("LIDControlEditorView");
+                Assert.True(PageEnabled(view, "xtraTabPageSoil"));
+                Assert.False(PageEnabled(view, "xtraTabPagePav"));
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbSwaleSide").Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbInfiltrationCapacity").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbConductivity").Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbCapArea").Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.False(PageEnabled(view, "xtraTabPageSurface"));
+                Assert.True(PageEnabled(view, "xtraTabPageStorage"));
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbDelay").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbConS").Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbCapFlow").Enabled);
+
+                Choose(Shell.Find<ComboBox>(view, "cmbType"), "Porous Pavement");
+                Assert.Equal(2, System.Convert.ToInt32(shell.Row("msm_LIDcontrol", "LID_Barrel")["LIDTypeNo"]));
+                Assert.True(PageEnabled(view, "xtraTabPagePav"));
+                Assert.False(PageEnabled(view, "xtraTabPageDrainage"));
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbConS").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbDelay").Enabled);
+
+                Check(Shell.Find<RadioButton>(view, "rbPerArea"));
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbCapArea").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbCapFlow").Enabled);
+                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_LIDcontrol", "LID_Barrel")["DrainCapacityTypeNo"]));
             }
         }
     }
