@@ -5,6 +5,7 @@ using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelBEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelCEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelRDIEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.LIDControlEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.LIDUsageEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using Xunit;
 
@@ -240,6 +241,56 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbCapArea").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "tbCapFlow").Enabled);
                 Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_LIDcontrol", "LID_Barrel")["DrainCapacityTypeNo"]));
+            }
+        }
+            [Fact]
+        public void LidUsageEditorEditsTheCurrentUsage()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<LIDUsageEditorView>(shell.Open("LIDUsageEditorView"));
+                AssertTitle(view, "LID usage");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("LIDUse_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("LID_Barrel", Shell.Find<TextBox>(view, "txbLidID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbReplicateNumber"), "12");
+
+                Assert.Equal(12.0, System.Convert.ToDouble(shell.Row("msm_LIDusage", "LIDUse_2")["ReplicateNumber"]));
+            }
+        }
+
+        [Fact]
+        public void LidUsageAreaChoiceAndTheLidTypeEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("LIDUsageEditorView");
+                var surface = Shell.Find<EditorTextBox>(view, "txbInitialSatSurface");
+                var soil = Shell.Find<EditorTextBox>(view, "txbInitialSatSoil");
+                var storage = Shell.Find<EditorTextBox>(view, "txbInitialSatStorage");
+                Assert.True(Shell.Find<Control>(view, "gbArea").Enabled);
+                Assert.False(Shell.Find<Control>(view, "gbPercent").Enabled);
+                Assert.True(surface.Enabled && soil.Enabled && storage.Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.False(Shell.Find<Control>(view, "gbArea").Enabled);
+                Assert.True(Shell.Find<Control>(view, "gbPercent").Enabled);
+                Assert.False(surface.Enabled);
+                Assert.False(soil.Enabled);
+                Assert.True(storage.Enabled);
+
+                Check(Shell.Find<RadioButton>(view, "rdbArea"));
+                Assert.True(Shell.Find<Control>(view, "gbArea").Enabled);
+                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_LIDusage", "LIDUse_2")["CollectingNo"]));
+
+                // the LID control's type changed in its own editor reaches this one
+                var controls = shell.Open("LIDControlEditorView");
+                Shell.SelectRow(controls, 1);
+                Choose(Shell.Find<ComboBox>(controls, "cmbType"), "Green Roof");
+                Assert.False(surface.Enabled);
+                Assert.True(soil.Enabled);
+                Assert.False(storage.Enabled);
             }
         }
     }
