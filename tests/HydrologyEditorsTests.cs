@@ -6,6 +6,7 @@ using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelCEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelRDIEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.LIDControlEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.LIDUsageEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.RunoffSimulationEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using Xunit;
 
@@ -39,6 +40,20 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         private static bool PageEnabled(Control view, string page)
         {
             return Shell.Find<DevExpress.XtraTab.XtraTabPage>(view, page).PageEnabled;
+        }
+
+        /// <summary>The bars on the simulation period timeline: subject, start, end.</summary>
+        private static string[] Timeline(Control view)
+        {
+            return Shell.Find<DevExpress.XtraScheduler.SchedulerControl>(view, "schedulerControl").Storage.Appointments.Items
+                .Select(a => a.Subject + " " + a.Start.ToString("yyyy-MM-dd") + " " + a.End.ToString("yyyy-MM-dd")).ToArray();
+        }
+
+        private static void ShowPage(Control view, string page)
+        {
+            var tab = Shell.Find<TabPage>(view, page);
+            ((TabControl)tab.Parent).SelectedTab = tab;
+            Shell.Pump();
         }
 
         private static void Check(RadioButton button)
@@ -291,6 +306,78 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(surface.Enabled);
                 Assert.True(soil.Enabled);
                 Assert.False(storage.Enabled);
+            }
+        }
+            [Fact]
+        public void RunoffSimulationEditorEditsTheCurrentSimulation()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<RunoffSimulationEditorView>(shell.Open("RunoffSimulationEditorView"));
+                AssertTitle(view, "Runoff simulations");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("RR_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxDescription"), "Year run");
+
+                Assert.Equal("Year run", shell.Row("msm_RRProject", "RR_2")["Description"]);
+            }
+        }
+
+        [Fact]
+        public void RunoffSimulationPeriodIsSetAgainstTheBoundariesOnTheTimeline()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("RunoffSimulationEditorView");
+                ShowPage(view, "tabPageSimPeriod");
+                Assert.Equal(new[] { "Boundaries 2024-01-01 2024-12-31", "Simulation period 2024-06-01 2024-06-02" }, Timeline(view));
+                var warning = Shell.Find<Label>(view, "labelWarning");
+                Assert.False(warning.Visible);
+
+                Shell.Type(Shell.Find<TextBox>(view, "textBoxDay"), "3");
+                Assert.Equal(new System.DateTime(2024, 6, 4), shell.Row("msm_RRProject", "RR_1")["ComputationEnd"]);
+
+                Shell.SelectRow(view, 1);
+                Assert.True(warning.Visible);
+                Assert.Equal("396", Shell.Find<TextBox>(view, "textBoxDay").Text);
+
+                Shell.Click(Shell.Find<Button>(view, "buttonAlignPeriod"));
+                Assert.Equal(new System.DateTime(2024, 12, 31), shell.Row("msm_RRProject", "RR_2")["ComputationEnd"]);
+                Assert.Equal("365", Shell.Find<TextBox>(view, "textBoxDay").Text);
+                Assert.Contains("Simulation period 2024-01-01 2024-12-31", Timeline(view));
+                Assert.False(warning.Visible);
+            }
+        }
+
+        [Fact]
+        public void RunoffSimulationOptionsEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("RunoffSimulationEditorView");
+                // the catchments use the time-area (1) and kinematic wave (3) models only
+                Assert.True(Shell.Find<EditorTextBox>(view, "textBoxTimeAreaTS").Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "textBoxKinematicWaveTS").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "textBoxUHMTS").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "textBoxTSFRC").Enabled);
+
+                var hotStart = Shell.Find<EditorTextBox>(view, "textBoxHotStart");
+                Assert.False(hotStart.Enabled);
+                Toggle(Shell.Find<CheckBox>(view, "checkBoxHotStart"));
+                Assert.True(hotStart.Enabled);
+                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_RRProject", "RR_1")["RDIHotstartNo"]));
+
+                var folder = Shell.Find<EditorTextBox>(view, "textBoxFolderPath");
+                var file = Shell.Find<EditorTextBox>(view, "textBoxRRPath");
+                Assert.False(folder.Enabled || file.Enabled);
+                Check(Shell.Find<RadioButton>(view, "radioButtonDefaultNone"));
+                Assert.True(file.Enabled);
+                Assert.False(folder.Enabled);
+                Assert.Equal(3, System.Convert.ToInt32(shell.Row("msm_RRProject", "RR_1")["RROutputNo"]));
+                Shell.SelectRow(view, 1);
+                Assert.True(folder.Enabled);
+                Assert.False(file.Enabled);
             }
         }
     }

@@ -274,11 +274,11 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>The period covered by the boundaries' StartTime/EndTime fields.</summary>
+        /// <summary>The period covered by the boundaries' validity intervals (ValidityBegin/ValidityEnd fields).</summary>
         public ITimeInterval GetValidityInterval()
         {
-            var starts = Dates("StartTime").ToList();
-            var ends = Dates("EndTime").ToList();
+            var starts = Dates("ValidityBegin").ToList();
+            var ends = Dates("ValidityEnd").ToList();
             if (starts.Count == 0 && ends.Count == 0)
             {
                 return null;

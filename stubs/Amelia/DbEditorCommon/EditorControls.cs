@@ -472,6 +472,21 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public string DependentMuid { get; set; }
         public EditorDateTime Partner { get; set; }
 
+        /// <summary>The custom format; an empty one shows the date and time in the culture's general pattern.</summary>
+        public new string CustomFormat
+        {
+            get { return base.CustomFormat; }
+            set
+            {
+                if (string.IsNullOrEmpty(value))
+                {
+                    var pattern = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat;
+                    value = pattern.ShortDatePattern + " " + pattern.LongTimePattern;
+                }
+                base.CustomFormat = value;
+            }
+        }
+
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public EditorDbGrid DbGrid
