@@ -5,6 +5,8 @@ using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelBEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelCEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelRDIEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.LIDControlEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.HDSimulationEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.HtmlSummaryEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.LIDUsageEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.RunoffSimulationEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
@@ -378,6 +380,99 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.SelectRow(view, 1);
                 Assert.True(folder.Enabled);
                 Assert.False(file.Enabled);
+            }
+        }
+            [Fact]
+        public void HdSimulationEditorEditsTheCurrentSimulation()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<HDSimulationEditorView>(shell.Open("HDSimulationEditorView"));
+                AssertTitle(view, "Network simulations");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("HD_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxDescription"), "Winter run");
+
+                Assert.Equal("Winter run", shell.Row("msm_HDProject", "HD_2")["Description"]);
+            }
+        }
+
+        [Fact]
+        public void HdSimulationPeriodIsAlignedToTheBoundaries()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("HDSimulationEditorView");
+                ShowPage(view, "tabPageSimPeriod");
+                var warning = Shell.Find<Label>(view, "labelWarning");
+                Assert.False(warning.Visible);
+
+                Shell.SelectRow(view, 1);
+                Assert.Equal(new[] { "Boundaries 2024-01-01 2024-12-31", "Simulation Period 2023-12-01 2024-12-31" }, Timeline(view));
+                Assert.True(warning.Visible);
+
+                Shell.Click(Shell.Find<Button>(view, "buttonAlignPeriod"));
+                Assert.Equal(new System.DateTime(2024, 1, 1), shell.Row("msm_HDProject", "HD_2")["ComputationBegin"]);
+                Assert.Equal("365", Shell.Find<TextBox>(view, "textBoxDay").Text);
+                Assert.False(warning.Visible);
+            }
+        }
+
+        [Fact]
+        public void HdSimulationTimeStepTypeAndOutputOptionsEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("HDSimulationEditorView");
+                var fixedStep = Shell.Find<EditorTextBox>(view, "textBoxFixedTS");
+                var minStep = Shell.Find<EditorTextBox>(view, "textBoxMinTS");
+                Assert.False(fixedStep.Enabled);
+                Assert.True(minStep.Enabled);
+                Assert.Equal("Min. storing frequency: 1", Shell.Find<Label>(view, "labelMinHDTS").Text);
+
+                Check(Shell.Find<RadioButton>(view, "radioButtonFixedTS"));
+                Assert.True(fixedStep.Enabled);
+                Assert.False(minStep.Enabled);
+                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_HDProject", "HD_1")["TimeStepType"]));
+                Assert.Equal("Min. storing frequency: " + fixedStep.Text, Shell.Find<Label>(view, "labelMinHDTS").Text);
+
+                var runoffFile = Shell.Find<EditorTextBox>(view, "textBoxRRResultFilename");
+                Assert.True(runoffFile.Enabled);
+                Toggle(Shell.Find<CheckBox>(view, "checkBoxUseRunoff"));
+                Assert.False(runoffFile.Enabled);
+                Assert.Equal(0, System.Convert.ToInt32(shell.Row("msm_HDProject", "HD_1")["CRFFileNo"]));
+
+                var selection = Shell.Find<EditorTextBox>(view, "txbUserOutputSelection");
+                Assert.True(selection.Enabled);
+                Toggle(Shell.Find<CheckBox>(view, "chbUserOutputSelection"));
+                Assert.False(selection.Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.True(Shell.Find<EditorTextBox>(view, "textBoxFolderPath").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "textBoxHDPath").Enabled);
+            }
+        }
+
+        [Fact]
+        public void HdSimulationSummaryIsChosenFromTheSummariesAndEditedInTheirEditor()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("HDSimulationEditorView");
+                ShowPage(view, "tabPageHDOutput");
+                var summary = Shell.Find<ComboBox>(view, "cboSummary");
+                Assert.Equal(shell.Table("msm_HtmlSummary").Rows.Cast<System.Data.DataRow>().Select(r => r["MUID"]), summary.Items.Cast<object>());
+                Assert.Equal("Summary_1", summary.Text);
+
+                Shell.SelectRow(view, 1);
+                Choose(summary, "Summary_2");
+                Assert.Equal("Summary_2", shell.Row("msm_HDProject", "HD_2")["SummaryID"]);
+
+                Shell.Click(Shell.Find<Button>(view, "btnSummaryEdit"));
+                var summaries = (Control)shell.Host.MdiWorkspace.ActiveSmartPart;
+                Assert.IsType<HtmlSummaryEditorView>(summaries);
+                Assert.Equal("Summary_2", Shell.Find<TextBox>(summaries, "textBoxID").Text);
             }
         }
     }
