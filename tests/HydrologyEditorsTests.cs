@@ -9,6 +9,7 @@ using LANNOLOR.Amelia.CSEditors.EditorViews.HDSimulationEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.HtmlSummaryEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.LIDUsageEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.RunoffSimulationEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.UserOutputEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using Xunit;
 
@@ -473,6 +474,99 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var summaries = (Control)shell.Host.MdiWorkspace.ActiveSmartPart;
                 Assert.IsType<HtmlSummaryEditorView>(summaries);
                 Assert.Equal("Summary_2", Shell.Find<TextBox>(summaries, "textBoxID").Text);
+            }
+        }
+            [Fact]
+        public void UserOutputEditorEditsTheCurrentSelection()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<UserOutputEditorView>(shell.Open("UserOutputEditorView"));
+                AssertTitle(view, "User-specified output");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("RS_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxSaveMinute"), "15");
+
+                Assert.Equal(15.0, System.Convert.ToDouble(shell.Row("msm_RS", "RS_2")["SaveMin"]));
+            }
+        }
+
+        [Fact]
+        public void UserOutputSavingPeriodAndApplyingFollowTheirChecks()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("UserOutputEditorView");
+                var start = Shell.Find<DateTimePicker>(view, "dateTimeSaveStart");
+                var days = Shell.Find<TextBox>(view, "textBoxDurDay");
+                Assert.False(start.Enabled);
+                Assert.False(days.Enabled);
+                Assert.Equal("1", days.Text);
+
+                Shell.SelectRow(view, 1);
+                Assert.True(start.Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "textBoxSelectionID").Enabled);
+                Shell.Type(days, "2");
+                Assert.Equal(new System.DateTime(2024, 6, 3), shell.Row("msm_RS", "RS_2")["EndTime"]);
+
+                Shell.Click(Shell.Find<Button>(view, "buttonApplyAll"));
+                Assert.All(shell.Table("msm_RS").Rows.Cast<System.Data.DataRow>(), r => Assert.Equal(1, System.Convert.ToInt32(r["ApplyNo"])));
+                Assert.True(Shell.Find<CheckBox>(view, "checkBoxApply").Checked);
+                Assert.True(Shell.Find<EditorTextBox>(view, "textBoxSelectionID").Enabled);
+
+                Shell.Click(Shell.Find<Button>(view, "buttonUnapplyAll"));
+                Assert.All(shell.Table("msm_RS").Rows.Cast<System.Data.DataRow>(), r => Assert.Equal(0, System.Convert.ToInt32(r["ApplyNo"])));
+                Assert.False(Shell.Find<CheckBox>(view, "checkBoxApply").Checked);
+            }
+        }
+
+        [Fact]
+        public void UserOutputQuantitiesAreListedByFeatureTypeAndReplacedByTheChosenOnes()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("UserOutputEditorView");
+                var quantities = Shell.Find<Control>(view, "selectionQuantitiesEditor");
+                var nodes = Shell.Find<ListBox>(quantities, "listBoxNodes");
+                var links = Shell.Find<ListBox>(quantities, "listBoxLinks");
+                Assert.Equal(new[] { "Water level" }, nodes.Items.Cast<string>());
+                Assert.Empty(links.Items);
+
+                // what the quantities selector's OK hands to the presenter
+                var presenter = new ResultSelectionQuantityPresenter();
+                presenter.Initilize(shell.Host.RootWorkItem);
+                presenter.UpdateRsqTable("RS_1", 2, new[] { "Discharge", "Velocity" });
+                Shell.Pump();
+                Assert.Equal(new[] { "Discharge", "Velocity" }, presenter.GetExistSelected("RS_1", 2).Values.OrderBy(v => v));
+                Assert.Equal(2, links.Items.Count);
+
+                presenter.UpdateRsqTable("RS_1", 1, new string[0]);
+                Shell.Pump();
+                Assert.Empty(nodes.Items);
+                Assert.Equal(2, shell.Table("msm_ResultSelectionQuantity").Select("ResultSelectionID = 'RS_1'").Length);
+
+                Toggle(Shell.Find<CheckBox>(view, "editorCheckBoxApplyQuantities"));
+                Assert.False(quantities.Enabled);
+            }
+        }
+
+        [Fact]
+        public void QuantitiesSelectorOffersTheFeatureTypesQuantitiesWithTheSelectedOnesApart()
+        {
+            using (var form = new QuantitiesSelectorForm(2, new[] { "Velocity" }))
+            {
+                form.Show();
+                Shell.Pump();
+                var all = Shell.Find<ListBox>(form, "listBoxAll");
+                Assert.Equal(2, all.Items.Count);
+                Assert.Equal(new[] { "Velocity" }, form.SelectedQuantities.Select(q => q.PredefineQuanlityType.ToString()));
+
+                Shell.Click(Shell.Find<Button>(form, "buttonAll"));
+                Assert.Equal(3, form.SelectedQuantities.Count);
+                Assert.Empty(all.Items);
+                Shell.Click(Shell.Find<Button>(form, "buttonAllBack"));
+                Assert.Empty(form.SelectedQuantities);
             }
         }
     }

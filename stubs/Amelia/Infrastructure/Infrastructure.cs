@@ -113,10 +113,10 @@ namespace LANNOLOR.Amelia.Infrastructure.Enums
     /// <summary>Kind of model element a result quantity belongs to (field FeatureTypeNo of msm_ResultSelectionQuantity).</summary>
     public enum LayoutItemFeatureType
     {
-        FeatureType_NodeQuantity = 0,
-        FeatureType_LinkQuantity = 1,
-        FeatureType_CatchmentQuantity = 2,
-        FeatureType_SystemQuantity = 3,
+        FeatureType_SystemQuantity = 0,
+        FeatureType_NodeQuantity = 1,
+        FeatureType_LinkQuantity = 2,
+        FeatureType_CatchmentQuantity = 3,
     }
 }
 
