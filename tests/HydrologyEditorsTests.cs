@@ -1,0 +1,573 @@
+using System.Linq;
+using System.Windows.Forms;
+using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelAEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelBEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelCEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelRDIEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.LIDControlEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.HDSimulationEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.HtmlSummaryEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.LIDUsageEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.RunoffSimulationEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.UserOutputEditor;
+using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
+using Xunit;
+
+namespace LANNOLOR.Amelia.CSEditors.Tests
+{
+    /// <summary>Catchment hydrology, simulation, output and scenario editors.</summary>
+    public class HydrologyEditorsTests
+    {
+        private static void AssertTitle(Control view, string title)
+        {
+            var page = Assert.IsType<TabPage>(view.Parent);
+            Assert.Equal(title, page.Text);
+            Assert.False(string.IsNullOrEmpty(page.ToolTipText));
+        }
+
+        /// <summary>A click on a check box, as the user's.</summary>
+        private static void Toggle(CheckBox box)
+        {
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
+            Shell.Pump();
+        }
+
+        /// <summary>Chooses the item with this text in a combo box, as the user does.</summary>
+        private static void Choose(ComboBox box, string text)
+        {
+            box.SelectedIndex = box.FindStringExact(text);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
+            Shell.Pump();
+        }
+
+        private static bool PageEnabled(Control view, string page)
+        {
+            return Shell.Find<DevExpress.XtraTab.XtraTabPage>(view, page).PageEnabled;
+        }
+
+        /// <summary>The bars on the simulation period timeline: subject, start, end.</summary>
+        private static string[] Timeline(Control view)
+        {
+            return Shell.Find<DevExpress.XtraScheduler.SchedulerControl>(view, "schedulerControl").Storage.Appointments.Items
+                .Select(a => a.Subject + " " + a.Start.ToString("yyyy-MM-dd") + " " + a.End.ToString("yyyy-MM-dd")).ToArray();
+        }
+
+        private static void ShowPage(Control view, string page)
+        {
+            var tab = Shell.Find<TabPage>(view, page);
+            ((TabControl)tab.Parent).SelectedTab = tab;
+            Shell.Pump();
+        }
+
+        private static void Check(RadioButton button)
+        {
+            button.Checked = true;
+            Shell.Pump();
+        }
+
+        [Fact]
+        public void ModelAEditorEditsTheCurrentParameterSet()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<CatParamModelAEditorView>(shell.Open("CatParamModelAEditorView"));
+                AssertTitle(view, "Model A parameters");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("ParA_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txConcentration"), "480");
+
+                Assert.Equal(480.0, (double)shell.Row("msm_HParA", "ParA_2")["ConcTime"]);
+            }
+        }
+
+        [Fact]
+        public void ModelATimeAreaMethodEnablesCurveOrCoefficient()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatParamModelAEditorView");
+                var curve = Shell.Find<EditorTextBox>(view, "txCurve");
+                var coeff = Shell.Find<EditorTextBox>(view, "txCoeff");
+                Assert.True(curve.Enabled);
+                Assert.False(coeff.Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.False(curve.Enabled);
+                Assert.True(coeff.Enabled);
+
+                Check(Shell.Find<RadioButton>(view, "rdbCurve"));
+                Assert.True(curve.Enabled);
+                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_HParA", "ParA_2")["TAMethodNo"]));
+            }
+        }
+
+        [Fact]
+        public void ModelAEditJumpsToTheTimeAreaCurve()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatParamModelAEditorView");
+                Shell.Click(Shell.Find<Button>(view, "btnEdit"));
+
+                var curves = (Control)shell.Host.MdiWorkspace.ActiveSmartPart;
+                Assert.Equal("CurvesRelationsEditorView", curves.GetType().Name);
+                Assert.Equal("TA_curve", curves.Controls.Find("textBoxID", true).Single(c => c.Visible).Text);
+            }
+        }
+            [Fact]
+        public void ModelBEditorEditsTheCurrentParameterSet()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<CatParamModelBEditorView>(shell.Open("CatParamModelBEditoView"));
+                AssertTitle(view, "Model B parameters");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("ParB_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "tbManFlat"), "55");
+
+                Assert.Equal(55.0, (double)shell.Row("msm_HParB", "ParB_2")["ManningFlat"]);
+            }
+        }
+
+        [Fact]
+        public void ModelCEditorEditsTheCurrentParameterSet()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<CatParamModelCEditorView>(shell.Open("CatParamModelCEditorView"));
+                AssertTitle(view, "Model C parameters");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("ParC_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txInitLoss"), "2.5");
+
+                Assert.Equal(2.5, (double)shell.Row("msm_HParC", "ParC_2")["Iloss"]);
+            }
+        }
+
+        [Fact]
+        public void ModelCMethodAndInfiltrationEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatParamModelCEditorView");
+                var timeConstant = Shell.Find<EditorTextBox>(view, "tbTimeConstant");
+                var lagTime = Shell.Find<EditorTextBox>(view, "tbLagTime");
+                var horton = Shell.Find<Control>(view, "gbHortonInfiltration");
+                Assert.True(timeConstant.Enabled);
+                Assert.False(lagTime.Enabled);
+                Assert.False(horton.Enabled);
+
+                Check(Shell.Find<RadioButton>(view, "rdbC2"));
+                Assert.False(timeConstant.Enabled);
+                Assert.True(lagTime.Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbReductionFac").Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.True(horton.Enabled);
+                Toggle(Shell.Find<CheckBox>(view, "checkBoxUseLocalManning"));
+                Assert.False(horton.Enabled);
+                Assert.False(Shell.Find<Control>(view, "gbTimeConstant").Enabled);
+                Assert.Equal(0, System.Convert.ToInt32(shell.Row("msm_HParC", "ParC_2")["InfiltrNo"]));
+            }
+        }
+
+        [Fact]
+        public void RdiEditorEditsTheCurrentParameterSet()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<CatParamModelRDIEditorView>(shell.Open("CatParamModelRDIEditor"));
+                AssertTitle(view, "RDI parameters");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("RDI_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbLmax"), "150");
+
+                Assert.Equal(150.0, (double)shell.Row("msm_HParRDII", "RDI_2")["Lmax"]);
+            }
+        }
+
+        [Fact]
+        public void RdiLabelsComeFromTheColumnsAndSnowmeltEnablesItsCoefficient()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatParamModelRDIEditor");
+                Assert.Equal("Surface and root zone", Shell.Find<Control>(view, "tabMain").Text);
+                Assert.Equal("Groundwater", Shell.Find<Control>(view, "tabGroundwater").Text);
+                Assert.Equal("Root zone storage Lmax", Shell.Find<Label>(view, "lbLmax").Text);
+                var coefficient = Shell.Find<EditorTextBox>(view, "txbSnowmeltC");
+                Assert.False(coefficient.Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.True(coefficient.Enabled);
+                Assert.Equal("2", coefficient.Text);
+
+                Toggle(Shell.Find<CheckBox>(view, "chbSnowmeltNo"));
+                Assert.False(coefficient.Enabled);
+                Assert.Equal(0, System.Convert.ToInt32(shell.Row("msm_HParRDII", "RDI_2")["SnowmeltNo"]));
+            }
+        }
+            [Fact]
+        public void LidControlEditorEditsTheCurrentControl()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<LIDControlEditorView>(shell.Open("LIDControlEditorView"));
+                AssertTitle(view, "LID controls");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("LID_Barrel", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Rain Barrel", Shell.Find<ComboBox>(view, "cmbType").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "tbSurfaceRoughness"), "0.2");
+
+                Assert.Equal(0.2, (double)shell.Row("msm_LIDcontrol", "LID_Barrel")["Rough"]);
+            }
+        }
+
+        [Fact]
+        public void LidControlTypeEnablesItsPagesAndMethodsTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("LIDControlEditorView");
+                Assert.True(PageEnabled(view, "xtraTabPageSoil"));
+                Assert.False(PageEnabled(view, "xtraTabPagePav"));
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbSwaleSide").Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbInfiltrationCapacity").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbConductivity").Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbCapArea").Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.False(PageEnabled(view, "xtraTabPageSurface"));
+                Assert.True(PageEnabled(view, "xtraTabPageStorage"));
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbDelay").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbConS").Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbCapFlow").Enabled);
+
+                Choose(Shell.Find<ComboBox>(view, "cmbType"), "Porous Pavement");
+                Assert.Equal(2, System.Convert.ToInt32(shell.Row("msm_LIDcontrol", "LID_Barrel")["LIDTypeNo"]));
+                Assert.True(PageEnabled(view, "xtraTabPagePav"));
+                Assert.False(PageEnabled(view, "xtraTabPageDrainage"));
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbConS").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbDelay").Enabled);
+
+                Check(Shell.Find<RadioButton>(view, "rbPerArea"));
+                Assert.True(Shell.Find<EditorTextBox>(view, "tbCapArea").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbCapFlow").Enabled);
+                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_LIDcontrol", "LID_Barrel")["DrainCapacityTypeNo"]));
+            }
+        }
+            [Fact]
+        public void LidUsageEditorEditsTheCurrentUsage()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<LIDUsageEditorView>(shell.Open("LIDUsageEditorView"));
+                AssertTitle(view, "LID usage");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("LIDUse_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("LID_Barrel", Shell.Find<TextBox>(view, "txbLidID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbReplicateNumber"), "12");
+
+                Assert.Equal(12.0, System.Convert.ToDouble(shell.Row("msm_LIDusage", "LIDUse_2")["ReplicateNumber"]));
+            }
+        }
+
+        [Fact]
+        public void LidUsageAreaChoiceAndTheLidTypeEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("LIDUsageEditorView");
+                var surface = Shell.Find<EditorTextBox>(view, "txbInitialSatSurface");
+                var soil = Shell.Find<EditorTextBox>(view, "txbInitialSatSoil");
+                var storage = Shell.Find<EditorTextBox>(view, "txbInitialSatStorage");
+                Assert.True(Shell.Find<Control>(view, "gbArea").Enabled);
+                Assert.False(Shell.Find<Control>(view, "gbPercent").Enabled);
+                Assert.True(surface.Enabled && soil.Enabled && storage.Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.False(Shell.Find<Control>(view, "gbArea").Enabled);
+                Assert.True(Shell.Find<Control>(view, "gbPercent").Enabled);
+                Assert.False(surface.Enabled);
+                Assert.False(soil.Enabled);
+                Assert.True(storage.Enabled);
+
+                Check(Shell.Find<RadioButton>(view, "rdbArea"));
+                Assert.True(Shell.Find<Control>(view, "gbArea").Enabled);
+                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_LIDusage", "LIDUse_2")["CollectingNo"]));
+
+                // the LID control's type changed in its own editor reaches this one
+                var controls = shell.Open("LIDControlEditorView");
+                Shell.SelectRow(controls, 1);
+                Choose(Shell.Find<ComboBox>(controls, "cmbType"), "Green Roof");
+                Assert.False(surface.Enabled);
+                Assert.True(soil.Enabled);
+                Assert.False(storage.Enabled);
+            }
+        }
+            [Fact]
+        public void RunoffSimulationEditorEditsTheCurrentSimulation()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<RunoffSimulationEditorView>(shell.Open("RunoffSimulationEditorView"));
+                AssertTitle(view, "Runoff simulations");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("RR_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxDescription"), "Year run");
+
+                Assert.Equal("Year run", shell.Row("msm_RRProject", "RR_2")["Description"]);
+            }
+        }
+
+        [Fact]
+        public void RunoffSimulationPeriodIsSetAgainstTheBoundariesOnTheTimeline()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("RunoffSimulationEditorView");
+                ShowPage(view, "tabPageSimPeriod");
+                Assert.Equal(new[] { "Boundaries 2024-01-01 2024-12-31", "Simulation period 2024-06-01 2024-06-02" }, Timeline(view));
+                var warning = Shell.Find<Label>(view, "labelWarning");
+                Assert.False(warning.Visible);
+
+                Shell.Type(Shell.Find<TextBox>(view, "textBoxDay"), "3");
+                Assert.Equal(new System.DateTime(2024, 6, 4), shell.Row("msm_RRProject", "RR_1")["ComputationEnd"]);
+
+                Shell.SelectRow(view, 1);
+                Assert.True(warning.Visible);
+                Assert.Equal("396", Shell.Find<TextBox>(view, "textBoxDay").Text);
+
+                Shell.Click(Shell.Find<Button>(view, "buttonAlignPeriod"));
+                Assert.Equal(new System.DateTime(2024, 12, 31), shell.Row("msm_RRProject", "RR_2")["ComputationEnd"]);
+                Assert.Equal("365", Shell.Find<TextBox>(view, "textBoxDay").Text);
+                Assert.Contains("Simulation period 2024-01-01 2024-12-31", Timeline(view));
+                Assert.False(warning.Visible);
+            }
+        }
+
+        [Fact]
+        public void RunoffSimulationOptionsEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("RunoffSimulationEditorView");
+                // the catchments use the time-area (1) and kinematic wave (3) models only
+                Assert.True(Shell.Find<EditorTextBox>(view, "textBoxTimeAreaTS").Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "textBoxKinematicWaveTS").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "textBoxUHMTS").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "textBoxTSFRC").Enabled);
+
+                var hotStart = Shell.Find<EditorTextBox>(view, "textBoxHotStart");
+                Assert.False(hotStart.Enabled);
+                Toggle(Shell.Find<CheckBox>(view, "checkBoxHotStart"));
+                Assert.True(hotStart.Enabled);
+                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_RRProject", "RR_1")["RDIHotstartNo"]));
+
+                var folder = Shell.Find<EditorTextBox>(view, "textBoxFolderPath");
+                var file = Shell.Find<EditorTextBox>(view, "textBoxRRPath");
+                Assert.False(folder.Enabled || file.Enabled);
+                Check(Shell.Find<RadioButton>(view, "radioButtonDefaultNone"));
+                Assert.True(file.Enabled);
+                Assert.False(folder.Enabled);
+                Assert.Equal(3, System.Convert.ToInt32(shell.Row("msm_RRProject", "RR_1")["RROutputNo"]));
+                Shell.SelectRow(view, 1);
+                Assert.True(folder.Enabled);
+                Assert.False(file.Enabled);
+            }
+        }
+            [Fact]
+        public void HdSimulationEditorEditsTheCurrentSimulation()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<HDSimulationEditorView>(shell.Open("HDSimulationEditorView"));
+                AssertTitle(view, "Network simulations");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("HD_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxDescription"), "Winter run");
+
+                Assert.Equal("Winter run", shell.Row("msm_HDProject", "HD_2")["Description"]);
+            }
+        }
+
+        [Fact]
+        public void HdSimulationPeriodIsAlignedToTheBoundaries()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("HDSimulationEditorView");
+                ShowPage(view, "tabPageSimPeriod");
+                var warning = Shell.Find<Label>(view, "labelWarning");
+                Assert.False(warning.Visible);
+
+                Shell.SelectRow(view, 1);
+                Assert.Equal(new[] { "Boundaries 2024-01-01 2024-12-31", "Simulation Period 2023-12-01 2024-12-31" }, Timeline(view));
+                Assert.True(warning.Visible);
+
+                Shell.Click(Shell.Find<Button>(view, "buttonAlignPeriod"));
+                Assert.Equal(new System.DateTime(2024, 1, 1), shell.Row("msm_HDProject", "HD_2")["ComputationBegin"]);
+                Assert.Equal("365", Shell.Find<TextBox>(view, "textBoxDay").Text);
+                Assert.False(warning.Visible);
+            }
+        }
+
+        [Fact]
+        public void HdSimulationTimeStepTypeAndOutputOptionsEnableTheirFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("HDSimulationEditorView");
+                var fixedStep = Shell.Find<EditorTextBox>(view, "textBoxFixedTS");
+                var minStep = Shell.Find<EditorTextBox>(view, "textBoxMinTS");
+                Assert.False(fixedStep.Enabled);
+                Assert.True(minStep.Enabled);
+                Assert.Equal("Min. storing frequency: 1", Shell.Find<Label>(view, "labelMinHDTS").Text);
+
+                Check(Shell.Find<RadioButton>(view, "radioButtonFixedTS"));
+                Assert.True(fixedStep.Enabled);
+                Assert.False(minStep.Enabled);
+                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_HDProject", "HD_1")["TimeStepType"]));
+                Assert.Equal("Min. storing frequency: " + fixedStep.Text, Shell.Find<Label>(view, "labelMinHDTS").Text);
+
+                var runoffFile = Shell.Find<EditorTextBox>(view, "textBoxRRResultFilename");
+                Assert.True(runoffFile.Enabled);
+                Toggle(Shell.Find<CheckBox>(view, "checkBoxUseRunoff"));
+                Assert.False(runoffFile.Enabled);
+                Assert.Equal(0, System.Convert.ToInt32(shell.Row("msm_HDProject", "HD_1")["CRFFileNo"]));
+
+                var selection = Shell.Find<EditorTextBox>(view, "txbUserOutputSelection");
+                Assert.True(selection.Enabled);
+                Toggle(Shell.Find<CheckBox>(view, "chbUserOutputSelection"));
+                Assert.False(selection.Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.True(Shell.Find<EditorTextBox>(view, "textBoxFolderPath").Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "textBoxHDPath").Enabled);
+            }
+        }
+
+        [Fact]
+        public void HdSimulationSummaryIsChosenFromTheSummariesAndEditedInTheirEditor()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("HDSimulationEditorView");
+                ShowPage(view, "tabPageHDOutput");
+                var summary = Shell.Find<ComboBox>(view, "cboSummary");
+                Assert.Equal(shell.Table("msm_HtmlSummary").Rows.Cast<System.Data.DataRow>().Select(r => r["MUID"]), summary.Items.Cast<object>());
+                Assert.Equal("Summary_1", summary.Text);
+
+                Shell.SelectRow(view, 1);
+                Choose(summary, "Summary_2");
+                Assert.Equal("Summary_2", shell.Row("msm_HDProject", "HD_2")["SummaryID"]);
+
+                Shell.Click(Shell.Find<Button>(view, "btnSummaryEdit"));
+                var summaries = (Control)shell.Host.MdiWorkspace.ActiveSmartPart;
+                Assert.IsType<HtmlSummaryEditorView>(summaries);
+                Assert.Equal("Summary_2", Shell.Find<TextBox>(summaries, "textBoxID").Text);
+            }
+        }
+            [Fact]
+        public void UserOutputEditorEditsTheCurrentSelection()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<UserOutputEditorView>(shell.Open("UserOutputEditorView"));
+                AssertTitle(view, "User-specified output");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("RS_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxSaveMinute"), "15");
+
+                Assert.Equal(15.0, System.Convert.ToDouble(shell.Row("msm_RS", "RS_2")["SaveMin"]));
+            }
+        }
+
+        [Fact]
+        public void UserOutputSavingPeriodAndApplyingFollowTheirChecks()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("UserOutputEditorView");
+                var start = Shell.Find<DateTimePicker>(view, "dateTimeSaveStart");
+                var days = Shell.Find<TextBox>(view, "textBoxDurDay");
+                Assert.False(start.Enabled);
+                Assert.False(days.Enabled);
+                Assert.Equal("1", days.Text);
+
+                Shell.SelectRow(view, 1);
+                Assert.True(start.Enabled);
+                Assert.False(Shell.Find<EditorTextBox>(view, "textBoxSelectionID").Enabled);
+                Shell.Type(days, "2");
+                Assert.Equal(new System.DateTime(2024, 6, 3), shell.Row("msm_RS", "RS_2")["EndTime"]);
+
+                Shell.Click(Shell.Find<Button>(view, "buttonApplyAll"));
+                Assert.All(shell.Table("msm_RS").Rows.Cast<System.Data.DataRow>(), r => Assert.Equal(1, System.Convert.ToInt32(r["ApplyNo"])));
+                Assert.True(Shell.Find<CheckBox>(view, "checkBoxApply").Checked);
+                Assert.True(Shell.Find<EditorTextBox>(view, "textBoxSelectionID").Enabled);
+
+                Shell.Click(Shell.Find<Button>(view, "buttonUnapplyAll"));
+                Assert.All(shell.Table("msm_RS").Rows.Cast<System.Data.DataRow>(), r => Assert.Equal(0, System.Convert.ToInt32(r["ApplyNo"])));
+                Assert.False(Shell.Find<CheckBox>(view, "checkBoxApply").Checked);
+            }
+        }
+
+        [Fact]
+        public void UserOutputQuantitiesAreListedByFeatureTypeAndReplacedByTheChosenOnes()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("UserOutputEditorView");
+                var quantities = Shell.Find<Control>(view, "selectionQuantitiesEditor");
+                var nodes = Shell.Find<ListBox>(quantities, "listBoxNodes");
+                var links = Shell.Find<ListBox>(quantities, "listBoxLinks");
+                Assert.Equal(new[] { "Water level" }, nodes.Items.Cast<string>());
+                Assert.Empty(links.Items);
+
+                // what the quantities selector's OK hands to the presenter
+                var presenter = new ResultSelectionQuantityPresenter();
+                presenter.Initilize(shell.Host.RootWorkItem);
+                presenter.UpdateRsqTable("RS_1", 2, new[] { "Discharge", "Velocity" });
+                Shell.Pump();
+                Assert.Equal(new[] { "Discharge", "Velocity" }, presenter.GetExistSelected("RS_1", 2).Values.OrderBy(v => v));
+                Assert.Equal(2, links.Items.Count);
+
+                presenter.UpdateRsqTable("RS_1", 1, new string[0]);
+                Shell.Pump();
+                Assert.Empty(nodes.Items);
+                Assert.Equal(2, shell.Table("msm_ResultSelectionQuantity").Select("ResultSelectionID = 'RS_1'").Length);
+
+                Toggle(Shell.Find<CheckBox>(view, "editorCheckBoxApplyQuantities"));
+                Assert.False(quantities.Enabled);
+            }
+        }
+
+        [Fact]
+        public void QuantitiesSelectorOffersTheFeatureTypesQuantitiesWithTheSelectedOnesApart()
+        {
+            using (var form = new QuantitiesSelectorForm(2, new[] { "Velocity" }))
+            {
+                form.Show();
+                Shell.Pump();
+                var all = Shell.Find<ListBox>(form, "listBoxAll");
+                Assert.Equal(2, all.Items.Count);
+                Assert.Equal(new[] { "Velocity" }, form.SelectedQuantities.Select(q => q.PredefineQuanlityType.ToString()));
+
+                Shell.Click(Shell.Find<Button>(form, "buttonAll"));
+                Assert.Equal(3, form.SelectedQuantities.Count);
+                Assert.Empty(all.Items);
+                Shell.Click(Shell.Find<Button>(form, "buttonAllBack"));
+                Assert.Empty(form.SelectedQuantities);
+            }
+        }
+    }
+}
