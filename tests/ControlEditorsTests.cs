@@ -1,0 +1,186 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
+using LANNOLOR.Amelia.DbEditorCommon.Forms;
+using LANNOLOR.Amelia.Tools.ExpressionEditor;
+using Microsoft.Practices.CompositeUI.SmartParts;
+using Xunit;
+
+namespace LANNOLOR.Amelia.CSEditors.Tests
+{
+    public class ControlEditorsTests
+    {
+        [Fact]
+        public void ControlsEditorEditsTheRulesOfTheCurrentControl()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ControlsEditorView");
+                var info = ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo));
+                Assert.Equal("Controls", info.Title);
+                Assert.Equal("Real time control of the structures", info.Description);
+                var master = Shell.Find<Control>(view, "controlsMasterEditor");
+                var rules = Shell.Find<Control>(view, "controlsSecondEditor");
+
+                Shell.SelectRow(master, 1);
+                Assert.Equal("RTC_Weir", Shell.Find<TextBox>(master, "textBoxID").Text);
+                Assert.Equal(new[] { "Rule_2", "Rule_3" }, GridIds(rules));
+                Shell.SelectRow(rules, 1);
+                Assert.Equal("Rule_3", Shell.Find<TextBox>(rules, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(rules, "textBoxCondition"), "S_Flow > 0.4");
+
+                Assert.Equal("S_Flow > 0.4", shell.Row("msm_RTCRule", "Rule_3")["Condition"]);
+
+                Shell.Click(Shell.Find<Button>(rules, "btnInsert"));
+                var added = Shell.Find<TextBox>(rules, "textBoxID").Text;
+                Assert.Equal("RTC_Weir", shell.Row("msm_RTCRule", added)["RTCMUID"]);
+                Assert.Equal(3, GridIds(rules).Length);
+            }
+        }
+
+        [Fact]
+        public void ControlsStructureTypeChoosesTheStructureBoxAndTheRulesControlTypes()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ControlsEditorView");
+                var master = Shell.Find<Control>(view, "controlsMasterEditor");
+                var rules = Shell.Find<Control>(view, "controlsSecondEditor");
+                var tabs = Shell.Find<DevExpress.XtraTab.XtraTabControl>(master, "tabControl");
+                tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Shell.Find<Control>(master, "tabPageType");
+                var controlType = Shell.Find<EditorComboBox>(rules, "cmbBoxControlType");
+
+                Shell.SelectRow(master, 0);
+                Assert.Equal(new[] { "textBoxPumpID" }, VisibleStructureBoxes(master));
+                Assert.Equal(new[] { "Start/stop levels", "PID control", "Stop / close", "Start / open" }, Texts(controlType));
+
+                Shell.SelectRow(master, 1);
+                Assert.Equal(new[] { "textBoxWeirID" }, VisibleStructureBoxes(master));
+                Assert.Equal(new[] { "PID control", "Weir level", "Stop / close", "Start / open" }, Texts(controlType));
+
+                Choose(Shell.Find<EditorComboBox>(master, "cmbBoxStructureType"), "Valve");
+                Assert.Equal("5", shell.Row("msm_RTC", "RTC_Weir")["StructureTypeNo"]);
+                Assert.Equal(new[] { "textBoxValveID" }, VisibleStructureBoxes(master));
+                Assert.Contains("Valve opening", Texts(controlType));
+                Assert.DoesNotContain("Weir level", Texts(controlType));
+
+                string[] offered = null;
+                Answer<IDSelectionForm>(form =>
+                {
+                    offered = form.IDs.ToArray();
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Shell.Click(Shell.Find<Button>(master, "btnStructureIDEdit"));
+                Assert.Equal(shell.Table("msm_Valve").Rows.Cast<DataRow>().Select(r => (string)r["MUID"]), offered);
+                Assert.Equal(offered[0], shell.Row("msm_RTC", "RTC_Weir")["ValveID"]);
+            }
+        }
+
+        [Fact]
+        public void ControlsRuleControlTypeShowsItsActionFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ControlsEditorView");
+                var master = Shell.Find<Control>(view, "controlsMasterEditor");
+                var rules = Shell.Find<Control>(view, "controlsSecondEditor");
+                Func<string, bool> shown = name => Shell.Find<Control>(rules, name).Visible;
+
+                Assert.True(shown("textBoxStartLevel") && shown("textBoxStopLevel") && shown("btnEdit2"));
+                Assert.False(shown("textBoxPIDInput") || shown("btnEdit3") || shown("textBoxWeirLevel"));
+
+                Shell.SelectRow(master, 1);
+                Assert.True(shown("textBoxPIDInput") && shown("textBoxPIDSetPoint") && shown("textBoxPIDParam") && shown("btnEdit3"));
+                Assert.False(shown("textBoxStartLevel") || shown("textBoxWeirLevel"));
+
+                Shell.SelectRow(rules, 1);
+                Assert.True(shown("textBoxWeirLevel") && shown("btnEdit1"));
+                Assert.False(shown("textBoxPIDInput") || shown("btnEdit2"));
+
+                Choose(Shell.Find<EditorComboBox>(rules, "cmbBoxControlType"), "Stop / close");
+                Assert.Equal(5, shell.Row("msm_RTCRule", "Rule_3")["ControlTypeNo"]);
+                Assert.False(shown("textBoxWeirLevel") || shown("btnEdit1") || shown("btnEdit2"));
+            }
+        }
+
+        [Fact]
+        public void ControlsRuleDialogsOfferTheSensorsAndPidSetsAndWriteTheChoice()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ControlsEditorView");
+                var master = Shell.Find<Control>(view, "controlsMasterEditor");
+                var rules = Shell.Find<Control>(view, "controlsSecondEditor");
+                Shell.SelectRow(master, 1);
+
+                string[] offered = null;
+                Answer<ExpressionEditorForm>(form =>
+                {
+                    offered = All(form).OfType<ListBox>().Select(l => l.Items.Cast<object>().ToArray()).First(l => l.All(i => i is string)).Cast<string>().ToArray();
+                    form.Expression = "S_Level > 10 and S_Flow < 0.2";
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Shell.Click(Shell.Find<Button>(rules, "btnConditionEdit"));
+                Assert.Equal(new[] { "S_Flow", "S_Level" }, offered);
+                Assert.Equal("S_Level > 10 and S_Flow < 0.2", shell.Row("msm_RTCRule", "Rule_2")["Condition"]);
+
+                Answer<IDSelectionForm>(form =>
+                {
+                    form.Controls.OfType<TextBox>().Single().Text = "PID_2";
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Shell.Click(Shell.Find<Button>(rules, "btnEdit3"));
+                Assert.Equal("PID_2", shell.Row("msm_RTCRule", "Rule_2")["PID"]);
+            }
+        }
+
+        private static Control[] All(Control root)
+        {
+            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c))).ToArray();
+        }
+
+        private static string[] GridIds(Control editor)
+        {
+            var grid = Shell.Find<DataGridView>(Shell.Find<Control>(editor, "EditorDbGrid"), "dataGridView");
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].FormattedValue)).ToArray();
+        }
+
+        private static string[] VisibleStructureBoxes(Control master)
+        {
+            return new[] { "textBoxPumpID", "textBoxWeirID", "textBoxOrificeGateID", "textBoxOrificeWeirID", "textBoxValveID" }
+                .Where(n => Shell.Find<Control>(master, n).Visible).ToArray();
+        }
+
+        private static string[] Texts(ComboBox combo)
+        {
+            return combo.Items.Cast<object>().Select(combo.GetItemText).ToArray();
+        }
+
+        /// <summary>Chooses the item with this text, as the user does in the drop-down list.</summary>
+        private static void Choose(ComboBox combo, string text)
+        {
+            combo.SelectedIndex = Array.IndexOf(Texts(combo), text);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+            Shell.Pump();
+        }
+
+        /// <summary>Answers the next modal dialog of this type (as the user would) once it is shown.</summary>
+        private static void Answer<TForm>(Action<TForm> answer) where TForm : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Dispose();
+                answer(form);
+            };
+            timer.Start();
+        }
+    }
+}
