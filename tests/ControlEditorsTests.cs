@@ -50,8 +50,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = shell.Open("ControlsEditorView");
                 var master = Shell.Find<Control>(view, "controlsMasterEditor");
                 var rules = Shell.Find<Control>(view, "controlsSecondEditor");
-                var tabs = Shell.Find<DevExpress.XtraTab.XtraTabControl>(master, "tabControl");
-                tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Shell.Find<Control>(master, "tabPageType");
+                ShowPage(master, "tabPageType");
                 var controlType = Shell.Find<EditorComboBox>(rules, "cmbBoxControlType");
 
                 Shell.SelectRow(master, 0);
@@ -136,6 +135,100 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Click(Shell.Find<Button>(rules, "btnEdit3"));
                 Assert.Equal("PID_2", shell.Row("msm_RTCRule", "Rule_2")["PID"]);
             }
+        }
+
+        [Fact]
+        public void SensorsEditorEditsTheCurrentSensor()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("SensorsEditorView");
+                Assert.Equal("Sensors", ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title);
+                Shell.SelectRow(view, 1);
+                Assert.Equal("S_Flow", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Pipe_1", Shell.Find<TextBox>(view, "textBoxLinkID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxChainage"), "55");
+
+                Assert.Equal(55.0, shell.Row("msm_RTCSensor", "S_Flow")["Chainage"]);
+            }
+        }
+
+        [Fact]
+        public void SensorsTypeChoosesTheLocationTypesAndTheLocationChoosesItsIdBox()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("SensorsEditorView");
+                ShowPage(view, "tabPageLocation");
+                var sensorType = Shell.Find<EditorComboBox>(view, "cmbBoxSensorType");
+                var locationType = Shell.Find<EditorComboBox>(view, "cmbBoxLocationType");
+                Func<string, bool> shown = name => Shell.Find<Control>(view, name).Visible;
+
+                Assert.Equal(new[] { "Node", "Link" }, Texts(locationType));
+                Assert.Equal("Node", locationType.Text);
+                Assert.True(shown("textBoxNodeID") && !shown("textBoxLinkID") && !shown("textBoxChainage"));
+                Assert.False(Shell.Find<Control>(view, "textBoxComponent").Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.Equal(new[] { "Link", "Weir", "Orifice", "Pump", "Valve" }, Texts(locationType));
+                Assert.True(shown("textBoxLinkID") && shown("textBoxChainage") && !shown("textBoxNodeID"));
+                Assert.Equal("0 - 80.6m", Shell.Find<Label>(view, "labelChainageHint").Text);
+
+                Choose(locationType, "Pump");
+                Assert.Equal("5", shell.Row("msm_RTCSensor", "S_Flow")["LocationNo"]);
+                Assert.True(shown("textBoxPumpID") && !shown("textBoxLinkID") && !shown("textBoxChainage"));
+                string[] offered = null;
+                Answer<IDSelectionForm>(form =>
+                {
+                    offered = form.IDs.ToArray();
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Shell.Click(Shell.Find<Button>(view, "btnLocationIDEdit"));
+                Assert.Equal(shell.Table("msm_Pump").Rows.Cast<DataRow>().Select(r => (string)r["MUID"]), offered);
+                Assert.Equal(offered[0], shell.Row("msm_RTCSensor", "S_Flow")["PumpLocationID"]);
+
+                Choose(sensorType, "Concentration");
+                Assert.Equal(new[] { "Node", "Link" }, Texts(locationType));
+                Assert.True(Shell.Find<Control>(view, "textBoxComponent").Enabled);
+
+                Choose(sensorType, "Time series");
+                Assert.False(shown("cmbBoxLocationType") || shown("textBoxPumpID") || shown("textBoxLinkID"));
+                Assert.True(shown("textBoxTSFile") && shown("textBoxTSItem") && shown("btnTSEdit"));
+            }
+        }
+
+        [Fact]
+        public void SensorsTimeSeriesDialogWritesTheChosenFileAndItem()
+        {
+            var file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "DFS0 text\nStartTime: 2020-01-01 00:00:00\nTimeStep: 60\nItem: Level; Water Level; m\nItem: Flow; Discharge; m^3/s\nData:\n1.0 0.1\n");
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("SensorsEditorView");
+                ShowPage(view, "tabPageLocation");
+                Choose(Shell.Find<EditorComboBox>(view, "cmbBoxSensorType"), "Time series");
+
+                Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
+                {
+                    var fileBox = All(form).OfType<TextBox>().Single();
+                    fileBox.Text = file;
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fileBox, new object[] { new KeyEventArgs(Keys.Enter) });
+                    All(form).OfType<ListView>().Single().Items[1].Selected = true;
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Shell.Click(Shell.Find<Button>(view, "btnTSEdit"));
+
+                Assert.Equal(file, shell.Row("msm_RTCSensor", "S_Level")["TSFileName"]);
+                Assert.Equal("Flow", shell.Row("msm_RTCSensor", "S_Level")["TSItemName"]);
+            }
+            System.IO.File.Delete(file);
+        }
+
+        private static void ShowPage(Control view, string page)
+        {
+            Shell.Find<DevExpress.XtraTab.XtraTabControl>(view, "tabControl").SelectedTabPage = Shell.Find<DevExpress.XtraTab.XtraTabPage>(view, page);
+            Shell.Pump();
         }
 
         private static Control[] All(Control root)

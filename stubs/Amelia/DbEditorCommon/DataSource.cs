@@ -195,7 +195,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
         }
     }
 
-    /// <summary>Domains (m_Domain: TableName, FieldName, Value, Text, and an optional Filter) and status codes (m_StatusCode) as choices, read through the data module.</summary>
+    /// <summary>Domains (m_Domain: TableName, FieldName, Value, Text, and an optional Filter: the comma-separated filter values an entry belongs to) and status codes (m_StatusCode) as choices, read through the data module.</summary>
     internal static class Domains
     {
         internal static List<Choice> Get(IDataTableContainer tables, string tableName, string fieldName, string filterValue = null)
@@ -213,7 +213,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
                                 && string.Equals(Convert.ToString(r["TableName"]), tableName, StringComparison.OrdinalIgnoreCase)
                                 && string.Equals(Convert.ToString(r["FieldName"]), fieldName, StringComparison.OrdinalIgnoreCase)
                                 && r["Value"] != DBNull.Value
-                                && (r["Filter"] == DBNull.Value || Convert.ToString(r["Filter"]) == string.Empty || Convert.ToString(r["Filter"]) == filterValue))
+                                && (r["Filter"] == DBNull.Value || Convert.ToString(r["Filter"]) == string.Empty || Convert.ToString(r["Filter"]).Split(',').Contains(filterValue)))
                     .Select(r => Convert.ToInt32(r["Value"], CultureInfo.InvariantCulture)));
             }
             foreach (var pair in container.GetDomainPairs(tableName, fieldName))

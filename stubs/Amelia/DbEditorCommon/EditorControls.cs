@@ -60,11 +60,11 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             }
         }
 
-        /// <summary>Sets the text and writes it to the bound field.</summary>
+        /// <summary>Sets the text and writes it to the bound field (also when the box is read-only to the user).</summary>
         public void SetValueCascaded(object value)
         {
             Text = value is string ? (string)value : EditorDataProvider.ToText(value) ?? string.Empty;
-            Commit();
+            Commit(true);
         }
 
         public void SetVisibility(bool visible)
@@ -99,9 +99,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             base.OnKeyDown(e);
         }
 
-        internal void Commit()
+        internal void Commit(bool byCode = false)
         {
-            if (Showing || Text == _shown || ReadOnly)
+            if (Showing || Text == _shown || (ReadOnly && !byCode))
                 return;
             _shown = Text;
             if (BindingOwner != null)

@@ -221,16 +221,23 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             Invalidate();
         }
 
-        /// <summary>A sensor at a location type (1 node, 2 link, 3 weir, 4 pump, 5 valve, 6 orifice) with the ID there.</summary>
+        /// <summary>A sensor at a location type (msm_RTCSensor.LocationNo: 1 node, 2 link, 3 weir, 4 orifice, 5 pump, 7 valve) with the ID there.</summary>
         public void UpdateSensorSchema(IDataTableContainer tables, string locationNo, string nodeId, string linkId, string weirId, string pumpId, string valveId, string orificeId)
         {
             _hasData = true;
             _texts.Clear();
-            var ids = new[] { nodeId, linkId, weirId, pumpId, valveId, orificeId };
-            var names = new[] { "Node", "Link", "Weir", "Pump", "Valve", "Orifice" };
-            int n;
-            if (int.TryParse(locationNo, NumberStyles.Integer, CultureInfo.InvariantCulture, out n) && n >= 1 && n <= ids.Length)
-                _texts.Add("Sensor at " + names[n - 1] + " " + (ids[n - 1] ?? string.Empty));
+            var locations = new Dictionary<string, KeyValuePair<string, string>>
+            {
+                { "1", new KeyValuePair<string, string>("Node", nodeId) },
+                { "2", new KeyValuePair<string, string>("Link", linkId) },
+                { "3", new KeyValuePair<string, string>("Weir", weirId) },
+                { "4", new KeyValuePair<string, string>("Orifice", orificeId) },
+                { "5", new KeyValuePair<string, string>("Pump", pumpId) },
+                { "7", new KeyValuePair<string, string>("Valve", valveId) }
+            };
+            KeyValuePair<string, string> location;
+            if (locationNo != null && locations.TryGetValue(locationNo, out location))
+                _texts.Add("Sensor at " + location.Key + " " + (location.Value ?? string.Empty));
             else
                 _texts.Add("Sensor");
             Invalidate();

@@ -143,12 +143,12 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.SensorsEditor
         {
             string sensorTypeSelected = cmbBoxSensorType.SelectedValue as string;
             cmbBoxLocationType.Visible = sensorTypeSelected != "15";
-            labelLocationType.Visible = cmbBoxLocationType.Visible;
-            labelTSFile.Visible = !cmbBoxLocationType.Visible;
-            textBoxTSFile.Visible = !cmbBoxLocationType.Visible;
-            labelTSItem.Visible = !cmbBoxLocationType.Visible;
-            textBoxTSItem.Visible = !cmbBoxLocationType.Visible;
-            btnTSEdit.Visible = !cmbBoxLocationType.Visible;
+            labelLocationType.Visible = sensorTypeSelected != "15";
+            labelTSFile.Visible = sensorTypeSelected == "15";
+            textBoxTSFile.Visible = sensorTypeSelected == "15";
+            labelTSItem.Visible = sensorTypeSelected == "15";
+            textBoxTSItem.Visible = sensorTypeSelected == "15";
+            btnTSEdit.Visible = sensorTypeSelected == "15";
             labelComponent.Enabled = sensorTypeSelected == "4" || sensorTypeSelected == "5";
             textBoxComponent.Enabled = labelComponent.Enabled;
             btnCompEdit.Enabled = labelComponent.Enabled;
@@ -164,19 +164,20 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.SensorsEditor
         private void cmbBoxLocationType_SelectedIndexChanged(object sender, EventArgs e)
         {
             string locationType = cmbBoxLocationType.SelectedValue as string;
-            labelLocationID.Visible = locationType != null && cmbBoxLocationType.Visible;
-            btnLocationIDEdit.Visible = locationType != null && cmbBoxLocationType.Visible;
-            btnLocationIDPick.Visible = locationType != null && cmbBoxLocationType.Visible && locationType != "8";
-            textBoxNodeID.Visible = locationType == "1" && cmbBoxLocationType.Visible;
-            textBoxLinkID.Visible = locationType == "2" && cmbBoxLocationType.Visible;
-            textBoxWeirID.Visible = locationType == "3" && cmbBoxLocationType.Visible;
-            textBoxOrificeID.Visible = locationType == "4" && cmbBoxLocationType.Visible;
-            textBoxPumpID.Visible = locationType == "5" && cmbBoxLocationType.Visible;
-            textBoxValveID.Visible = locationType == "7" && cmbBoxLocationType.Visible;
-            textBoxRuleID.Visible = locationType == "8" && cmbBoxLocationType.Visible;
-            labelChainage.Visible = textBoxLinkID.Visible;
-            textBoxChainage.Visible = textBoxLinkID.Visible;
-            labelChainageHint.Visible = textBoxChainage.Visible;
+            bool locationShown = cmbBoxSensorType.SelectedValue as string != "15";
+            labelLocationID.Visible = locationType != null && locationShown;
+            btnLocationIDEdit.Visible = locationType != null && locationShown;
+            btnLocationIDPick.Visible = locationType != null && locationShown && locationType != "8";
+            textBoxNodeID.Visible = locationType == "1" && locationShown;
+            textBoxLinkID.Visible = locationType == "2" && locationShown;
+            textBoxWeirID.Visible = locationType == "3" && locationShown;
+            textBoxOrificeID.Visible = locationType == "4" && locationShown;
+            textBoxPumpID.Visible = locationType == "5" && locationShown;
+            textBoxValveID.Visible = locationType == "7" && locationShown;
+            textBoxRuleID.Visible = locationType == "8" && locationShown;
+            labelChainage.Visible = locationType == "2" && locationShown;
+            textBoxChainage.Visible = locationType == "2" && locationShown;
+            labelChainageHint.Visible = locationType == "2" && locationShown;
             if (!Loaded)
                 return;
 
