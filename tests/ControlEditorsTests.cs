@@ -225,6 +225,29 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             System.IO.File.Delete(file);
         }
 
+        [Fact]
+        public void PidParametersEditorEditsInsertsAndDeletesParameterSets()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("PIDParametersEditorView");
+                Assert.Equal("PID parameters", ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title);
+                Shell.SelectRow(view, 1);
+                Assert.Equal("PID_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("0.3", Shell.Find<TextBox>(view, "textBoxAlpha2").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxAlpha2"), "0.25");
+                Assert.Equal(0.25, shell.Row("msm_RTCPID", "PID_2")["Alpha2"]);
+
+                Shell.Click(Shell.Find<Button>(view, "btnInsert"));
+                var added = Shell.Find<TextBox>(view, "textBoxID").Text;
+                Assert.DoesNotContain(added, new[] { "", "PID_1", "PID_2" });
+                Assert.Equal(3, GridIds(view).Length);
+                Shell.Click(Shell.Find<Button>(view, "btnDelete"));
+                Assert.Equal(new[] { "PID_1", "PID_2" }, GridIds(view));
+            }
+        }
+
         private static void ShowPage(Control view, string page)
         {
             Shell.Find<DevExpress.XtraTab.XtraTabControl>(view, "tabControl").SelectedTabPage = Shell.Find<DevExpress.XtraTab.XtraTabPage>(view, page);

@@ -21,10 +21,10 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataBinding
     /// <summary>Shared steps of showing and writing field values.</summary>
     internal static class FieldBinding
     {
-        /// <summary>The value of a field of a row, or null when the row or field is missing.</summary>
+        /// <summary>The value of a field of a row (also of a detached row holding values, as the text rows handed to the editors), or null when the row or field is missing.</summary>
         internal static object Read(DataRow row, string field)
         {
-            if (row == null || string.IsNullOrEmpty(field) || row.RowState == DataRowState.Deleted || row.RowState == DataRowState.Detached
+            if (row == null || string.IsNullOrEmpty(field) || row.RowState == DataRowState.Deleted || !row.HasVersion(DataRowVersion.Default)
                 || !row.Table.Columns.Contains(field))
                 return null;
             var v = row[field];
