@@ -62,7 +62,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new[] { "PID control", "Weir level", "Stop / close", "Start / open" }, Texts(controlType));
 
                 Choose(Shell.Find<EditorComboBox>(master, "cmbBoxStructureType"), "Valve");
-                Assert.Equal("5", shell.Row("msm_RTC", "RTC_Weir")["StructureTypeNo"]);
+                Assert.Equal(5, shell.Row("msm_RTC", "RTC_Weir")["StructureTypeNo"]);
                 Assert.Equal(new[] { "textBoxValveID" }, VisibleStructureBoxes(master));
                 Assert.Contains("Valve opening", Texts(controlType));
                 Assert.DoesNotContain("Weir level", Texts(controlType));
@@ -176,7 +176,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("0 - 80.6m", Shell.Find<Label>(view, "labelChainageHint").Text);
 
                 Choose(locationType, "Pump");
-                Assert.Equal("5", shell.Row("msm_RTCSensor", "S_Flow")["LocationNo"]);
+                Assert.Equal(5, shell.Row("msm_RTCSensor", "S_Flow")["LocationNo"]);
                 Assert.True(shown("textBoxPumpID") && !shown("textBoxLinkID") && !shown("textBoxChainage"));
                 string[] offered = null;
                 Answer<IDSelectionForm>(form =>
