@@ -248,6 +248,109 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             }
         }
 
+        [Fact]
+        public void StationsEditorEditsTheCurrentStation()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("StationEditorView");
+                Assert.Equal("Measurement stations", ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title);
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Station_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Pipe_1", Shell.Find<TextBox>(view, "txbLocationID").Text);
+                Assert.Equal("9.8", Shell.Find<TextBox>(view, "txbBottomLevel").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbBottomLevel"), "9.75");
+
+                Assert.Equal(9.75, shell.Row("m_Station", "Station_2")["BottomLevel"]);
+            }
+        }
+
+        [Fact]
+        public void StationsModelElementTypeChoosesTheChainageAndTheOfferedIds()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("StationEditorView");
+                ShowPage(view, "tabModelConnection");
+                var chainage = Shell.Find<Control>(view, "cbbChainage");
+                Assert.False(chainage.Enabled);
+                Assert.Equal(Ids(shell, "msm_Node"), BrowseIds(view, "btnLocationIdBrowser"));
+
+                Shell.SelectRow(view, 1);
+                Assert.True(chainage.Enabled);
+                Assert.Equal(Ids(shell, "msm_Link"), BrowseIds(view, "btnLocationIdBrowser"));
+
+                Choose(Shell.Find<EditorComboBox>(view, "cbbLocationType"), "Weir");
+                Assert.Equal(4, shell.Row("m_Station", "Station_2")["LocationType"]);
+                Assert.Equal(Ids(shell, "msm_Weir"), BrowseIds(view, "btnLocationIdBrowser"));
+            }
+        }
+
+        [Fact]
+        public void StationsMeasurementGridListsTheStationsSeriesAndEditsThem()
+        {
+            var file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "DFS0 text\nStartTime: 2020-01-01 00:00:00\nTimeStep: 3600\nItem: Water level; Water Level; m\nItem: Flow; Discharge; m^3/s\nData:\n9.0 0.1\n9.5 0.3\n");
+            using (var shell = new Shell())
+            {
+                shell.Row("m_Measurement", "Meas_1")["TSFileName"] = file;
+                var view = shell.Open("StationEditorView");
+                ShowPage(view, "tabMeasurement");
+                var grid = Shell.Find<DataGridView>(view, "dataGridMeasurement");
+
+                Assert.Equal(2, grid.RowCount);
+                Assert.Equal("Meas_1", grid[0, 0].Value);
+                Assert.Equal(new object[] { "m", "2020-01-01 00:00:00", "2020-01-01 01:00:00" }, new[] { grid[4, 0].Value, grid[5, 0].Value, grid[6, 0].Value });
+
+                Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
+                {
+                    All(form).OfType<ListView>().Single().Items[1].Selected = true;
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                ClickCell(grid, 2, 0);
+                Assert.Equal("Flow", shell.Row("m_Measurement", "Meas_1")["TSItemName"]);
+                Assert.Equal("m^3/s", grid[4, 0].Value);
+
+                ClickCell(grid, 7, 0);
+                var measurements = (Control)shell.Host.MdiWorkspace.SmartParts.Single(p => p.GetType().Name == "MeasurementsEditorView");
+                Assert.Equal("Meas_1", Shell.Find<TextBox>(measurements, "textBoxID").Text);
+
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Meas_2", grid[0, 0].Value);
+                ClickCell(grid, 7, 1);
+                var added = shell.Table("m_Measurement").Rows.Cast<DataRow>().Single(r => !new[] { "Meas_1", "Meas_2" }.Contains((string)r["MUID"]));
+                Assert.Equal("Station_2", added["MeasurementStationID"]);
+                Assert.Equal(3, grid.RowCount);
+            }
+            System.IO.File.Delete(file);
+        }
+
+        private static string[] Ids(Shell shell, string table)
+        {
+            return shell.Table(table).Rows.Cast<DataRow>().Select(r => (string)r["MUID"]).ToArray();
+        }
+
+        /// <summary>The IDs that an ID browser button offers (its dialog is answered with Cancel).</summary>
+        private static string[] BrowseIds(Control view, string button)
+        {
+            string[] offered = null;
+            Answer<IDSelectionForm>(form =>
+            {
+                offered = form.IDs.ToArray();
+                ((Button)form.CancelButton).PerformClick();
+            });
+            Shell.Click(Shell.Find<Button>(view, button));
+            return offered;
+        }
+
+        /// <summary>Clicks a button cell of a grid.</summary>
+        private static void ClickCell(DataGridView grid, int column, int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
+            Shell.Pump();
+        }
+
         private static void ShowPage(Control view, string page)
         {
             Shell.Find<DevExpress.XtraTab.XtraTabControl>(view, "tabControl").SelectedTabPage = Shell.Find<DevExpress.XtraTab.XtraTabPage>(view, page);
