@@ -98,7 +98,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataBinding
         private void Show()
         {
             var provider = _grid.DataProvider;
-            var row = provider == null ? null : provider.GetDataRow(_grid.CurrentRowIndex);
+            var row = provider == null ? null : provider.GetTableRow(_grid.CurrentRowIndex);
             _control.ShowValue(FieldBinding.Read(row, _control.BindTableField));
         }
 

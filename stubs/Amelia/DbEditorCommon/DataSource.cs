@@ -121,7 +121,15 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
             return string.CompareOrdinal(Convert.ToString(a, CultureInfo.InvariantCulture), Convert.ToString(b, CultureInfo.InvariantCulture));
         }
 
+        /// <summary>The row at an index as the editors read it: each field as the text the grid shows (the shell's rows hold text).</summary>
         public DataRow GetDataRow(int index)
+        {
+            var row = GetTableRow(index);
+            return row == null ? null : TextRowOf(row);
+        }
+
+        /// <summary>The model's own (typed) row at an index, or null.</summary>
+        internal DataRow GetTableRow(int index)
         {
             if (index < 0 || index >= _rows.Count)
                 return null;
@@ -129,9 +137,35 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
             return row.RowState == DataRowState.Deleted || row.RowState == DataRowState.Detached ? null : row;
         }
 
+        private DataTable _textTable;
+        private readonly Dictionary<DataRow, DataRow> _textRows = new Dictionary<DataRow, DataRow>();
+
+        /// <summary>The text row standing for a model row, refreshed with its current values.</summary>
+        private DataRow TextRowOf(DataRow row)
+        {
+            if (_textTable == null)
+                _textTable = new DataTable(row.Table.TableName);
+            foreach (DataColumn column in row.Table.Columns)
+            {
+                if (!_textTable.Columns.Contains(column.ColumnName))
+                    _textTable.Columns.Add(column.ColumnName, typeof(string));
+            }
+            DataRow text;
+            if (!_textRows.TryGetValue(row, out text))
+            {
+                text = _textTable.NewRow();
+                _textTable.Rows.Add(text);
+                _textRows[row] = text;
+            }
+            foreach (DataColumn column in row.Table.Columns)
+                text[column.ColumnName] = (object)ToText(row[column]) ?? DBNull.Value;
+            text.RowError = row.RowError;
+            return text;
+        }
+
         public string GetMuid(int index)
         {
-            var row = GetDataRow(index);
+            var row = GetTableRow(index);
             return row == null ? null : ToText(row["MUID"]);
         }
 

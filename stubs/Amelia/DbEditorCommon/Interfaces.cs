@@ -149,7 +149,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataType
         {
             if (value == null || value == DBNull.Value)
                 return null;
-            if (value is double || value is float || value is decimal)
+            if (value is double || value is float || value is decimal || value is DateTime)
                 return Convert.ToString(value, CultureInfo.CurrentCulture);
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
