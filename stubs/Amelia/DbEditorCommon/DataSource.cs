@@ -133,11 +133,21 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
                 _textTable = new DataTable(row.Table.TableName);
                 foreach (DataColumn column in row.Table.Columns)
                     _textTable.Columns.Add(column.ColumnName, typeof(string));
+                _textRows.Clear();
             }
-            var text = _textTable.NewRow();
+            // one text row in the text table per model row (a detached row would read as no row), refreshed on each call
+            DataRow text;
+            if (!_textRows.TryGetValue(row, out text))
+            {
+                text = _textTable.NewRow();
+                _textTable.Rows.Add(text);
+                _textRows[row] = text;
+            }
             text.ItemArray = row.ItemArray.Select(v => (object)ToText(v)).ToArray();
             return text;
         }
+
+        private readonly Dictionary<DataRow, DataRow> _textRows = new Dictionary<DataRow, DataRow>();
 
         /// <summary>The model's row at an index, with its typed values.</summary>
         internal DataRow GetRow(int index)
