@@ -114,6 +114,27 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
+        public void NewPatternsAndCalendarsAppearInTheCyclicProfileChoices()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CyclicProfilesEditorView");
+                var patterns = Shell.Find<EditorComboBox>(view, "cmbBoxDiurnalPattern");
+                var calendars = Shell.Find<EditorComboBox>(view, "cmbBoxCalendar");
+
+                var master = Shell.Find<Control>(shell.Open("DiurnalPatternEditorView"), "diurnalPatternsMasterEditor");
+                Shell.Click(Shell.Find<Button>(master, "btnInsert"));
+                Assert.Contains(CurrentId(master), Items(patterns));
+                Assert.Equal(3, patterns.Items.Count);
+
+                var schedule = shell.Open("DPScheduleEditorView");
+                Shell.Click(Shell.Find<Button>(schedule, "btnInsert"));
+                Assert.Contains(CurrentId(schedule), Items(calendars));
+                Assert.Equal(3, calendars.Items.Count);
+            }
+        }
+
+        [Fact]
         public void CyclicProfilePlotsEachDayWithThePatternOfItsCalendar()
         {
             using (var shell = new Shell())
@@ -314,6 +335,22 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Choose(Shell.Find<EditorComboBox>(view, "cmbType"), "Water level");
                 Assert.Equal(3, Convert.ToInt32(shell.Row("msm_LTSRunS", "RunS_2")["ConditionNo"]));
                 Assert.False(locationType.Enabled);
+            }
+        }
+
+        [Fact]
+        public void LTSRunSGridIsFilteredByConditionType()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("LTSRunSEditorView");
+                var filter = Shell.Find<ComboBox>(view, "comboBoxTypeFilter");
+                Assert.True(filter.Visible);
+                Assert.Contains("Rainfall", Items(filter));
+
+                Choose(filter, "Outflow");
+                Assert.Equal(1, GridRows(view));
+                Assert.Equal("RunS_2", CurrentId(view));
             }
         }
 
