@@ -156,9 +156,27 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
                     DisplayMember = string.Empty;
                     ValueMember = string.Empty;
                 }
-                base.DataSource = value;
+                if (BindingOwner == null)
+                {
+                    base.DataSource = value;
+                    return;
+                }
+                // a bound combo box keeps showing its field's value in its new list
+                Showing = true;
+                try
+                {
+                    base.DataSource = value;
+                    SelectValue(_boundText);
+                }
+                finally
+                {
+                    Showing = false;
+                }
             }
         }
+
+        /// <summary>The field's value last shown or chosen.</summary>
+        private string _boundText;
 
         /// <summary>The value of the chosen item: a choice's value, the value member, or the item's text.</summary>
         [Browsable(false)]
@@ -183,7 +201,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             Showing = true;
             try
             {
-                SelectValue(EditorDataProvider.ToText(value));
+                _boundText = EditorDataProvider.ToText(value);
+                SelectValue(_boundText);
             }
             finally
             {
@@ -279,6 +298,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         {
             if (Showing || BindingOwner == null)
                 return;
+            _boundText = EditorDataProvider.ToText(CurrentValue);
             BindingOwner.WriteControlValue(this, CurrentValue);
         }
     }
