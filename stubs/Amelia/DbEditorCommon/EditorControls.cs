@@ -119,6 +119,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
     {
         private EditorDbGrid _dbGrid;
         private GridBindingOwner _gridOwner;
+        private object _shownValue;
+        private bool _hasShown;
 
         public string Table { get; set; }
         public string BindTableField { get; set; }
@@ -144,7 +146,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         internal IDataTableContainer Tables { get; set; }
         internal bool Showing { get; private set; }
 
-        /// <summary>The items listed; a list of plain items (e.g. IDs) drops the Name/Value members set for choices.</summary>
+        /// <summary>The items listed; a list of plain items (e.g. IDs) drops the Name/Value members set for choices.
+        /// A bound box keeps showing the field value it last showed.</summary>
         public new object DataSource
         {
             get { return base.DataSource; }
@@ -156,27 +159,11 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
                     DisplayMember = string.Empty;
                     ValueMember = string.Empty;
                 }
-                if (BindingOwner == null)
-                {
-                    base.DataSource = value;
-                    return;
-                }
-                // a bound combo box keeps showing its field's value in its new list
-                Showing = true;
-                try
-                {
-                    base.DataSource = value;
-                    SelectValue(_boundText);
-                }
-                finally
-                {
-                    Showing = false;
-                }
+                base.DataSource = value;
+                if (_hasShown)
+                    ShowValue(_shownValue);
             }
         }
-
-        /// <summary>The field's value last shown or chosen.</summary>
-        private string _boundText;
 
         /// <summary>The value of the chosen item: a choice's value, the value member, or the item's text.</summary>
         [Browsable(false)]
@@ -198,11 +185,12 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         public void ShowValue(object value)
         {
+            _shownValue = value;
+            _hasShown = true;
             Showing = true;
             try
             {
-                _boundText = EditorDataProvider.ToText(value);
-                SelectValue(_boundText);
+                SelectValue(EditorDataProvider.ToText(value));
             }
             finally
             {
@@ -298,7 +286,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         {
             if (Showing || BindingOwner == null)
                 return;
-            _boundText = EditorDataProvider.ToText(CurrentValue);
             BindingOwner.WriteControlValue(this, CurrentValue);
         }
     }
@@ -385,10 +372,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             try
             {
                 var text = EditorDataProvider.ToText(value);
-                if (CtrlBindToCheck)
-                    Checked = text != null && text != UnCheckValue;
-                else
-                    Checked = text == CheckValue;
+                // through CheckState, so that CheckStateChanged is raised too (Mono's Checked setter raises only CheckedChanged)
+                var check = CtrlBindToCheck ? text != null && text != UnCheckValue : text == CheckValue;
+                CheckState = check ? CheckState.Checked : CheckState.Unchecked;
             }
             finally
             {
@@ -400,6 +386,27 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         {
             UpdateValueCtrl();
             base.OnCheckedChanged(e);
+            WriteChecked();
+            if (!PlatformRaisesCheckStateChanged)
+                OnCheckStateChanged(e);
+        }
+
+        /// <summary>Whether CheckBox raises CheckStateChanged when Checked is set (Mono's does not).</summary>
+        private static readonly bool PlatformRaisesCheckStateChanged = RaisesCheckStateChanged();
+
+        private static bool RaisesCheckStateChanged()
+        {
+            using (var probe = new CheckBox())
+            {
+                var raised = false;
+                probe.CheckStateChanged += (s, e) => raised = true;
+                probe.Checked = true;
+                return raised;
+            }
+        }
+
+        private void WriteChecked()
+        {
             if (Showing || BindingOwner == null)
                 return;
             if (!CtrlBindToCheck)
@@ -492,6 +499,21 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public string BindTableField { get; set; }
         public string DependentMuid { get; set; }
         public EditorDateTime Partner { get; set; }
+
+        /// <summary>The custom format; an empty one shows the date and time in the culture's general pattern.</summary>
+        public new string CustomFormat
+        {
+            get { return base.CustomFormat; }
+            set
+            {
+                if (string.IsNullOrEmpty(value))
+                {
+                    var pattern = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat;
+                    value = pattern.ShortDatePattern + " " + pattern.LongTimePattern;
+                }
+                base.CustomFormat = value;
+            }
+        }
 
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
