@@ -133,11 +133,21 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
                 _textTable = new DataTable(row.Table.TableName);
                 foreach (DataColumn column in row.Table.Columns)
                     _textTable.Columns.Add(column.ColumnName, typeof(string));
+                _textRows.Clear();
             }
-            var text = _textTable.NewRow();
+            // one text row in the text table per model row (a detached row would read as no row), refreshed on each call
+            DataRow text;
+            if (!_textRows.TryGetValue(row, out text))
+            {
+                text = _textTable.NewRow();
+                _textTable.Rows.Add(text);
+                _textRows[row] = text;
+            }
             text.ItemArray = row.ItemArray.Select(v => (object)ToText(v)).ToArray();
             return text;
         }
+
+        private readonly Dictionary<DataRow, DataRow> _textRows = new Dictionary<DataRow, DataRow>();
 
         /// <summary>The model's row at an index, with its typed values.</summary>
         internal DataRow GetRow(int index)
@@ -214,7 +224,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
         }
     }
 
-    /// <summary>Domains (m_Domain: TableName, FieldName, Value, Text, and an optional Filter) and status codes (m_StatusCode) as choices, read through the data module.</summary>
+    /// <summary>Domains (m_Domain: TableName, FieldName, Value, Text, and an optional Filter: the comma-separated filter values an entry belongs to) and status codes (m_StatusCode) as choices, read through the data module.</summary>
     internal static class Domains
     {
         internal static List<Choice> Get(IDataTableContainer tables, string tableName, string fieldName, string filterValue = null)
@@ -232,7 +242,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
                                 && string.Equals(Convert.ToString(r["TableName"]), tableName, StringComparison.OrdinalIgnoreCase)
                                 && string.Equals(Convert.ToString(r["FieldName"]), fieldName, StringComparison.OrdinalIgnoreCase)
                                 && r["Value"] != DBNull.Value
-                                && (r["Filter"] == DBNull.Value || Convert.ToString(r["Filter"]) == string.Empty || Convert.ToString(r["Filter"]) == filterValue))
+                                && (r["Filter"] == DBNull.Value || Convert.ToString(r["Filter"]) == string.Empty || Convert.ToString(r["Filter"]).Split(',').Contains(filterValue)))
                     .Select(r => Convert.ToInt32(r["Value"], CultureInfo.InvariantCulture)));
             }
             foreach (var pair in container.GetDomainPairs(tableName, fieldName))
