@@ -149,14 +149,20 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
-        public void WeirQHEditJumpsToItsCurve()
+        public void WeirEditButtonsJumpToItsCurveAndItsControl()
         {
             using (var shell = new Shell())
             {
                 var view = shell.Open("WeirsEditorView");
+                ShowTab(view, "tabPageRegulation");
+                Shell.Click(Find<Button>(view, "btnEditRTC"));
+
+                var controls = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
+                Assert.Equal("RTC_Weir", Find<TextBox>(controls.MasterEditor, "textBoxID").Text);
+
+                shell.Host.MdiWorkspace.Show(view);
                 Shell.SelectRow(view, 1);
                 ShowTab(view, "tabPageGeometry");
-
                 Shell.Click(Find<Button>(view, "btnQHEdit"));
 
                 var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
