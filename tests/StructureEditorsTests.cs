@@ -359,7 +359,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new[] { "X", "Z" }, new[] { points.Columns["HX"].HeaderText, points.Columns["WZ"].HeaderText });
                 var chart = Find<TChart>(view.SecondEditor, "tChartRawData");
                 Assert.Equal("CRS_Trapez", chart.Text);
-                Assert.Contains(chart.Series.Cast<object>(), l => l is Steema.TeeChart.Styles.Line line && line.Count == 4);
+                var profile = chart.Series.Cast<object>().OfType<Steema.TeeChart.Styles.Line>().Single(l => l.Count == 4);
+                points.Rows[2].Cells["WZ"].Value = "0.5";
+                Shell.Pump();
+                Assert.Equal(0.5, (double)shell.Row("ms_CRSD", "CRSD_5")["WZ"]);
+                Assert.Equal(0.5, profile.YValues[2]);
 
                 Shell.Type(Find<EditorTextBox>(view.SecondEditor, "extBoxDescription"), "Trapezoid");
                 Assert.Equal("Trapezoid", shell.Row("ms_CRS", "CRS_Trapez")["Description"]);
@@ -441,8 +445,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("QH_weir", values.Rows[2].Cells["TabID"].Value);
 
                 Shell.Type(Find<EditorTextBox>(view.MasterEditor, "textBoxDescription"), "Weir rating");
-
                 Assert.Equal("Weir rating", shell.Row("ms_Tab", "QH_weir")["Description"]);
+
+                values.Rows[2].Cells["Value2"].Value = "1.2";
+                Shell.Pump();
+                Assert.Equal(1.2, (double)shell.Row("ms_TabD", "TabD_12")["Value2"]);
+                var data = ((CurvesRelationsEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                Assert.Equal(new[] { 0.0, 0.3, 1.2 }, data.YValues);
             }
         }
 
