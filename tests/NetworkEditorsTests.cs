@@ -462,6 +462,40 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
+        public void BoundaryTimeSeriesIsAnItemChosenFromADfsFile()
+        {
+            var folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "net-dfs-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            var file = System.IO.Path.Combine(folder, "rain.dfs0");
+            System.IO.File.WriteAllText(file, "DFS\nStartTime: 2024-01-01 00:00:00\nTimeStep: 60\nItem: Station A; Rainfall intensity\nItem: Station B; Evaporation\nData:\n2024-01-01 00:00:00 0.1 0.2\n");
+            try
+            {
+                using (var shell = new Shell())
+                {
+                    shell.Host.Project.ProjectFilePath = System.IO.Path.Combine(folder, "model.mupp");
+                    var view = shell.Open("HdBoundaryConditionEditorView");
+                    Shell.SelectRow(view, 0);
+                    Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(dialog =>
+                    {
+                        dialog.FileName = file;
+                        dialog.ItemNumbers = new[] { 2 };
+                        dialog.DialogResult = DialogResult.OK;
+                    });
+                    Press(view, "btnTempoTimeFile");
+
+                    var row = shell.Row("msm_BBoundary", "BC_Rain");
+                    Assert.Equal("rain.dfs0", row["TSConnection"]);
+                    Assert.Equal("Station B", row["TimeseriesName"]);
+                    Assert.Equal("Evaporation", row["DataTypeName"]);
+                }
+            }
+            finally
+            {
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void BoundaryValidityIntervalIsEditedWhenLimited()
         {
             using (var shell = new Shell())
@@ -479,6 +513,31 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var interval = ((DataModule.Interface.Services.IMSMBBoundaryTable)shell.Host.Model["msm_BBoundary"]).GetValidityInterval();
                 Assert.Equal(new DateTime(2024, 1, 1), interval.Start);
                 Assert.Equal(new DateTime(2024, 12, 31), interval.End);
+            }
+        }
+
+        [Fact]
+        public void BoundaryDeleteAlsoDeletesItsWaterQualityPropertiesWhenAsked()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("HdBoundaryConditionEditorView");
+                Func<string, int> properties = boundary => shell.Table("msm_WQBoundaryProperties").Rows.Cast<System.Data.DataRow>()
+                    .Count(r => r.RowState != System.Data.DataRowState.Deleted && (string)r["BoundaryID"] == boundary);
+                Assert.Equal(2, properties("BC_Inflow"));
+
+                Shell.SelectRow(view, 1);
+                string question = null;
+                Answer<Form>(box =>
+                {
+                    question = box.Text;
+                    box.DialogResult = DialogResult.Yes;
+                });
+                Shell.Click(Shell.Find<Button>(view, "btnDelete"));
+
+                Assert.Equal("Delete cascading", question);
+                Assert.DoesNotContain(shell.Table("msm_BBoundary").Rows.Cast<System.Data.DataRow>(), r => r.RowState != System.Data.DataRowState.Deleted && (string)r["MUID"] == "BC_Inflow");
+                Assert.Equal(0, properties("BC_Inflow"));
             }
         }
 
@@ -597,7 +656,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
                 if (form == null)
                     return;
                 timer.Stop();

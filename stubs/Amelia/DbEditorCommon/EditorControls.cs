@@ -64,7 +64,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public void SetValueCascaded(object value)
         {
             Text = value is string ? (string)value : EditorDataProvider.ToText(value) ?? string.Empty;
-            Commit();
+            Commit(true);
         }
 
         public void SetVisibility(bool visible)
@@ -99,9 +99,10 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             base.OnKeyDown(e);
         }
 
-        internal void Commit()
+        /// <summary>Writes the text when it changed; a read-only box is written only by code (SetValueCascaded).</summary>
+        internal void Commit(bool byCode = false)
         {
-            if (Showing || Text == _shown || ReadOnly)
+            if (Showing || Text == _shown || (ReadOnly && !byCode))
                 return;
             _shown = Text;
             if (BindingOwner != null)
