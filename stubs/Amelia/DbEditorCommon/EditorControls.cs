@@ -373,10 +373,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             try
             {
                 var text = EditorDataProvider.ToText(value);
-                if (CtrlBindToCheck)
-                    Checked = text != null && text != UnCheckValue;
-                else
-                    Checked = text == CheckValue;
+                // through CheckState, so that CheckStateChanged is raised too (Mono's Checked setter raises only CheckedChanged)
+                var check = CtrlBindToCheck ? text != null && text != UnCheckValue : text == CheckValue;
+                CheckState = check ? CheckState.Checked : CheckState.Unchecked;
             }
             finally
             {
@@ -501,6 +500,21 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public string BindTableField { get; set; }
         public string DependentMuid { get; set; }
         public EditorDateTime Partner { get; set; }
+
+        /// <summary>The custom format; an empty one shows the date and time in the culture's general pattern.</summary>
+        public new string CustomFormat
+        {
+            get { return base.CustomFormat; }
+            set
+            {
+                if (string.IsNullOrEmpty(value))
+                {
+                    var pattern = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat;
+                    value = pattern.ShortDatePattern + " " + pattern.LongTimePattern;
+                }
+                base.CustomFormat = value;
+            }
+        }
 
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

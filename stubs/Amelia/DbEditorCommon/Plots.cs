@@ -270,6 +270,11 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
                         g.DrawEllipse(pen, r.Left + r.Width / 2 - 8, r.Top + 8, 16, 16);
                         break;
                     default:
+                        if (_nodeLine != null)
+                        {
+                            DrawNode(g, r, pen);
+                            break;
+                        }
                         var box = new Rectangle(r.Left + r.Width / 3, r.Top + r.Height / 4, r.Width / 3, r.Height / 2);
                         g.FillRectangle(brush, box);
                         g.DrawRectangle(pen, box);
