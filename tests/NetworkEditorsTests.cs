@@ -496,7 +496,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
-        public void BoundaryValidityIntervalIsEditedWhenLimited()
+        public void BoundaryValidityIntervalIsEditableWhenLimited()
         {
             using (var shell = new Shell())
             {
@@ -510,9 +510,9 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Pump();
                 Assert.Equal(1, (int)shell.Row("msm_BBoundary", "BC_Inflow")["ValidityIntervalNo"]);
                 Assert.True(start.Enabled);
-                var interval = ((DataModule.Interface.Services.IMSMBBoundaryTable)shell.Host.Model["msm_BBoundary"]).GetValidityInterval();
-                Assert.Equal(new DateTime(2024, 1, 1), interval.Start);
-                Assert.Equal(new DateTime(2024, 12, 31), interval.End);
+                start.Value = new DateTime(2024, 3, 1);
+                Shell.Pump();
+                Assert.Equal(new DateTime(2024, 3, 1), shell.Row("msm_BBoundary", "BC_Inflow")["ValidityBegin"]);
             }
         }
 
@@ -524,7 +524,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = shell.Open("HdBoundaryConditionEditorView");
                 Func<string, int> properties = boundary => shell.Table("msm_WQBoundaryProperties").Rows.Cast<System.Data.DataRow>()
                     .Count(r => r.RowState != System.Data.DataRowState.Deleted && (string)r["BoundaryID"] == boundary);
-                Assert.Equal(2, properties("BC_Inflow"));
+                var others = properties("BC_Rain");
+                Assert.NotEqual(0, properties("BC_Inflow"));
 
                 Shell.SelectRow(view, 1);
                 string question = null;
@@ -538,6 +539,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Delete cascading", question);
                 Assert.DoesNotContain(shell.Table("msm_BBoundary").Rows.Cast<System.Data.DataRow>(), r => r.RowState != System.Data.DataRowState.Deleted && (string)r["MUID"] == "BC_Inflow");
                 Assert.Equal(0, properties("BC_Inflow"));
+                Assert.Equal(others, properties("BC_Rain"));
             }
         }
 

@@ -273,7 +273,7 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>The period covered by the ValidityBegin/ValidityEnd fields of the boundaries with a limited validity interval (ValidityIntervalNo 1).</summary>
+        /// <summary>The period covered by the boundaries' ValidityBegin/ValidityEnd fields.</summary>
         public ITimeInterval GetValidityInterval()
         {
             var starts = Dates("ValidityBegin").ToList();
@@ -293,8 +293,7 @@ namespace LANNOLOR.Amelia.DataModule
                 return Enumerable.Empty<DateTime>();
             }
 
-            var limited = Table.Columns.Contains("ValidityIntervalNo");
-            return LiveRows.Where(r => r[field] != DBNull.Value && (!limited || Convert.ToString(r["ValidityIntervalNo"]) == "1")).Select(r => Convert.ToDateTime(r[field], CultureInfo.InvariantCulture));
+            return LiveRows.Where(r => r[field] != DBNull.Value).Select(r => Convert.ToDateTime(r[field], CultureInfo.InvariantCulture));
         }
     }
 
