@@ -60,7 +60,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             }
         }
 
-        /// <summary>Sets the text and writes it to the bound field.</summary>
+        /// <summary>Sets the text and writes it to the bound field (also when the box is read-only to the user).</summary>
         public void SetValueCascaded(object value)
         {
             Text = value is string ? (string)value : EditorDataProvider.ToText(value) ?? string.Empty;

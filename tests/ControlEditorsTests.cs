@@ -1,0 +1,405 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
+using LANNOLOR.Amelia.DbEditorCommon.Forms;
+using LANNOLOR.Amelia.Tools.ExpressionEditor;
+using Microsoft.Practices.CompositeUI.SmartParts;
+using Xunit;
+
+namespace LANNOLOR.Amelia.CSEditors.Tests
+{
+    public class ControlEditorsTests
+    {
+        [Fact]
+        public void ControlsEditorEditsTheRulesOfTheCurrentControl()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ControlsEditorView");
+                var info = ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo));
+                Assert.Equal("Controls", info.Title);
+                Assert.Equal("Real time control of the structures", info.Description);
+                var master = Shell.Find<Control>(view, "controlsMasterEditor");
+                var rules = Shell.Find<Control>(view, "controlsSecondEditor");
+
+                Shell.SelectRow(master, 1);
+                Assert.Equal("RTC_Weir", Shell.Find<TextBox>(master, "textBoxID").Text);
+                Assert.Equal(new[] { "Rule_2", "Rule_3" }, GridIds(rules));
+                Shell.SelectRow(rules, 1);
+                Assert.Equal("Rule_3", Shell.Find<TextBox>(rules, "textBoxID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(rules, "textBoxCondition"), "S_Flow > 0.4");
+
+                Assert.Equal("S_Flow > 0.4", shell.Row("msm_RTCRule", "Rule_3")["Condition"]);
+
+                Shell.Click(Shell.Find<Button>(rules, "btnInsert"));
+                var added = Shell.Find<TextBox>(rules, "textBoxID").Text;
+                Assert.Equal("RTC_Weir", shell.Row("msm_RTCRule", added)["RTCMUID"]);
+                Assert.Equal(3, GridIds(rules).Length);
+            }
+        }
+
+        [Fact]
+        public void ControlsStructureTypeChoosesTheStructureBoxAndTheRulesControlTypes()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ControlsEditorView");
+                var master = Shell.Find<Control>(view, "controlsMasterEditor");
+                var rules = Shell.Find<Control>(view, "controlsSecondEditor");
+                ShowPage(master, "tabPageType");
+                var controlType = Shell.Find<EditorComboBox>(rules, "cmbBoxControlType");
+
+                Shell.SelectRow(master, 0);
+                Assert.Equal(new[] { "textBoxPumpID" }, VisibleStructureBoxes(master));
+                Assert.Equal(new[] { "Start/stop levels", "PID control", "Stop / close", "Start / open" }, Texts(controlType));
+
+                Shell.SelectRow(master, 1);
+                Assert.Equal(new[] { "textBoxWeirID" }, VisibleStructureBoxes(master));
+                Assert.Equal(new[] { "PID control", "Weir level", "Stop / close", "Start / open" }, Texts(controlType));
+
+                Choose(Shell.Find<EditorComboBox>(master, "cmbBoxStructureType"), "Valve");
+                Assert.Equal(5, shell.Row("msm_RTC", "RTC_Weir")["StructureTypeNo"]);
+                Assert.Equal(new[] { "textBoxValveID" }, VisibleStructureBoxes(master));
+                Assert.Contains("Valve opening", Texts(controlType));
+                Assert.DoesNotContain("Weir level", Texts(controlType));
+
+                string[] offered = null;
+                Answer<IDSelectionForm>(form =>
+                {
+                    offered = form.IDs.ToArray();
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Shell.Click(Shell.Find<Button>(master, "btnStructureIDEdit"));
+                Assert.Equal(shell.Table("msm_Valve").Rows.Cast<DataRow>().Select(r => (string)r["MUID"]), offered);
+                Assert.Equal(offered[0], shell.Row("msm_RTC", "RTC_Weir")["ValveID"]);
+            }
+        }
+
+        [Fact]
+        public void ControlsRuleControlTypeShowsItsActionFields()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ControlsEditorView");
+                var master = Shell.Find<Control>(view, "controlsMasterEditor");
+                var rules = Shell.Find<Control>(view, "controlsSecondEditor");
+                Func<string, bool> shown = name => Shell.Find<Control>(rules, name).Visible;
+
+                Assert.True(shown("textBoxStartLevel") && shown("textBoxStopLevel") && shown("btnEdit2"));
+                Assert.False(shown("textBoxPIDInput") || shown("btnEdit3") || shown("textBoxWeirLevel"));
+
+                Shell.SelectRow(master, 1);
+                Assert.True(shown("textBoxPIDInput") && shown("textBoxPIDSetPoint") && shown("textBoxPIDParam") && shown("btnEdit3"));
+                Assert.False(shown("textBoxStartLevel") || shown("textBoxWeirLevel"));
+
+                Shell.SelectRow(rules, 1);
+                Assert.True(shown("textBoxWeirLevel") && shown("btnEdit1"));
+                Assert.False(shown("textBoxPIDInput") || shown("btnEdit2"));
+
+                Choose(Shell.Find<EditorComboBox>(rules, "cmbBoxControlType"), "Stop / close");
+                Assert.Equal(5, shell.Row("msm_RTCRule", "Rule_3")["ControlTypeNo"]);
+                Assert.False(shown("textBoxWeirLevel") || shown("btnEdit1") || shown("btnEdit2"));
+            }
+        }
+
+        [Fact]
+        public void ControlsRuleDialogsOfferTheSensorsAndPidSetsAndWriteTheChoice()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ControlsEditorView");
+                var master = Shell.Find<Control>(view, "controlsMasterEditor");
+                var rules = Shell.Find<Control>(view, "controlsSecondEditor");
+                Shell.SelectRow(master, 1);
+
+                string[] offered = null;
+                Answer<ExpressionEditorForm>(form =>
+                {
+                    offered = All(form).OfType<ListBox>().Select(l => l.Items.Cast<object>().ToArray()).First(l => l.All(i => i is string)).Cast<string>().ToArray();
+                    form.Expression = "S_Level > 10 and S_Flow < 0.2";
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Shell.Click(Shell.Find<Button>(rules, "btnConditionEdit"));
+                Assert.Equal(new[] { "S_Flow", "S_Level" }, offered);
+                Assert.Equal("S_Level > 10 and S_Flow < 0.2", shell.Row("msm_RTCRule", "Rule_2")["Condition"]);
+
+                Answer<IDSelectionForm>(form =>
+                {
+                    form.Controls.OfType<TextBox>().Single().Text = "PID_2";
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Shell.Click(Shell.Find<Button>(rules, "btnEdit3"));
+                Assert.Equal("PID_2", shell.Row("msm_RTCRule", "Rule_2")["PID"]);
+            }
+        }
+
+        [Fact]
+        public void SensorsEditorEditsTheCurrentSensor()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("SensorsEditorView");
+                Assert.Equal("Sensors", ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title);
+                Shell.SelectRow(view, 1);
+                Assert.Equal("S_Flow", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Pipe_1", Shell.Find<TextBox>(view, "textBoxLinkID").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxChainage"), "55");
+
+                Assert.Equal(55.0, shell.Row("msm_RTCSensor", "S_Flow")["Chainage"]);
+            }
+        }
+
+        [Fact]
+        public void SensorsTypeChoosesTheLocationTypesAndTheLocationChoosesItsIdBox()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("SensorsEditorView");
+                ShowPage(view, "tabPageLocation");
+                var sensorType = Shell.Find<EditorComboBox>(view, "cmbBoxSensorType");
+                var locationType = Shell.Find<EditorComboBox>(view, "cmbBoxLocationType");
+                Func<string, bool> shown = name => Shell.Find<Control>(view, name).Visible;
+
+                Assert.Equal(new[] { "Node", "Link" }, Texts(locationType));
+                Assert.Equal("Node", locationType.Text);
+                Assert.True(shown("textBoxNodeID") && !shown("textBoxLinkID") && !shown("textBoxChainage"));
+                Assert.False(Shell.Find<Control>(view, "textBoxComponent").Enabled);
+
+                Shell.SelectRow(view, 1);
+                Assert.Equal(new[] { "Link", "Weir", "Orifice", "Pump", "Valve" }, Texts(locationType));
+                Assert.True(shown("textBoxLinkID") && shown("textBoxChainage") && !shown("textBoxNodeID"));
+                Assert.Equal("0 - 80.6m", Shell.Find<Label>(view, "labelChainageHint").Text);
+
+                Choose(locationType, "Pump");
+                Assert.Equal(5, shell.Row("msm_RTCSensor", "S_Flow")["LocationNo"]);
+                Assert.True(shown("textBoxPumpID") && !shown("textBoxLinkID") && !shown("textBoxChainage"));
+                string[] offered = null;
+                Answer<IDSelectionForm>(form =>
+                {
+                    offered = form.IDs.ToArray();
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Shell.Click(Shell.Find<Button>(view, "btnLocationIDEdit"));
+                Assert.Equal(shell.Table("msm_Pump").Rows.Cast<DataRow>().Select(r => (string)r["MUID"]), offered);
+                Assert.Equal(offered[0], shell.Row("msm_RTCSensor", "S_Flow")["PumpLocationID"]);
+
+                Choose(sensorType, "Concentration");
+                Assert.Equal(new[] { "Node", "Link" }, Texts(locationType));
+                Assert.True(Shell.Find<Control>(view, "textBoxComponent").Enabled);
+
+                Choose(sensorType, "Time series");
+                Assert.False(shown("cmbBoxLocationType") || shown("textBoxPumpID") || shown("textBoxLinkID"));
+                Assert.True(shown("textBoxTSFile") && shown("textBoxTSItem") && shown("btnTSEdit"));
+            }
+        }
+
+        [Fact]
+        public void SensorsTimeSeriesDialogWritesTheChosenFileAndItem()
+        {
+            var file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "DFS0 text\nStartTime: 2020-01-01 00:00:00\nTimeStep: 60\nItem: Level; Water Level; m\nItem: Flow; Discharge; m^3/s\nData:\n1.0 0.1\n");
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("SensorsEditorView");
+                ShowPage(view, "tabPageLocation");
+                Choose(Shell.Find<EditorComboBox>(view, "cmbBoxSensorType"), "Time series");
+
+                Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
+                {
+                    var fileBox = All(form).OfType<TextBox>().Single();
+                    fileBox.Text = file;
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fileBox, new object[] { new KeyEventArgs(Keys.Enter) });
+                    All(form).OfType<ListView>().Single().Items[1].Selected = true;
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Shell.Click(Shell.Find<Button>(view, "btnTSEdit"));
+
+                Assert.Equal(file, shell.Row("msm_RTCSensor", "S_Level")["TSFileName"]);
+                Assert.Equal("Flow", shell.Row("msm_RTCSensor", "S_Level")["TSItemName"]);
+            }
+            System.IO.File.Delete(file);
+        }
+
+        [Fact]
+        public void PidParametersEditorEditsInsertsAndDeletesParameterSets()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("PIDParametersEditorView");
+                Assert.Equal("PID parameters", ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title);
+                Shell.SelectRow(view, 1);
+                Assert.Equal("PID_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("0.3", Shell.Find<TextBox>(view, "textBoxAlpha2").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxAlpha2"), "0.25");
+                Assert.Equal(0.25, shell.Row("msm_RTCPID", "PID_2")["Alpha2"]);
+
+                Shell.Click(Shell.Find<Button>(view, "btnInsert"));
+                var added = Shell.Find<TextBox>(view, "textBoxID").Text;
+                Assert.DoesNotContain(added, new[] { "", "PID_1", "PID_2" });
+                Assert.Equal(3, GridIds(view).Length);
+                Shell.Click(Shell.Find<Button>(view, "btnDelete"));
+                Assert.Equal(new[] { "PID_1", "PID_2" }, GridIds(view));
+            }
+        }
+
+        [Fact]
+        public void StationsEditorEditsTheCurrentStation()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("StationEditorView");
+                Assert.Equal("Measurement stations", ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title);
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Station_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Pipe_1", Shell.Find<TextBox>(view, "txbLocationID").Text);
+                Assert.Equal("9.8", Shell.Find<TextBox>(view, "txbBottomLevel").Text);
+
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbBottomLevel"), "9.75");
+
+                Assert.Equal(9.75, shell.Row("m_Station", "Station_2")["BottomLevel"]);
+            }
+        }
+
+        [Fact]
+        public void StationsModelElementTypeChoosesTheChainageAndTheOfferedIds()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("StationEditorView");
+                ShowPage(view, "tabModelConnection");
+                var chainage = Shell.Find<Control>(view, "cbbChainage");
+                Assert.False(chainage.Enabled);
+                Assert.Equal(Ids(shell, "msm_Node"), BrowseIds(view, "btnLocationIdBrowser"));
+
+                Shell.SelectRow(view, 1);
+                Assert.True(chainage.Enabled);
+                Assert.Equal(Ids(shell, "msm_Link"), BrowseIds(view, "btnLocationIdBrowser"));
+
+                Choose(Shell.Find<EditorComboBox>(view, "cbbLocationType"), "Weir");
+                Assert.Equal(4, shell.Row("m_Station", "Station_2")["LocationType"]);
+                Assert.Equal(Ids(shell, "msm_Weir"), BrowseIds(view, "btnLocationIdBrowser"));
+            }
+        }
+
+        [Fact]
+        public void StationsMeasurementGridListsTheStationsSeriesAndEditsThem()
+        {
+            var file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "DFS0 text\nStartTime: 2020-01-01 00:00:00\nTimeStep: 3600\nItem: Water level; Water Level; m\nItem: Flow; Discharge; m^3/s\nData:\n9.0 0.1\n9.5 0.3\n");
+            using (var shell = new Shell())
+            {
+                shell.Row("m_Measurement", "Meas_1")["TSFileName"] = file;
+                var view = shell.Open("StationEditorView");
+                ShowPage(view, "tabMeasurement");
+                var grid = Shell.Find<DataGridView>(view, "dataGridMeasurement");
+
+                Assert.Equal(2, grid.RowCount);
+                Assert.Equal("Meas_1", grid[0, 0].Value);
+                Assert.Equal(new object[] { "m", "2020-01-01 00:00:00", "2020-01-01 01:00:00" }, new[] { grid[4, 0].Value, grid[5, 0].Value, grid[6, 0].Value });
+
+                Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
+                {
+                    All(form).OfType<ListView>().Single().Items[1].Selected = true;
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                ClickCell(grid, 2, 0);
+                Assert.Equal("Flow", shell.Row("m_Measurement", "Meas_1")["TSItemName"]);
+                Assert.Equal("m^3/s", grid[4, 0].Value);
+
+                ClickCell(grid, 7, 0);
+                var measurements = (Control)shell.Host.MdiWorkspace.SmartParts.Single(p => p.GetType().Name == "MeasurementsEditorView");
+                Assert.Equal("Meas_1", Shell.Find<TextBox>(measurements, "textBoxID").Text);
+
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Meas_2", grid[0, 0].Value);
+                ClickCell(grid, 7, 1);
+                var added = shell.Table("m_Measurement").Rows.Cast<DataRow>().Single(r => !new[] { "Meas_1", "Meas_2" }.Contains((string)r["MUID"]));
+                Assert.Equal("Station_2", added["MeasurementStationID"]);
+                Assert.Equal(3, grid.RowCount);
+            }
+            System.IO.File.Delete(file);
+        }
+
+        private static string[] Ids(Shell shell, string table)
+        {
+            return shell.Table(table).Rows.Cast<DataRow>().Select(r => (string)r["MUID"]).ToArray();
+        }
+
+        /// <summary>The IDs that an ID browser button offers (its dialog is answered with Cancel).</summary>
+        private static string[] BrowseIds(Control view, string button)
+        {
+            string[] offered = null;
+            Answer<IDSelectionForm>(form =>
+            {
+                offered = form.IDs.ToArray();
+                ((Button)form.CancelButton).PerformClick();
+            });
+            Shell.Click(Shell.Find<Button>(view, button));
+            return offered;
+        }
+
+        /// <summary>Clicks a button cell of a grid.</summary>
+        private static void ClickCell(DataGridView grid, int column, int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
+            Shell.Pump();
+        }
+
+        private static void ShowPage(Control view, string page)
+        {
+            Shell.Find<DevExpress.XtraTab.XtraTabControl>(view, "tabControl").SelectedTabPage = Shell.Find<DevExpress.XtraTab.XtraTabPage>(view, page);
+            Shell.Pump();
+        }
+
+        private static Control[] All(Control root)
+        {
+            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c))).ToArray();
+        }
+
+        private static string[] GridIds(Control editor)
+        {
+            var grid = Shell.Find<DataGridView>(Shell.Find<Control>(editor, "EditorDbGrid"), "dataGridView");
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].FormattedValue)).ToArray();
+        }
+
+        private static string[] VisibleStructureBoxes(Control master)
+        {
+            return new[] { "textBoxPumpID", "textBoxWeirID", "textBoxOrificeGateID", "textBoxOrificeWeirID", "textBoxValveID" }
+                .Where(n => Shell.Find<Control>(master, n).Visible).ToArray();
+        }
+
+        private static string[] Texts(ComboBox combo)
+        {
+            return combo.Items.Cast<object>().Select(combo.GetItemText).ToArray();
+        }
+
+        /// <summary>Chooses the item with this text, as the user does in the drop-down list.</summary>
+        private static void Choose(ComboBox combo, string text)
+        {
+            combo.SelectedIndex = Array.IndexOf(Texts(combo), text);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+            Shell.Pump();
+        }
+
+        /// <summary>Answers the next modal dialog of this type (as the user would) once it is shown.</summary>
+        private static void Answer<TForm>(Action<TForm> answer) where TForm : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Dispose();
+                answer(form);
+            };
+            timer.Start();
+        }
+    }
+}
