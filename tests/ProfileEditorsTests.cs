@@ -124,6 +124,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 var master = Shell.Find<Control>(shell.Open("DiurnalPatternEditorView"), "diurnalPatternsMasterEditor");
                 Shell.Click(Shell.Find<Button>(master, "btnInsert"));
+                Assert.Equal("", Shell.Find<TextBox>(master, "txbDelta").Text); // a new pattern has no multipliers yet
                 Assert.Contains(CurrentId(master), Items(patterns));
                 Assert.Equal(3, patterns.Items.Count);
 
