@@ -99,6 +99,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             base.OnKeyDown(e);
         }
 
+        /// <summary>Writes the text when it changed; a read-only box is written only by code (SetValueCascaded).</summary>
         internal void Commit(bool byCode = false)
         {
             if (Showing || Text == _shown || (ReadOnly && !byCode))
