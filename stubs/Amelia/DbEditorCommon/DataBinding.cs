@@ -16,6 +16,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataBinding
     internal interface IBindingOwner
     {
         void WriteControlValue(IEditorCommonCtrl control, object value);
+
+        /// <summary>Shows the bound field of the current row in the control again (e.g. after its list changed).</summary>
+        void ShowControlValue(IEditorCommonCtrl control);
     }
 
     /// <summary>Shared steps of showing and writing field values.</summary>
@@ -91,6 +94,11 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataBinding
         }
 
         private void OnRowChanged(object sender, EventArgs<int> e)
+        {
+            Show();
+        }
+
+        public void ShowControlValue(IEditorCommonCtrl control)
         {
             Show();
         }

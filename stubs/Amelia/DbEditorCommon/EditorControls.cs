@@ -144,7 +144,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         internal IDataTableContainer Tables { get; set; }
         internal bool Showing { get; private set; }
 
-        /// <summary>The items listed; a list of plain items (e.g. IDs) drops the Name/Value members set for choices.</summary>
+        /// <summary>The items listed; a list of plain items (e.g. IDs) drops the Name/Value members set for choices. A bound combo shows its field's value among the new items.</summary>
         public new object DataSource
         {
             get { return base.DataSource; }
@@ -157,6 +157,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
                     ValueMember = string.Empty;
                 }
                 base.DataSource = value;
+                if (BindingOwner != null)
+                    BindingOwner.ShowControlValue(this);
             }
         }
 
