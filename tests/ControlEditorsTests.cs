@@ -201,8 +201,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         [Fact]
         public void SensorsTimeSeriesDialogWritesTheChosenFileAndItem()
         {
-            var file = System.IO.Path.GetTempFileName();
-            System.IO.File.WriteAllText(file, "DFS0 text\nStartTime: 2020-01-01 00:00:00\nTimeStep: 60\nItem: Level; Water Level; m\nItem: Flow; Discharge; m^3/s\nData:\n1.0 0.1\n");
+            var file = TimeSeriesFile("Level", "Flow");
             using (var shell = new Shell())
             {
                 var view = shell.Open("SensorsEditorView");
@@ -290,8 +289,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         [Fact]
         public void StationsMeasurementGridListsTheStationsSeriesAndEditsThem()
         {
-            var file = System.IO.Path.GetTempFileName();
-            System.IO.File.WriteAllText(file, "DFS0 text\nStartTime: 2020-01-01 00:00:00\nTimeStep: 3600\nItem: Water level; Water Level; m\nItem: Flow; Discharge; m^3/s\nData:\n9.0 0.1\n9.5 0.3\n");
+            var file = TimeSeriesFile("Water level", "Flow");
             using (var shell = new Shell())
             {
                 shell.Row("m_Measurement", "Meas_1")["TSFileName"] = file;
@@ -324,6 +322,75 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(3, grid.RowCount);
             }
             System.IO.File.Delete(file);
+        }
+
+        [Fact]
+        public void MeasurementsEditorShowsTheSeriesOfTheCurrentMeasurementAndEditsItsItem()
+        {
+            var level = TimeSeriesFile("Water level", "Flow");
+            var flow = TimeSeriesFile("Level", "Discharge");
+            using (var shell = new Shell())
+            {
+                shell.Row("m_Measurement", "Meas_1")["TSFileName"] = level;
+                shell.Row("m_Measurement", "Meas_2")["TSFileName"] = flow;
+                var view = shell.Open("MeasurementEditorView");
+                Assert.Equal("Measurements", ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title);
+                var item = Shell.Find<EditorComboBox>(view, "cbbItemName");
+
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Meas_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal(new[] { "Level", "Discharge" }, Texts(item));
+                Assert.Equal("Discharge", item.Text);
+                Assert.Equal("m^3/s", Shell.Find<TextBox>(view, "textBoxUnit").Text);
+                Assert.Equal("2020-01-01 01:00:00", Shell.Find<TextBox>(view, "textBoxEnd").Text);
+
+                Choose(item, "Level");
+                Assert.Equal("Level", shell.Row("m_Measurement", "Meas_2")["TSItemName"]);
+                Assert.Equal("m", Shell.Find<TextBox>(view, "textBoxUnit").Text);
+
+                Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
+                {
+                    var fileBox = All(form).OfType<TextBox>().Single();
+                    fileBox.Text = level;
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fileBox, new object[] { new KeyEventArgs(Keys.Enter) });
+                    All(form).OfType<ListView>().Single().Items[1].Selected = true;
+                    ((Button)form.AcceptButton).PerformClick();
+                });
+                Shell.Click(Shell.Find<Button>(view, "btnTsBrowser"));
+                Assert.Equal(level, shell.Row("m_Measurement", "Meas_2")["TSFileName"]);
+                Assert.Equal("Flow", shell.Row("m_Measurement", "Meas_2")["TSItemName"]);
+                Assert.Equal(new[] { "Water level", "Flow" }, Texts(item));
+            }
+            System.IO.File.Delete(level);
+            System.IO.File.Delete(flow);
+        }
+
+        [Fact]
+        public void MeasurementsMovedToAnotherStationReachTheStationsMeasurementGrid()
+        {
+            using (var shell = new Shell())
+            {
+                var stations = shell.Open("StationEditorView");
+                var grid = Shell.Find<DataGridView>(stations, "dataGridMeasurement");
+                Assert.Equal(2, grid.RowCount);
+                var view = shell.Open("MeasurementEditorView");
+                Shell.SelectRow(view, 1);
+
+                Assert.Equal(Ids(shell, "m_Station"), BrowseIds(view, "btnStation"));
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbStationMuid"), "Station_1");
+
+                Assert.Equal("Station_1", shell.Row("m_Measurement", "Meas_2")["MeasurementStationID"]);
+                Assert.Equal(3, grid.RowCount);
+                Assert.Equal("Meas_2", grid[0, 1].Value);
+            }
+        }
+
+        /// <summary>A time series file (the DFS stand-in's text form) with two hourly steps of two items.</summary>
+        private static string TimeSeriesFile(string item1, string item2)
+        {
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".dfs0");
+            System.IO.File.WriteAllText(file, "DFS0 text\nStartTime: 2020-01-01 00:00:00\nTimeStep: 3600\nItem: " + item1 + "; Water Level; m\nItem: " + item2 + "; Discharge; m^3/s\nData:\n9.0 0.1\n9.5 0.3\n");
+            return file;
         }
 
         private static string[] Ids(Shell shell, string table)
