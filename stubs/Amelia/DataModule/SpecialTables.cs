@@ -9,7 +9,7 @@ using LANNOLOR.Amelia.SharedComponents;
 
 namespace LANNOLOR.Amelia.DataModule
 {
-    /// <summary>A table whose rows have a geometry ("Geometry" column "x y;x y", or X/Y columns).</summary>
+    /// <summary>A table whose rows have a geometry ("Geometry" column "x y;x y", or GeomX/GeomY columns).</summary>
     public class MUGeomTable : MUTable, IMUGeomTable
     {
         public MUGeomTable(DataTable table, DataTableContainer container)
@@ -30,9 +30,9 @@ namespace LANNOLOR.Amelia.DataModule
                 return ParseGeometry(Convert.ToString(row["Geometry"], CultureInfo.InvariantCulture));
             }
 
-            if (Table.Columns.Contains("X") && Table.Columns.Contains("Y") && row["X"] != DBNull.Value && row["Y"] != DBNull.Value)
+            if (Table.Columns.Contains("GeomX") && Table.Columns.Contains("GeomY") && row["GeomX"] != DBNull.Value && row["GeomY"] != DBNull.Value)
             {
-                return new List<Point2D> { new Point2D(Convert.ToDouble(row["X"], CultureInfo.InvariantCulture), Convert.ToDouble(row["Y"], CultureInfo.InvariantCulture)) };
+                return new List<Point2D> { new Point2D(Convert.ToDouble(row["GeomX"], CultureInfo.InvariantCulture), Convert.ToDouble(row["GeomY"], CultureInfo.InvariantCulture)) };
             }
 
             return new List<Point2D>();
@@ -155,16 +155,16 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>Basin geometries (ms_Tab TypeNo 1).</summary>
+        /// <summary>Basin geometries (ms_Tab TypeNo 31).</summary>
         public List<string> GetBasinGeomIds()
         {
-            return MUFromToNodesTable.CurveIds(Container, 1);
+            return MUFromToNodesTable.CurveIds(Container, 31);
         }
 
-        /// <summary>Q-H relations (ms_Tab TypeNo 5).</summary>
+        /// <summary>Q-H relations (ms_Tab TypeNo 6).</summary>
         public List<string> GetQhRelationIds()
         {
-            return MUFromToNodesTable.CurveIds(Container, 5);
+            return MUFromToNodesTable.CurveIds(Container, 6);
         }
     }
 
@@ -175,10 +175,10 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>Q-H relations (ms_Tab TypeNo 5) a weir can use.</summary>
+        /// <summary>Q-H relations (ms_Tab TypeNo 6) a weir can use.</summary>
         public List<string> GetQHFunctionStrings()
         {
-            return CurveIds(5);
+            return CurveIds(6);
         }
 
         /// <summary>The weir's discharge coefficient field.</summary>
@@ -195,16 +195,16 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>Pump capacity curves Q(H) (ms_Tab TypeNo 2).</summary>
+        /// <summary>Pump capacity curves Q(H) (ms_Tab TypeNo 1).</summary>
         public List<string> GetCapacityCurvesQH()
         {
-            return CurveIds(2);
+            return CurveIds(1);
         }
 
-        /// <summary>Pump capacity curves Q(dH) (ms_Tab TypeNo 3).</summary>
+        /// <summary>Pump capacity curves Q(dH) (ms_Tab TypeNo 2).</summary>
         public List<string> GetCapacityCurvesQdH()
         {
-            return CurveIds(3);
+            return CurveIds(2);
         }
     }
 
@@ -215,10 +215,10 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>Valve rating curves (ms_Tab TypeNo 13).</summary>
+        /// <summary>Valve rating curves, opening-K (ms_Tab TypeNo 10).</summary>
         public List<string> GetRatingCurveStrings()
         {
-            return CurveIds(13);
+            return CurveIds(10);
         }
     }
 
@@ -247,23 +247,22 @@ namespace LANNOLOR.Amelia.DataModule
             var connections = Container["msm_CatchCon"] as MUTable;
             if (connections != null && connections.Table.Columns.Contains("CatchID"))
             {
-                var types = Container.GetDomain("msm_CatchCon", "TypeNo");
                 foreach (var muid in connections.GetMUIDs("CatchID", catchmentMuid, false))
                 {
                     var typeNo = connections.GetInt(muid, "TypeNo");
-                    string typeText;
-                    if (typeNo == null || !types.TryGetValue(typeNo.Value, out typeText))
-                    {
-                        typeText = typeNo == 1 ? "Node" : "Link";
-                    }
-
-                    var target = typeNo == 1 ? connections.GetString(muid, "NodeID") : connections.GetString(muid, "LinkID");
-                    result.Add(new[] { muid, "1", typeText, catchmentMuid, target ?? string.Empty });
+                    var location = typeNo == 1 ? connections.GetString(muid, "NodeID") : connections.GetString(muid, "LinkID");
+                    result.Add(new[] { muid, "0", location ?? string.Empty, Fraction(connections, muid, "RRFraction"), Fraction(connections, muid, "PEFraction") });
                 }
             }
 
             result.Add(new[] { string.Empty, string.Empty, string.Empty, string.Empty, string.Empty });
             return result;
+        }
+
+        private static string Fraction(MUTable connections, string muid, string field)
+        {
+            var value = connections.Table.Columns.Contains(field) ? connections.GetDouble(muid, field) : null;
+            return value.HasValue ? value.Value.ToString(CultureInfo.InvariantCulture) : string.Empty;
         }
     }
 
@@ -274,11 +273,11 @@ namespace LANNOLOR.Amelia.DataModule
         {
         }
 
-        /// <summary>The period covered by the boundaries' StartTime/EndTime fields.</summary>
+        /// <summary>The period covered by the ValidityBegin/ValidityEnd fields of the boundaries with a limited validity interval (ValidityIntervalNo 1).</summary>
         public ITimeInterval GetValidityInterval()
         {
-            var starts = Dates("StartTime").ToList();
-            var ends = Dates("EndTime").ToList();
+            var starts = Dates("ValidityBegin").ToList();
+            var ends = Dates("ValidityEnd").ToList();
             if (starts.Count == 0 && ends.Count == 0)
             {
                 return null;
@@ -294,7 +293,8 @@ namespace LANNOLOR.Amelia.DataModule
                 return Enumerable.Empty<DateTime>();
             }
 
-            return LiveRows.Where(r => r[field] != DBNull.Value).Select(r => Convert.ToDateTime(r[field], CultureInfo.InvariantCulture));
+            var limited = Table.Columns.Contains("ValidityIntervalNo");
+            return LiveRows.Where(r => r[field] != DBNull.Value && (!limited || Convert.ToString(r["ValidityIntervalNo"]) == "1")).Select(r => Convert.ToDateTime(r[field], CultureInfo.InvariantCulture));
         }
     }
 

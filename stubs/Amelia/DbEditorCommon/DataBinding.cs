@@ -16,18 +16,16 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataBinding
     internal interface IBindingOwner
     {
         void WriteControlValue(IEditorCommonCtrl control, object value);
-
-        /// <summary>Shows the bound field of the current row in the control again (e.g. after its list changed).</summary>
-        void ShowControlValue(IEditorCommonCtrl control);
     }
 
     /// <summary>Shared steps of showing and writing field values.</summary>
     internal static class FieldBinding
     {
-        /// <summary>The value of a field of a row (also of a detached row holding values, as the text rows handed to the editors), or null when the row or field is missing.</summary>
+        /// <summary>The value of a field of a row, or null when the row or field is missing.</summary>
         internal static object Read(DataRow row, string field)
         {
-            if (row == null || string.IsNullOrEmpty(field) || row.RowState == DataRowState.Deleted || !row.HasVersion(DataRowVersion.Default)
+            if (row == null || string.IsNullOrEmpty(field) || row.RowState == DataRowState.Deleted
+                || row.RowState == DataRowState.Detached && !row.HasVersion(DataRowVersion.Default)
                 || !row.Table.Columns.Contains(field))
                 return null;
             var v = row[field];
@@ -94,11 +92,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataBinding
         }
 
         private void OnRowChanged(object sender, EventArgs<int> e)
-        {
-            Show();
-        }
-
-        public void ShowControlValue(IEditorCommonCtrl control)
         {
             Show();
         }

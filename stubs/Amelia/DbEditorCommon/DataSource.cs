@@ -133,21 +133,11 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
                 _textTable = new DataTable(row.Table.TableName);
                 foreach (DataColumn column in row.Table.Columns)
                     _textTable.Columns.Add(column.ColumnName, typeof(string));
-                _textRows.Clear();
             }
-            // one text row in the text table per model row (a detached row would read as no row), refreshed on each call
-            DataRow text;
-            if (!_textRows.TryGetValue(row, out text))
-            {
-                text = _textTable.NewRow();
-                _textTable.Rows.Add(text);
-                _textRows[row] = text;
-            }
+            var text = _textTable.NewRow();
             text.ItemArray = row.ItemArray.Select(v => (object)ToText(v)).ToArray();
             return text;
         }
-
-        private readonly Dictionary<DataRow, DataRow> _textRows = new Dictionary<DataRow, DataRow>();
 
         /// <summary>The model's row at an index, with its typed values.</summary>
         internal DataRow GetRow(int index)
