@@ -57,6 +57,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new[] { "textBoxPumpID" }, VisibleStructureBoxes(master));
                 Assert.Equal(new[] { "Start/stop levels", "PID control", "Stop / close", "Start / open" }, Texts(controlType));
 
+                var typeFilter = Shell.Find<ComboBox>(master, "comboBoxTypeFilter");
+                Assert.Equal(new[] { "(All)", "Pump", "Weir", "Orifice gate", "Orifice weir", "Valve" }, Texts(typeFilter));
+                Choose(typeFilter, "Weir");
+                Assert.Equal(new[] { "RTC_Weir" }, GridIds(master));
+                Choose(typeFilter, "(All)");
+
                 Shell.SelectRow(master, 1);
                 Assert.Equal(new[] { "textBoxWeirID" }, VisibleStructureBoxes(master));
                 Assert.Equal(new[] { "PID control", "Weir level", "Stop / close", "Start / open" }, Texts(controlType));
@@ -283,6 +289,25 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Choose(Shell.Find<EditorComboBox>(view, "cbbLocationType"), "Weir");
                 Assert.Equal(4, shell.Row("m_Station", "Station_2")["LocationType"]);
                 Assert.Equal(Ids(shell, "msm_Weir"), BrowseIds(view, "btnLocationIdBrowser"));
+            }
+        }
+
+        [Fact]
+        public void StationsModelChoicesFollowTheStatusCodesOfPartType()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("StationEditorView");
+                var model = Shell.Find<EditorComboBox>(view, "cbbModel");
+                Assert.Equal("Sewer", model.Text);
+                Assert.DoesNotContain("Pressure", Texts(model));
+
+                string muid = "Pressure";
+                shell.Host.Model["m_StatusCode"].InsertByCommand(ref muid, null, new System.Collections.Generic.Dictionary<string, object> { { "StatusCodeTypeNo", 3 }, { "Code", 5 } });
+                Shell.Pump();
+
+                Assert.Contains("Pressure", Texts(model));
+                Assert.Equal("Sewer", model.Text);
             }
         }
 
