@@ -71,7 +71,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
                         Name = item.Name,
                         Unit = item.Quantity == null ? null : item.Quantity.UnitAbbreviation,
                         LabelX = "Time",
-                        LabelY = item.Quantity == null ? item.Name : item.Quantity.ToString()
+                        LabelY = item.Quantity == null ? item.Name : item.Quantity.ItemDescription
                     };
                 }
                 _chart.PlotTimeSeries(_fileSeries);
