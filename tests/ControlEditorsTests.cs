@@ -285,6 +285,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.SelectRow(view, 1);
                 Assert.True(chainage.Enabled);
                 Assert.Equal(Ids(shell, "msm_Link"), BrowseIds(view, "btnLocationIdBrowser"));
+                Shell.Click(Shell.Find<Button>(view, "btnLocationIdlPick"));
+                PickOnMap(shell, "Basin_1");
+                Assert.Equal("Pipe_1", shell.Row("m_Station", "Station_2")["LocationID"]);
+                PickOnMap(shell, "Pipe_2");
+                Assert.Equal("Pipe_2", shell.Row("m_Station", "Station_2")["LocationID"]);
 
                 Choose(Shell.Find<EditorComboBox>(view, "cbbLocationType"), "Weir");
                 Assert.Equal(4, shell.Row("m_Station", "Station_2")["LocationType"]);
@@ -434,6 +439,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             });
             Shell.Click(Shell.Find<Button>(view, button));
             return offered;
+        }
+
+        /// <summary>A feature picked on the map, as the shell's map publishes it.</summary>
+        private static void PickOnMap(Shell shell, string muid)
+        {
+            var root = shell.Host.RootWorkItem;
+            root.EventTopics["MapNodePickedup"].Fire(root, new LANNOLOR.Amelia.Infrastructure.Interface.EventArgs<string>(muid), root, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+            Shell.Pump();
         }
 
         /// <summary>Clicks a button cell of a grid.</summary>
