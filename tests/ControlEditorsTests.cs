@@ -80,7 +80,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                     ((Button)form.AcceptButton).PerformClick();
                 });
                 Shell.Click(Shell.Find<Button>(master, "btnStructureIDEdit"));
-                Assert.Equal(shell.Table("msm_Valve").Rows.Cast<DataRow>().Select(r => (string)r["MUID"]), offered);
+                Assert.Equal(Ids(shell, "msm_Valve"), offered);
                 Assert.Equal(offered[0], shell.Row("msm_RTC", "RTC_Weir")["ValveID"]);
             }
         }
@@ -191,7 +191,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                     ((Button)form.AcceptButton).PerformClick();
                 });
                 Shell.Click(Shell.Find<Button>(view, "btnLocationIDEdit"));
-                Assert.Equal(shell.Table("msm_Pump").Rows.Cast<DataRow>().Select(r => (string)r["MUID"]), offered);
+                Assert.Equal(Ids(shell, "msm_Pump"), offered);
                 Assert.Equal(offered[0], shell.Row("msm_RTCSensor", "S_Flow")["PumpLocationID"]);
 
                 Choose(sensorType, "Concentration");
@@ -214,14 +214,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 ShowPage(view, "tabPageLocation");
                 Choose(Shell.Find<EditorComboBox>(view, "cmbBoxSensorType"), "Time series");
 
-                Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
-                {
-                    var fileBox = All(form).OfType<TextBox>().Single();
-                    fileBox.Text = file;
-                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fileBox, new object[] { new KeyEventArgs(Keys.Enter) });
-                    All(form).OfType<ListView>().Single().Items[1].Selected = true;
-                    ((Button)form.AcceptButton).PerformClick();
-                });
+                AnswerSeriesDialog(file, 2);
                 Shell.Click(Shell.Find<Button>(view, "btnTSEdit"));
 
                 Assert.Equal(file, shell.Row("msm_RTCSensor", "S_Level")["TSFileName"]);
@@ -331,11 +324,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Meas_1", grid[0, 0].Value);
                 Assert.Equal(new object[] { "m", "2020-01-01 00:00:00", "2020-01-01 01:00:00" }, new[] { grid[4, 0].Value, grid[5, 0].Value, grid[6, 0].Value });
 
-                Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
-                {
-                    All(form).OfType<ListView>().Single().Items[1].Selected = true;
-                    ((Button)form.AcceptButton).PerformClick();
-                });
+                AnswerSeriesDialog(null, 2);
                 ClickCell(grid, 2, 0);
                 Assert.Equal("Flow", shell.Row("m_Measurement", "Meas_1")["TSItemName"]);
                 Assert.Equal("m^3/s", grid[4, 0].Value);
@@ -378,14 +367,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Level", shell.Row("m_Measurement", "Meas_2")["TSItemName"]);
                 Assert.Equal("m", Shell.Find<TextBox>(view, "textBoxUnit").Text);
 
-                Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
-                {
-                    var fileBox = All(form).OfType<TextBox>().Single();
-                    fileBox.Text = level;
-                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fileBox, new object[] { new KeyEventArgs(Keys.Enter) });
-                    All(form).OfType<ListView>().Single().Items[1].Selected = true;
-                    ((Button)form.AcceptButton).PerformClick();
-                });
+                AnswerSeriesDialog(level, 2);
                 Shell.Click(Shell.Find<Button>(view, "btnTsBrowser"));
                 Assert.Equal(level, shell.Row("m_Measurement", "Meas_2")["TSFileName"]);
                 Assert.Equal("Flow", shell.Row("m_Measurement", "Meas_2")["TSItemName"]);
@@ -447,6 +429,22 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             var root = shell.Host.RootWorkItem;
             root.EventTopics["MapNodePickedup"].Fire(root, new LANNOLOR.Amelia.Infrastructure.Interface.EventArgs<string>(muid), root, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
             Shell.Pump();
+        }
+
+        /// <summary>Answers the next time series dialog: types a file (unless null) and Enter, chooses an item (1-based), OK.</summary>
+        private static void AnswerSeriesDialog(string file, int item)
+        {
+            Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
+            {
+                if (file != null)
+                {
+                    var fileBox = All(form).OfType<TextBox>().Single();
+                    fileBox.Text = file;
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fileBox, new object[] { new KeyEventArgs(Keys.Enter) });
+                }
+                All(form).OfType<ListView>().Single().Items[item - 1].Selected = true;
+                ((Button)form.AcceptButton).PerformClick();
+            });
         }
 
         /// <summary>Clicks a button cell of a grid.</summary>
