@@ -57,6 +57,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new[] { "textBoxPumpID" }, VisibleStructureBoxes(master));
                 Assert.Equal(new[] { "Start/stop levels", "PID control", "Stop / close", "Start / open" }, Texts(controlType));
 
+                var typeFilter = Shell.Find<ComboBox>(master, "comboBoxTypeFilter");
+                Assert.Equal(new[] { "(All)", "Pump", "Weir", "Orifice gate", "Orifice weir", "Valve" }, Texts(typeFilter));
+                Choose(typeFilter, "Weir");
+                Assert.Equal(new[] { "RTC_Weir" }, GridIds(master));
+                Choose(typeFilter, "(All)");
+
                 Shell.SelectRow(master, 1);
                 Assert.Equal(new[] { "textBoxWeirID" }, VisibleStructureBoxes(master));
                 Assert.Equal(new[] { "PID control", "Weir level", "Stop / close", "Start / open" }, Texts(controlType));
@@ -74,7 +80,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                     ((Button)form.AcceptButton).PerformClick();
                 });
                 Shell.Click(Shell.Find<Button>(master, "btnStructureIDEdit"));
-                Assert.Equal(shell.Table("msm_Valve").Rows.Cast<DataRow>().Select(r => (string)r["MUID"]), offered);
+                Assert.Equal(Ids(shell, "msm_Valve"), offered);
                 Assert.Equal(offered[0], shell.Row("msm_RTC", "RTC_Weir")["ValveID"]);
             }
         }
@@ -185,7 +191,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                     ((Button)form.AcceptButton).PerformClick();
                 });
                 Shell.Click(Shell.Find<Button>(view, "btnLocationIDEdit"));
-                Assert.Equal(shell.Table("msm_Pump").Rows.Cast<DataRow>().Select(r => (string)r["MUID"]), offered);
+                Assert.Equal(Ids(shell, "msm_Pump"), offered);
                 Assert.Equal(offered[0], shell.Row("msm_RTCSensor", "S_Flow")["PumpLocationID"]);
 
                 Choose(sensorType, "Concentration");
@@ -201,22 +207,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         [Fact]
         public void SensorsTimeSeriesDialogWritesTheChosenFileAndItem()
         {
-            var file = System.IO.Path.GetTempFileName();
-            System.IO.File.WriteAllText(file, "DFS0 text\nStartTime: 2020-01-01 00:00:00\nTimeStep: 60\nItem: Level; Water Level; m\nItem: Flow; Discharge; m^3/s\nData:\n1.0 0.1\n");
+            var file = TimeSeriesFile("Level", "Flow");
             using (var shell = new Shell())
             {
                 var view = shell.Open("SensorsEditorView");
                 ShowPage(view, "tabPageLocation");
                 Choose(Shell.Find<EditorComboBox>(view, "cmbBoxSensorType"), "Time series");
 
-                Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
-                {
-                    var fileBox = All(form).OfType<TextBox>().Single();
-                    fileBox.Text = file;
-                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fileBox, new object[] { new KeyEventArgs(Keys.Enter) });
-                    All(form).OfType<ListView>().Single().Items[1].Selected = true;
-                    ((Button)form.AcceptButton).PerformClick();
-                });
+                AnswerSeriesDialog(file, 2);
                 Shell.Click(Shell.Find<Button>(view, "btnTSEdit"));
 
                 Assert.Equal(file, shell.Row("msm_RTCSensor", "S_Level")["TSFileName"]);
@@ -280,6 +278,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.SelectRow(view, 1);
                 Assert.True(chainage.Enabled);
                 Assert.Equal(Ids(shell, "msm_Link"), BrowseIds(view, "btnLocationIdBrowser"));
+                Shell.Click(Shell.Find<Button>(view, "btnLocationIdlPick"));
+                PickOnMap(shell, "Basin_1");
+                Assert.Equal("Pipe_1", shell.Row("m_Station", "Station_2")["LocationID"]);
+                PickOnMap(shell, "Pipe_2");
+                Assert.Equal("Pipe_2", shell.Row("m_Station", "Station_2")["LocationID"]);
 
                 Choose(Shell.Find<EditorComboBox>(view, "cbbLocationType"), "Weir");
                 Assert.Equal(4, shell.Row("m_Station", "Station_2")["LocationType"]);
@@ -288,10 +291,28 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
+        public void StationsModelChoicesFollowTheStatusCodesOfPartType()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("StationEditorView");
+                var model = Shell.Find<EditorComboBox>(view, "cbbModel");
+                Assert.Equal("Sewer", model.Text);
+                Assert.DoesNotContain("Pressure", Texts(model));
+
+                string muid = "Pressure";
+                shell.Host.Model["m_StatusCode"].InsertByCommand(ref muid, null, new System.Collections.Generic.Dictionary<string, object> { { "StatusCodeTypeNo", 3 }, { "Code", 5 } });
+                Shell.Pump();
+
+                Assert.Contains("Pressure", Texts(model));
+                Assert.Equal("Sewer", model.Text);
+            }
+        }
+
+        [Fact]
         public void StationsMeasurementGridListsTheStationsSeriesAndEditsThem()
         {
-            var file = System.IO.Path.GetTempFileName();
-            System.IO.File.WriteAllText(file, "DFS0 text\nStartTime: 2020-01-01 00:00:00\nTimeStep: 3600\nItem: Water level; Water Level; m\nItem: Flow; Discharge; m^3/s\nData:\n9.0 0.1\n9.5 0.3\n");
+            var file = TimeSeriesFile("Water level", "Flow");
             using (var shell = new Shell())
             {
                 shell.Row("m_Measurement", "Meas_1")["TSFileName"] = file;
@@ -303,11 +324,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Meas_1", grid[0, 0].Value);
                 Assert.Equal(new object[] { "m", "2020-01-01 00:00:00", "2020-01-01 01:00:00" }, new[] { grid[4, 0].Value, grid[5, 0].Value, grid[6, 0].Value });
 
-                Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
-                {
-                    All(form).OfType<ListView>().Single().Items[1].Selected = true;
-                    ((Button)form.AcceptButton).PerformClick();
-                });
+                AnswerSeriesDialog(null, 2);
                 ClickCell(grid, 2, 0);
                 Assert.Equal("Flow", shell.Row("m_Measurement", "Meas_1")["TSItemName"]);
                 Assert.Equal("m^3/s", grid[4, 0].Value);
@@ -326,6 +343,68 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             System.IO.File.Delete(file);
         }
 
+        [Fact]
+        public void MeasurementsEditorShowsTheSeriesOfTheCurrentMeasurementAndEditsItsItem()
+        {
+            var level = TimeSeriesFile("Water level", "Flow");
+            var flow = TimeSeriesFile("Level", "Discharge");
+            using (var shell = new Shell())
+            {
+                shell.Row("m_Measurement", "Meas_1")["TSFileName"] = level;
+                shell.Row("m_Measurement", "Meas_2")["TSFileName"] = flow;
+                var view = shell.Open("MeasurementEditorView");
+                Assert.Equal("Measurements", ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title);
+                var item = Shell.Find<EditorComboBox>(view, "cbbItemName");
+
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Meas_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal(new[] { "Level", "Discharge" }, Texts(item));
+                Assert.Equal("Discharge", item.Text);
+                Assert.Equal("m^3/s", Shell.Find<TextBox>(view, "textBoxUnit").Text);
+                Assert.Equal("2020-01-01 01:00:00", Shell.Find<TextBox>(view, "textBoxEnd").Text);
+
+                Choose(item, "Level");
+                Assert.Equal("Level", shell.Row("m_Measurement", "Meas_2")["TSItemName"]);
+                Assert.Equal("m", Shell.Find<TextBox>(view, "textBoxUnit").Text);
+
+                AnswerSeriesDialog(level, 2);
+                Shell.Click(Shell.Find<Button>(view, "btnTsBrowser"));
+                Assert.Equal(level, shell.Row("m_Measurement", "Meas_2")["TSFileName"]);
+                Assert.Equal("Flow", shell.Row("m_Measurement", "Meas_2")["TSItemName"]);
+                Assert.Equal(new[] { "Water level", "Flow" }, Texts(item));
+            }
+            System.IO.File.Delete(level);
+            System.IO.File.Delete(flow);
+        }
+
+        [Fact]
+        public void MeasurementsMovedToAnotherStationReachTheStationsMeasurementGrid()
+        {
+            using (var shell = new Shell())
+            {
+                var stations = shell.Open("StationEditorView");
+                var grid = Shell.Find<DataGridView>(stations, "dataGridMeasurement");
+                Assert.Equal(2, grid.RowCount);
+                var view = shell.Open("MeasurementEditorView");
+                Shell.SelectRow(view, 1);
+
+                Assert.Equal(Ids(shell, "m_Station"), BrowseIds(view, "btnStation"));
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbStationMuid"), "Station_1");
+
+                Assert.Equal("Station_1", shell.Row("m_Measurement", "Meas_2")["MeasurementStationID"]);
+                Assert.Equal(3, grid.RowCount);
+                Assert.Equal("Meas_2", grid[0, 1].Value);
+            }
+        }
+
+        /// <summary>A time series file (the DFS stand-in's text form) with two hourly steps of two items.</summary>
+        private static string TimeSeriesFile(string item1, string item2)
+        {
+            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".dfs0");
+            System.IO.File.WriteAllText(file, "DFS0 text\nStartTime: 2020-01-01 00:00:00\nTimeStep: 3600\nItem: " + item1 + "; Water Level; m\nItem: " + item2 + "; Discharge; m^3/s\nData:\n9.0 0.1\n9.5 0.3\n");
+            return file;
+        }
+
         private static string[] Ids(Shell shell, string table)
         {
             return shell.Table(table).Rows.Cast<DataRow>().Select(r => (string)r["MUID"]).ToArray();
@@ -342,6 +421,30 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             });
             Shell.Click(Shell.Find<Button>(view, button));
             return offered;
+        }
+
+        /// <summary>A feature picked on the map, as the shell's map publishes it.</summary>
+        private static void PickOnMap(Shell shell, string muid)
+        {
+            var root = shell.Host.RootWorkItem;
+            root.EventTopics["MapNodePickedup"].Fire(root, new LANNOLOR.Amelia.Infrastructure.Interface.EventArgs<string>(muid), root, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+            Shell.Pump();
+        }
+
+        /// <summary>Answers the next time series dialog: types a file (unless null) and Enter, chooses an item (1-based), OK.</summary>
+        private static void AnswerSeriesDialog(string file, int item)
+        {
+            Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
+            {
+                if (file != null)
+                {
+                    var fileBox = All(form).OfType<TextBox>().Single();
+                    fileBox.Text = file;
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(fileBox, new object[] { new KeyEventArgs(Keys.Enter) });
+                }
+                All(form).OfType<ListView>().Single().Items[item - 1].Selected = true;
+                ((Button)form.AcceptButton).PerformClick();
+            });
         }
 
         /// <summary>Clicks a button cell of a grid.</summary>
