@@ -26,7 +26,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
         private static int GridRows(Control editor)
         {
-            return Shell.Find<DataGridView>(Shell.Find<Control>(editor, "EditorDbGrid"), "dataGridView").RowCount;
+            var grid = Shell.Find<DataGridView>(Shell.Find<Control>(editor, "EditorDbGrid"), "dataGridView");
+            return grid.Rows.Cast<DataGridViewRow>().Count(r => r.Cells["MUID"].Value != null);
         }
 
         private static T Presenter<T>(Control view)

@@ -33,6 +33,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             Shell.Pump();
         }
 
+        /// <summary>The rows of a grid that show rows of its table (not the new-row line).</summary>
+        private static int DataRows(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Count(r => r.Cells["MUID"].Value != null);
+        }
+
         /// <summary>Brings a tab page to the front, so that its buttons can be clicked.</summary>
         private static void ShowTab(Control view, string page)
         {
@@ -355,7 +361,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = (DBEditorDoubleGridBase)Open(shell, "CRSEditorView", "Cross sections");
                 Shell.SelectRow(view.MasterEditor, 1);
                 var points = Find<DataGridView>(Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid"), "dataGridView");
-                Assert.Equal(4, points.RowCount);
+                Assert.Equal(4, DataRows(points));
                 Assert.Equal(new[] { "X", "Z" }, new[] { points.Columns["HX"].HeaderText, points.Columns["WZ"].HeaderText });
                 var chart = Find<TChart>(view.SecondEditor, "tChartRawData");
                 Assert.Equal("CRS_Trapez", chart.Text);
@@ -441,7 +447,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.SelectRow(view.MasterEditor, 3);
                 Assert.Equal("QH_weir", Find<TextBox>(view.MasterEditor, "textBoxID").Text);
                 var values = Find<DataGridView>(view.SecondEditor, "dataGridView");
-                Assert.Equal(3, values.RowCount);
+                Assert.Equal(3, DataRows(values));
                 Assert.Equal("QH_weir", values.Rows[2].Cells["TabID"].Value);
 
                 Shell.Type(Find<EditorTextBox>(view.MasterEditor, "textBoxDescription"), "Weir rating");
@@ -570,7 +576,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var data = ((OnGradeCaptureEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
                 var points = Find<DataGridView>(view.SecondEditor, "dataGridView");
                 Shell.SelectRow(view.MasterEditor, 1);
-                Assert.Equal(3, points.RowCount);
+                Assert.Equal(3, DataRows(points));
                 Assert.Equal("Capture_2", points.Rows[0].Cells["OnGradeID"].Value);
                 Assert.Equal(new[] { 0.0, 0.05, 0.1 }, data.XValues);
                 Assert.Equal(new[] { 0.0, 0.03, 0.05 }, data.YValues);
@@ -578,7 +584,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Type(Find<EditorTextBox>(view.MasterEditor, "textBoxID"), "Capture_B");
 
                 Assert.Equal(1, shell.Table("msm_OnGrade").Select("MUID = 'Capture_B'").Length);
-                Assert.Equal(3, points.RowCount);
+                Assert.Equal(3, DataRows(points));
             }
         }
     }

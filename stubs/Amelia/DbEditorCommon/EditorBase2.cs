@@ -59,7 +59,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase
             AddField(labelDescription, "labelDescription", "Description:", textBoxDescription, "textBoxDescription", "Description", 10);
             AddField(labelAssetID, "labelAssetID", "Asset ID:", textBoxAssetID, "textBoxAssetID", "AssetName", 40);
             AddField(labelDataSource, "labelDataSource", "Data source:", textBoxDataSource, "textBoxDataSource", "DataSource", 70);
-            AddField(labelStatus, "labelStatus", "Status:", cmbBoxStatus, "cmbBoxStatus", "Status", 100);
+            AddField(labelStatus, "labelStatus", "Status:", cmbBoxStatus, "cmbBoxStatus", "Element_S", 100);
             AddField(labelNetworkType, "labelNetworkType", "Network type:", cmbBoxNetworkType, "cmbBoxNetworkType", "NetTypeNo", 130);
             cmbBoxStatus.DropDownStyle = ComboBoxStyle.DropDownList;
             cmbBoxNetworkType.DropDownStyle = ComboBoxStyle.DropDownList;
