@@ -39,6 +39,23 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             return grid.Rows.Cast<DataGridViewRow>().Count(r => r.Cells["MUID"].Value != null);
         }
 
+        /// <summary>Types a value into a cell of a grid and leaves the cell, as the user does.</summary>
+        private static void TypeInCell(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+            Shell.Pump();
+        }
+
+        /// <summary>Presses the Delete key in a grid.</summary>
+        private static void PressDelete(DataGridView grid)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+            Shell.Pump();
+        }
+
         /// <summary>Brings a tab page to the front, so that its buttons can be clicked.</summary>
         private static void ShowTab(Control view, string page)
         {
@@ -435,6 +452,30 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 pick("zoomToFullExtentToolStripMenuItem");
                 Assert.True(chart.Axes.Bottom.Automatic);
                 Assert.Empty(chart.Zoom.HistorySteps);
+            }
+        }
+
+        [Fact]
+        public void CurvePointsAreAddedOnTheNewRowLineAndDeletedWithTheDeleteKey()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)shell.Open("CurvesRelationsEditorView");
+                var data = ((CurvesRelationsEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                var values = Find<DataGridView>(view.SecondEditor, "dataGridView");
+                Assert.Equal("Pump_QH", Find<TextBox>(view.MasterEditor, "textBoxID").Text);
+
+                TypeInCell(values, 3, "Value1", "5");
+
+                var added = shell.Table("ms_TabD").Select("TabID = 'Pump_QH' AND Value1 = 5").Single();
+                Assert.Equal(4, Convert.ToInt32(added["Sqn"]));
+                Assert.Equal(1, shell.Table("ms_TabD").Select("MUID = '" + added["MUID"] + "'").Length);
+                Assert.Equal(new[] { 0.0, 2.0, 4.0, 5.0 }, data.XValues);
+
+                Shell.SelectRow(view.SecondEditor, 1);
+                PressDelete(values);
+                Assert.Empty(shell.Table("ms_TabD").Select("MUID = 'TabD_2'"));
+                Assert.Equal(new[] { 0.0, 4.0, 5.0 }, data.XValues);
             }
         }
 
