@@ -401,6 +401,29 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
+        public void CrossSectionPointsAreAddedOnTheNewRowLineAndDeletedWithTheDeleteKey()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)shell.Open("CRSEditorView");
+                Shell.SelectRow(view.MasterEditor, 1);
+                var points = Find<DataGridView>(Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid"), "dataGridView");
+                var chart = Find<TChart>(view.SecondEditor, "tChartRawData");
+
+                TypeInCell(points, 4, "HX", "12");
+                TypeInCell(points, 4, "WZ", "3");
+
+                var added = shell.Table("ms_CRSD").Select("CrsId = 'CRS_Trapez' AND Sqn = 5").Single();
+                Assert.Equal(new[] { 12.0, 3.0 }, new[] { (double)added["HX"], (double)added["WZ"] });
+                Assert.Contains(chart.Series.Cast<object>().OfType<Steema.TeeChart.Styles.Line>(), l => l.Count == 5 && l.XValues[4] == 12.0);
+
+                PressDelete(points);
+                Assert.Equal(4, shell.Table("ms_CRSD").Select("CrsId = 'CRS_Trapez'").Length);
+                Assert.Equal(4, DataRows(points));
+            }
+        }
+
+        [Fact]
         public void CrossSectionRecomputeFillsTheProcessedDataFromTheProfile()
         {
             using (var shell = new Shell())
@@ -605,6 +628,27 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 var captures = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
                 Assert.Equal("Capture_1", Find<TextBox>(captures.MasterEditor, "textBoxID").Text);
+            }
+        }
+
+        [Fact]
+        public void OnGradeCapturePointsAreAddedOnTheNewRowLineAndDeletedWithTheDeleteKey()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)shell.Open("OnGradeCapturesEditorView");
+                var data = ((OnGradeCaptureEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                var points = Find<DataGridView>(view.SecondEditor, "dataGridView");
+
+                TypeInCell(points, 3, "ApproachFlow", "0.2");
+
+                Assert.Equal(0.2, (double)shell.Table("msm_OnGradeD").Select("OnGradeID = 'Capture_1' AND Sqn = 4").Single()["ApproachFlow"]);
+                Assert.Equal(new[] { 0.0, 0.05, 0.1, 0.2 }, data.XValues);
+
+                Shell.SelectRow(view.SecondEditor, 0);
+                PressDelete(points);
+                Assert.Empty(shell.Table("msm_OnGradeD").Select("MUID = 'CaptD_1'"));
+                Assert.Equal(new[] { 0.05, 0.1, 0.2 }, data.XValues);
             }
         }
 
