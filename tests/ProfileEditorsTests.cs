@@ -56,6 +56,25 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             Shell.Pump();
         }
 
+        /// <summary>Types a value into a cell of an editor's grid and leaves the cell, as the user does.</summary>
+        private static void TypeInCell(Control editor, int row, string column, string text)
+        {
+            var grid = Shell.Find<DataGridView>(Shell.Find<Control>(editor, "EditorDbGrid"), "dataGridView");
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+            Shell.Pump();
+        }
+
+        /// <summary>Presses the Delete key in an editor's grid.</summary>
+        private static void PressDelete(Control editor)
+        {
+            var grid = Shell.Find<DataGridView>(Shell.Find<Control>(editor, "EditorDbGrid"), "dataGridView");
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+            Shell.Pump();
+        }
+
         private static string[] Items(ComboBox box)
         {
             return box.Items.Cast<object>().Select(box.GetItemText).ToArray();
@@ -89,6 +108,52 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(0.6 / 1.1, (double)shell.Row("ms_DPPatternD", "DPD_8")["DPValue"], 6);
                 Assert.Equal(0.5, (double)shell.Row("ms_DPPatternD", "DPD_1")["DPValue"]);
                 Assert.Equal("0", Shell.Find<TextBox>(view, "txbDelta").Text);
+            }
+        }
+
+        [Fact]
+        public void DiurnalPatternValuesAreAddedOnTheNewRowLineAndDeletedWithTheDeleteKey()
+        {
+            using (var shell = new Shell())
+            {
+                var profiles = Presenter<CyclicProfilesEditorViewPresenter>(shell.Open("CyclicProfilesEditorView")).TsData;
+                var before = profiles.YValues.ToArray();
+                var view = shell.Open("DiurnalPatternEditorView");
+                var second = Shell.Find<Control>(view, "diurnalPatternsSecondEditor");
+                Assert.Equal("0", Shell.Find<TextBox>(view, "txbDelta").Text);
+
+                TypeInCell(second, 4, "Time", "2000-01-01 21:00");
+                Assert.NotEqual(before, profiles.YValues); // the cyclic profile using the pattern heard of the insert and is drawn again
+                TypeInCell(second, 4, "DPValue", "2");
+
+                var added = shell.Table("ms_DPPatternD").Select("PatternId = 'Domestic_DP' AND Sqn = 5").Single();
+                Assert.Equal(2.0, (double)added["DPValue"]);
+                Assert.Equal((0.2).ToString(), Shell.Find<TextBox>(view, "txbDelta").Text);
+
+                PressDelete(second);
+                Assert.Equal(4, shell.Table("ms_DPPatternD").Select("PatternId = 'Domestic_DP'").Length);
+                Assert.Equal("0", Shell.Find<TextBox>(view, "txbDelta").Text);
+            }
+        }
+
+        [Fact]
+        public void CyclicProfileItemsAreAddedOnTheNewRowLineAndDeletedWithTheDeleteKey()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CyclicProfilesEditorView");
+                var second = Shell.Find<Control>(view, "cyclicProfilesSecondEditor");
+
+                TypeInCell(second, 2, "PatternID", "Industry_DP");
+
+                var added = shell.Table("ms_DPProfileD").Select("ProfileID = 'Profile_Domestic' AND Sqn = 3").Single();
+                Assert.Equal("Industry_DP", added["PatternID"]);
+                Assert.Equal(added["MUID"], CurrentId(second));
+                Assert.Equal("Industry_DP", Shell.Find<EditorComboBox>(view, "cmbBoxDiurnalPattern").Text);
+
+                PressDelete(second);
+                Assert.Equal(2, shell.Table("ms_DPProfileD").Select("ProfileID = 'Profile_Domestic'").Length);
+                Assert.Equal(2, GridRows(second));
             }
         }
 
