@@ -145,6 +145,26 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
+        public void DescriptionTabShowsAndEditsTheStatusAndNetworkTypeOfTheCurrentStructure()
+        {
+            using (var shell = new Shell())
+            {
+                foreach (var name in new[] { "WeirsEditorView", "PumpsEditorView", "ValvesEditorView", "OrificesEditorView", "CurbInletEditor" })
+                {
+                    var view = shell.Open(name);
+                    Shell.SelectRow(view, 1);
+                    Assert.Equal("Active", Find<EditorComboBox>(view, "cmbBoxStatus").Text);
+                    Assert.Equal("Storm water", Find<EditorComboBox>(view, "cmbBoxNetworkType").Text);
+                }
+
+                var weirs = shell.Open("WeirsEditorView");
+                ShowTab(weirs, "tabPageDescription");
+                Choose(Find<EditorComboBox>(weirs, "cmbBoxNetworkType"), 1);
+                Assert.Equal(1, shell.Row("msm_Weir", "Weir_2")["NetTypeNo"]);
+            }
+        }
+
+        [Fact]
         public void WeirMethodEnablesItsFieldsAndListsItsCurvesAndCrossSections()
         {
             using (var shell = new Shell())
