@@ -569,5 +569,40 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Empty(form.SelectedQuantities);
             }
         }
+            [Fact]
+        public void CreateSelectionWritesTheChosenIdsOfEachKindToTheSelectionFile()
+        {
+            using (var shell = new Shell())
+            using (var form = new CreateSelectionForm(shell.Host.Model))
+            {
+                var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".mus");
+                form.Show();
+                Shell.Pump();
+                var all = Shell.Find<ListBox>(form, "listBoxAll");
+                var nodes = shell.Table("msm_Node").Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MUID"]).ToArray();
+                Assert.Equal(nodes.OrderBy(n => n), all.Items.Cast<string>().OrderBy(n => n));
+                all.ClearSelected();
+                all.SelectedIndex = 1;
+                var node = (string)all.SelectedItem;
+                Shell.Click(Shell.Find<Button>(form, "buttonOne"));
+                Assert.Equal(nodes.Length - 1, all.Items.Count);
+                Assert.Equal(new[] { node }, Shell.Find<ListBox>(form, "listBoxSelected").Items.Cast<string>());
+
+                Shell.Find<TabControl>(form, "tabControl").SelectedIndex = 2;
+                Shell.Pump();
+                var pumps = shell.Table("msm_Pump").Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MUID"]).ToArray();
+                Assert.Equal(pumps.OrderBy(n => n), all.Items.Cast<string>().OrderBy(n => n));
+                all.ClearSelected();
+                all.SelectedIndex = 0;
+                var pump = (string)all.SelectedItem;
+                Shell.Click(Shell.Find<Button>(form, "buttonOne"));
+
+                form.SetFileName(file);
+                Shell.Click(Shell.Find<Button>(form, "buttonSave"));
+                var expected = new[] { "msm_Node", node, "", "msm_Pump", pump, "" };
+                Assert.Equal(expected, System.IO.File.ReadAllLines(file));
+                System.IO.File.Delete(file);
+            }
+        }
     }
 }
