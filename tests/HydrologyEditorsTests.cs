@@ -604,5 +604,47 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 System.IO.File.Delete(file);
             }
         }
+            [Fact]
+        public void HtmlSummaryEditorEditsTheCurrentSummary()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<HtmlSummaryEditorView>(shell.Open("HtmlSummaryEditorView"));
+                AssertTitle(view, "HTML summaries");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Summary_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+
+                Toggle(Shell.Find<CheckBox>(view, "chkPump"));
+
+                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_HtmlSummary", "Summary_2")["SummaryPumpNo"]));
+            }
+        }
+
+        [Fact]
+        public void HtmlSummarySelectionChecksEnableTheSelectionsAndNewSummariesReachTheSimulations()
+        {
+            using (var shell = new Shell())
+            {
+                var simulations = shell.Open("HDSimulationEditorView");
+                var view = shell.Open("HtmlSummaryEditorView");
+                var nodeSelection = Shell.Find<EditorTextBox>(view, "txtNodeSelection");
+                var linkSelection = Shell.Find<EditorTextBox>(view, "txtLinkSelection");
+                Assert.True(nodeSelection.Enabled);
+                Assert.False(linkSelection.Enabled);
+                Assert.Equal("Sel_Nodes", nodeSelection.Text);
+
+                Shell.SelectRow(view, 1);
+                Assert.False(nodeSelection.Enabled);
+                Assert.True(linkSelection.Enabled);
+                Toggle(Shell.Find<CheckBox>(view, "chkNodeSelectionFile"));
+                Assert.True(nodeSelection.Enabled);
+                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_HtmlSummary", "Summary_2")["NodeSelectionNo"]));
+
+                Shell.Click(Shell.Find<Button>(view, "btnInsert"));
+                var added = Shell.Find<TextBox>(view, "textBoxID").Text;
+                Assert.Equal(3, shell.Table("msm_HtmlSummary").Select().Length);
+                Assert.Contains(added, Shell.Find<ComboBox>(simulations, "cboSummary").Items.Cast<string>());
+            }
+        }
     }
 }
