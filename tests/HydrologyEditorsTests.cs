@@ -9,6 +9,7 @@ using LANNOLOR.Amelia.CSEditors.EditorViews.HDSimulationEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.HtmlSummaryEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.LIDUsageEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.RunoffSimulationEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.ScenariosEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.UserOutputEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using Xunit;
@@ -56,6 +57,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             var tab = Shell.Find<TabPage>(view, page);
             ((TabControl)tab.Parent).SelectedTab = tab;
+            Shell.Pump();
+        }
+
+        /// <summary>Types a text into a box whose view reads it when the box is left.</summary>
+        private static void TypeAndLeave(TextBox box, string text)
+        {
+            box.Text = text;
+            typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
             Shell.Pump();
         }
 
@@ -644,6 +653,79 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var added = Shell.Find<TextBox>(view, "textBoxID").Text;
                 Assert.Equal(3, shell.Table("msm_HtmlSummary").Select().Length);
                 Assert.Contains(added, Shell.Find<ComboBox>(simulations, "cboSummary").Items.Cast<string>());
+            }
+        }
+            [Fact]
+        public void ScenarioEditorShowsTheActiveScenarioAndRenamesIt()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Assert.IsType<ScenariosEditorView>(shell.Open("ScenarioEditorView"));
+                AssertTitle(view, "Scenarios");
+                var manager = shell.Host.Model.DataSource.ScenarioManager;
+                var tree = Shell.Find<TreeView>(view, "treeViewAlternatives");
+                Assert.Equal(manager.AlternativeGroups.Select(g => g.Name), tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                var baseNode = tree.Nodes[0].Nodes[0];
+                Assert.Equal(manager.AlternativeGroups[0].BaseAlternative.Name, baseNode.Text);
+                Assert.True(baseNode.Checked);
+                Assert.True(baseNode.NodeFont.Bold);
+                Assert.False(Shell.Find<Button>(view, "editorButtonActivate").Enabled);
+
+                var name = Shell.Find<TextBox>(view, "editorTextBoxScenario");
+                Assert.Equal("Base", name.Text);
+                TypeAndLeave(name, "Existing");
+                TypeAndLeave(Shell.Find<TextBox>(view, "editorTextBoxCommentScenario"), "As built");
+                Assert.Equal("Existing", manager.ActiveScenario.Name);
+                Assert.Equal("As built", manager.ActiveScenario.Comment);
+            }
+        }
+
+        [Fact]
+        public void ScenarioAlternativesAreInsertedAndChosenOnlyOutsideTheBaseAndActiveScenario()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (ScenariosEditorView)shell.Open("ScenarioEditorView");
+                var manager = shell.Host.Model.DataSource.ScenarioManager;
+                var tree = Shell.Find<TreeView>(view, "treeViewAlternatives");
+                var insert = Shell.Find<Button>(view, "editorButtonInsertAlternative");
+                var delete = Shell.Find<Button>(view, "editorButtonDeleteAlternative");
+                var baseNode = tree.Nodes[0].Nodes[0];
+                tree.SelectedNode = baseNode;
+                Assert.True(insert.Enabled);
+                Assert.False(delete.Enabled);
+                tree.SelectedNode = tree.Nodes[0];
+                Assert.False(insert.Enabled);
+                Assert.Contains(manager.AlternativeGroups[0].Tables[0], Shell.Find<TextBox>(view, "editorTextBoxCommentAlternative").Text);
+
+                tree.SelectedNode = baseNode;
+                Shell.Click(insert);
+                var child = baseNode.Nodes.Cast<TreeNode>().Single();
+                var alternative = manager.AlternativeGroups[0].BaseAlternative.Children.Single();
+                Assert.Equal(alternative.Name, child.Text);
+                tree.SelectedNode = child;
+                Assert.True(delete.Enabled);
+                TypeAndLeave(Shell.Find<TextBox>(view, "editorTextBoxCommentAlternative"), "New outlet");
+                Assert.Equal("New outlet", alternative.Comment);
+
+                // the base scenario keeps its alternatives
+                child.Checked = true;
+                Assert.False(child.Checked);
+                Assert.Contains(shell.Host.Log.Messages, m => m.Value.Contains("base scenario"));
+
+                ((LANNOLOR.Amelia.DataModule.ScenarioManager)manager).AddScenario("Planned", null);
+                view.FocusOnRow("Planned");
+                Assert.Equal("Planned", Shell.Find<TextBox>(view, "editorTextBoxScenario").Text);
+                Assert.True(Shell.Find<Button>(view, "editorButtonActivate").Enabled);
+                child = tree.Nodes[0].Nodes[0].Nodes[0];
+                child.Checked = true;
+                Assert.False(tree.Nodes[0].Nodes[0].Checked);
+                Assert.True(manager.GetScenario("Planned").ContainsAlternative(alternative));
+
+                Shell.Click(Shell.Find<Button>(view, "editorButtonActivate"));
+                Assert.Equal("Planned", manager.ActiveScenario.Name);
+                Assert.False(Shell.Find<Button>(view, "editorButtonActivate").Enabled);
+                Assert.True(tree.Nodes[0].Nodes[0].Nodes[0].NodeFont.Bold);
             }
         }
     }
