@@ -119,6 +119,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
     {
         private EditorDbGrid _dbGrid;
         private GridBindingOwner _gridOwner;
+        private object _shownValue;
+        private bool _hasShown;
 
         public string Table { get; set; }
         public string BindTableField { get; set; }
@@ -144,7 +146,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         internal IDataTableContainer Tables { get; set; }
         internal bool Showing { get; private set; }
 
-        /// <summary>The items listed; a list of plain items (e.g. IDs) drops the Name/Value members set for choices.</summary>
+        /// <summary>The items listed; a list of plain items (e.g. IDs) drops the Name/Value members set for choices.
+        /// A bound box keeps showing the field value it last showed.</summary>
         public new object DataSource
         {
             get { return base.DataSource; }
@@ -157,6 +160,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
                     ValueMember = string.Empty;
                 }
                 base.DataSource = value;
+                if (_hasShown)
+                    ShowValue(_shownValue);
             }
         }
 
@@ -180,6 +185,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         public void ShowValue(object value)
         {
+            _shownValue = value;
+            _hasShown = true;
             Showing = true;
             try
             {
@@ -379,6 +386,27 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         {
             UpdateValueCtrl();
             base.OnCheckedChanged(e);
+            WriteChecked();
+            if (!PlatformRaisesCheckStateChanged)
+                OnCheckStateChanged(e);
+        }
+
+        /// <summary>Whether CheckBox raises CheckStateChanged when Checked is set (Mono's does not).</summary>
+        private static readonly bool PlatformRaisesCheckStateChanged = RaisesCheckStateChanged();
+
+        private static bool RaisesCheckStateChanged()
+        {
+            using (var probe = new CheckBox())
+            {
+                var raised = false;
+                probe.CheckStateChanged += (s, e) => raised = true;
+                probe.Checked = true;
+                return raised;
+            }
+        }
+
+        private void WriteChecked()
+        {
             if (Showing || BindingOwner == null)
                 return;
             if (!CtrlBindToCheck)
