@@ -3,7 +3,9 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using LANNOLOR.Amelia.CSEditors.EditorViews.CurvesRelationsEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.HeadlossEditor;
+using LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using Steema.TeeChart;
@@ -147,14 +149,20 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
-        public void WeirQHEditJumpsToItsCurve()
+        public void WeirEditButtonsJumpToItsCurveAndItsControl()
         {
             using (var shell = new Shell())
             {
                 var view = shell.Open("WeirsEditorView");
+                ShowTab(view, "tabPageRegulation");
+                Shell.Click(Find<Button>(view, "btnEditRTC"));
+
+                var controls = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
+                Assert.Equal("RTC_Weir", Find<TextBox>(controls.MasterEditor, "textBoxID").Text);
+
+                shell.Host.MdiWorkspace.Show(view);
                 Shell.SelectRow(view, 1);
                 ShowTab(view, "tabPageGeometry");
-
                 Shell.Click(Find<Button>(view, "btnQHEdit"));
 
                 var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
@@ -351,7 +359,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new[] { "X", "Z" }, new[] { points.Columns["HX"].HeaderText, points.Columns["WZ"].HeaderText });
                 var chart = Find<TChart>(view.SecondEditor, "tChartRawData");
                 Assert.Equal("CRS_Trapez", chart.Text);
-                Assert.Contains(chart.Series.Cast<object>(), l => l is Steema.TeeChart.Styles.Line line && line.Count == 4);
+                var profile = chart.Series.Cast<object>().OfType<Steema.TeeChart.Styles.Line>().Single(l => l.Count == 4);
+                points.Rows[2].Cells["WZ"].Value = "0.5";
+                Shell.Pump();
+                Assert.Equal(0.5, (double)shell.Row("ms_CRSD", "CRSD_5")["WZ"]);
+                Assert.Equal(0.5, profile.YValues[2]);
 
                 Shell.Type(Find<EditorTextBox>(view.SecondEditor, "extBoxDescription"), "Trapezoid");
                 Assert.Equal("Trapezoid", shell.Row("ms_CRS", "CRS_Trapez")["Description"]);
@@ -417,6 +429,156 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 pick("zoomToFullExtentToolStripMenuItem");
                 Assert.True(chart.Axes.Bottom.Automatic);
                 Assert.Empty(chart.Zoom.HistorySteps);
+            }
+        }
+
+        [Fact]
+        public void CurvesEditorShowsTheValuesOfTheCurrentCurveAndEditsIt()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)Open(shell, "CurvesRelationsEditorView", "Curves and relations");
+                Shell.SelectRow(view.MasterEditor, 3);
+                Assert.Equal("QH_weir", Find<TextBox>(view.MasterEditor, "textBoxID").Text);
+                var values = Find<DataGridView>(view.SecondEditor, "dataGridView");
+                Assert.Equal(3, values.RowCount);
+                Assert.Equal("QH_weir", values.Rows[2].Cells["TabID"].Value);
+
+                Shell.Type(Find<EditorTextBox>(view.MasterEditor, "textBoxDescription"), "Weir rating");
+                Assert.Equal("Weir rating", shell.Row("ms_Tab", "QH_weir")["Description"]);
+
+                values.Rows[2].Cells["Value2"].Value = "1.2";
+                Shell.Pump();
+                Assert.Equal(1.2, (double)shell.Row("ms_TabD", "TabD_12")["Value2"]);
+                var data = ((CurvesRelationsEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                Assert.Equal(new[] { 0.0, 0.3, 1.2 }, data.YValues);
+            }
+        }
+
+        [Fact]
+        public void CurveTypeNamesTheValueColumnsAndTheChartDrawsTheClickedColumn()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)shell.Open("CurvesRelationsEditorView");
+                var data = ((CurvesRelationsEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                var values = Find<DataGridView>(view.SecondEditor, "dataGridView");
+                Func<string, string> header = field => values.Columns[field].Visible ? values.Columns[field].HeaderText : null;
+                Shell.SelectRow(view.MasterEditor, 8);
+
+                Assert.Equal(new[] { "H [m]", "Ac [m^2]", "As [m^2]", "Vol" }, new[] { header("Value1"), header("Value2"), header("Value3"), header("DerivedValue") });
+                Assert.Equal(new[] { 8.5, 10.0, 12.0 }, data.XValues);
+                Assert.Equal(new[] { 100.0, 150.0, 200.0 }, data.YValues);
+                Assert.Equal("m^2", data.Unit);
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(values,
+                    new object[] { new DataGridViewCellMouseEventArgs(values.Columns["Value3"].Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                Assert.Equal(new[] { 100.0, 150.0, 220.0 }, data.YValues);
+
+                Choose(Find<EditorComboBox>(view.MasterEditor, "cmbBoxType"), 11);
+
+                Assert.Equal(11, shell.Row("ms_Tab", "Basin_geom")["TypeNo"]);
+                Assert.Equal(new[] { "t/T [%]", "a/A [%]", null, null }, new[] { header("Value1"), header("Value2"), header("Value3"), header("DerivedValue") });
+            }
+        }
+
+        [Fact]
+        public void MaterialsEditorEditsTheCurrentMaterial()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell, "MaterialsEditorView", "Materials");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Plastic", Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("140", Find<EditorTextBox>(view, "txbHw").Text);
+
+                Shell.Type(Find<EditorTextBox>(view, "txbManning"), "90");
+
+                Assert.Equal(90.0, (double)shell.Row("ms_Material", "Plastic")["Manning"]);
+            }
+        }
+
+        [Fact]
+        public void CurbInletsEditorEditsTheCurrentInlet()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell, "CurbInletEditor", "Curb inlets");
+                Shell.SelectRow(view, 1);
+                Assert.Equal("Inlet_2", Find<TextBox>(view, "textBoxID").Text);
+
+                Shell.Type(Find<EditorTextBox>(view, "txbFreeboard"), "2");
+
+                Assert.Equal(2.0, (double)shell.Row("msm_CurbInlet", "Inlet_2")["Freeboard"]);
+            }
+        }
+
+        [Fact]
+        public void CurbInletTypeChoosesDQRelationOrOnGradeCaptureAndCheckBoxesEnableTheirValues()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CurbInletEditor");
+                var dq = Find<EditorComboBox>(view, "cbbDq");
+                var capture = Find<EditorComboBox>(view, "cbbQq");
+                Assert.Equal(new[] { true, false }, new[] { dq.Enabled, capture.Enabled });
+                Assert.Equal(new[] { "DQ_inlet" }, Items(dq));
+                Assert.Equal("DQ_inlet", dq.Text);
+
+                Choose(Find<EditorComboBox>(view, "cbbType"), 2);
+                Assert.Equal(2, shell.Row("msm_CurbInlet", "Inlet_1")["TypeNo"]);
+                Assert.Equal(new[] { false, true }, new[] { dq.Enabled, capture.Enabled });
+                Assert.Equal(new[] { "Capture_1", "Capture_2" }, Items(capture));
+
+                Assert.False(Find<TextBox>(view, "txbSlope").Enabled);
+                Find<EditorCheckBox>(view, "chbSlopeNo").Checked = true;
+                Shell.Pump();
+                Assert.Equal(1, shell.Row("msm_CurbInlet", "Inlet_1")["SlopeNo"]);
+                Assert.True(Find<TextBox>(view, "txbSlope").Enabled);
+                Assert.False(Find<TextBox>(view, "txbBlockage").Enabled);
+                Find<EditorCheckBox>(view, "chbBlockageNo").Checked = true;
+                Shell.Pump();
+                Assert.True(Find<TextBox>(view, "txbBlockage").Enabled);
+            }
+        }
+
+        [Fact]
+        public void CurbInletCaptureListFollowsTheOnGradeTableAndEditOpensTheCapture()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CurbInletEditor");
+                Shell.SelectRow(view, 1);
+                ShowTab(view, "tabHydraulic");
+                string muid = "Capture_3";
+                shell.Host.Model["msm_OnGrade"].InsertByCommand(ref muid, null, null);
+                Shell.Pump();
+                Assert.Equal(new[] { "Capture_1", "Capture_2", "Capture_3" }, Items(Find<EditorComboBox>(view, "cbbQq")));
+
+                Shell.Click(Find<Button>(view, "btnQq"));
+
+                var captures = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
+                Assert.Equal("Capture_1", Find<TextBox>(captures.MasterEditor, "textBoxID").Text);
+            }
+        }
+
+        [Fact]
+        public void OnGradeCaptureEditorDrawsTheCurveOfTheCurrentCapture()
+        {
+            using (var shell = new Shell())
+            {
+                var view = (DBEditorDoubleGridBase)Open(shell, "OnGradeCapturesEditorView", "On-grade captures");
+                var data = ((OnGradeCaptureEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                var points = Find<DataGridView>(view.SecondEditor, "dataGridView");
+                Shell.SelectRow(view.MasterEditor, 1);
+                Assert.Equal(3, points.RowCount);
+                Assert.Equal("Capture_2", points.Rows[0].Cells["OnGradeID"].Value);
+                Assert.Equal(new[] { 0.0, 0.05, 0.1 }, data.XValues);
+                Assert.Equal(new[] { 0.0, 0.03, 0.05 }, data.YValues);
+
+                Shell.Type(Find<EditorTextBox>(view.MasterEditor, "textBoxID"), "Capture_B");
+
+                Assert.Equal(1, shell.Table("msm_OnGrade").Select("MUID = 'Capture_B'").Length);
+                Assert.Equal(3, points.RowCount);
             }
         }
     }
