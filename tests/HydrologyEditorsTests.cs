@@ -373,6 +373,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(Shell.Find<EditorTextBox>(view, "textBoxKinematicWaveTS").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "textBoxUHMTS").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "textBoxTSFRC").Enabled);
+                var catchments = shell.Open("CatchmentsEditorView");
+                Choose(Shell.Find<ComboBox>(catchments, "cmbBoxHydroModel"), "Unit hydrograph (UHM) and RDI");
+                Assert.True(Shell.Find<EditorTextBox>(view, "textBoxUHMTS").Enabled);
+                Assert.True(Shell.Find<EditorTextBox>(view, "textBoxTSFRC").Enabled);
 
                 var hotStart = Shell.Find<EditorTextBox>(view, "textBoxHotStart");
                 Assert.False(hotStart.Enabled);
