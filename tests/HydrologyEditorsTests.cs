@@ -717,7 +717,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(child.Checked);
                 Assert.Contains(shell.Host.Log.Messages, m => m.Value.Contains("base scenario"));
 
+                var runoff = shell.Open("RunoffSimulationEditorView");
+                var scenarios = Shell.Find<ComboBox>(runoff, "comboBoxScenario");
+                Assert.False(scenarios.Enabled);
                 ((LANNOLOR.Amelia.DataModule.ScenarioManager)manager).AddScenario("Planned", null);
+                Assert.True(scenarios.Enabled);
+                Assert.Contains("Planned", scenarios.Items.Cast<string>());
+                Assert.Same(view, shell.Open("ScenarioEditorView"));
                 view.FocusOnRow("Planned");
                 Assert.Equal("Planned", Shell.Find<TextBox>(view, "editorTextBoxScenario").Text);
                 Assert.True(Shell.Find<Button>(view, "editorButtonActivate").Enabled);
