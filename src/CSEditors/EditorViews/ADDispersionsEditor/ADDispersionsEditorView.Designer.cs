@@ -378,7 +378,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.ADDispersionsEditor
             this.rdbList.Name = "rdbList";
             this.rdbList.Size = new System.Drawing.Size(45, 17);
             this.rdbList.TabIndex = 12;
-            this.rdbList.Table = "msm_ADDispersionLocal";
+            this.rdbList.Table = "msm_ADDispersion";
             this.rdbList.TabStop = true;
             this.rdbList.Text = "List:";
             this.rdbList.UseVisualStyleBackColor = true;
@@ -393,7 +393,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.ADDispersionsEditor
             this.rdbPipe.Name = "rdbPipe";
             this.rdbPipe.Size = new System.Drawing.Size(49, 17);
             this.rdbPipe.TabIndex = 11;
-            this.rdbPipe.Table = "msm_ADDispersionLocal";
+            this.rdbPipe.Table = "msm_ADDispersion";
             this.rdbPipe.TabStop = true;
             this.rdbPipe.Text = "Pipe:";
             this.rdbPipe.UseVisualStyleBackColor = true;

@@ -154,7 +154,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.ECOLABCoeffEditor
             this.txbValue.Name = "txbValue";
             this.txbValue.Size = new System.Drawing.Size(152, 21);
             this.txbValue.TabIndex = 4;
-            this.txbValue.Table = "msm_ECOLABCoeff";
+            this.txbValue.Table = "msm_ADComponent";
             this.txbValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // lbValue
