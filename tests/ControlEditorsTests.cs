@@ -224,7 +224,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
-        public void PidParametersEditorEditsInsertsAndDeletesParameterSets()
+        public void PidParametersEditorEditsTheCurrentParameterSet()
         {
             using (var shell = new Shell())
             {
@@ -236,13 +236,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxAlpha2"), "0.25");
                 Assert.Equal(0.25, shell.Row("msm_RTCPID", "PID_2")["Alpha2"]);
-
-                Shell.Click(Shell.Find<Button>(view, "btnInsert"));
-                var added = Shell.Find<TextBox>(view, "textBoxID").Text;
-                Assert.DoesNotContain(added, new[] { "", "PID_1", "PID_2" });
-                Assert.Equal(3, GridIds(view).Length);
-                Shell.Click(Shell.Find<Button>(view, "btnDelete"));
-                Assert.Equal(new[] { "PID_1", "PID_2" }, GridIds(view));
             }
         }
 

@@ -124,7 +124,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("TA_curve", curves.Controls.Find("textBoxID", true).Single(c => c.Visible).Text);
             }
         }
-            [Fact]
+
+        [Fact]
         public void ModelBEditorEditsTheCurrentParameterSet()
         {
             using (var shell = new Shell())
@@ -220,7 +221,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(0, System.Convert.ToInt32(shell.Row("msm_HParRDII", "RDI_2")["SnowmeltNo"]));
             }
         }
-            [Fact]
+
+        [Fact]
         public void LidControlEditorEditsTheCurrentControl()
         {
             using (var shell = new Shell())
@@ -270,7 +272,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_LIDcontrol", "LID_Barrel")["DrainCapacityTypeNo"]));
             }
         }
-            [Fact]
+
+        [Fact]
         public void LidUsageEditorEditsTheCurrentUsage()
         {
             using (var shell = new Shell())
@@ -320,7 +323,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(storage.Enabled);
             }
         }
-            [Fact]
+
+        [Fact]
         public void RunoffSimulationEditorEditsTheCurrentSimulation()
         {
             using (var shell = new Shell())
@@ -396,7 +400,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(file.Enabled);
             }
         }
-            [Fact]
+
+        [Fact]
         public void HdSimulationEditorEditsTheCurrentSimulation()
         {
             using (var shell = new Shell())
@@ -489,7 +494,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Summary_2", Shell.Find<TextBox>(summaries, "textBoxID").Text);
             }
         }
-            [Fact]
+
+        [Fact]
         public void UserOutputEditorEditsTheCurrentSelection()
         {
             using (var shell = new Shell())
@@ -582,7 +588,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Empty(form.SelectedQuantities);
             }
         }
-            [Fact]
+
+        [Fact]
         public void CreateSelectionWritesTheChosenIdsOfEachKindToTheSelectionFile()
         {
             using (var shell = new Shell())
@@ -617,7 +624,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 System.IO.File.Delete(file);
             }
         }
-            [Fact]
+
+        [Fact]
         public void HtmlSummaryEditorEditsTheCurrentSummary()
         {
             using (var shell = new Shell())
@@ -659,7 +667,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Contains(added, Shell.Find<ComboBox>(simulations, "cboSummary").Items.Cast<string>());
             }
         }
-            [Fact]
+
+        [Fact]
         public void ScenarioEditorShowsTheActiveScenarioAndRenamesIt()
         {
             using (var shell = new Shell())

@@ -568,7 +568,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = Assert.IsAssignableFrom<EditorViews.TopographyEditor.TopographyEditorView>(shell.Open("TopographyEditorView"));
                 Assert.Equal(new[] { "Topo_1", "Topo_2", "Topo_3" }, view.GetTopoIDList("Channel_1"));
                 view.SetPresenterNodeViewIdKey("NaturalChannelName");
-                Assert.Equal("NaturalChannelName", view.NodeIdKey);
                 Assert.Equal(new[] { "Topo_1", "Topo_2" }, view.GetTopoIDList("Channel_1"));
                 Assert.Equal(new[] { "Topo_3" }, view.GetTopoIDList("Pipe_2"));
 

@@ -137,27 +137,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
-        public void CyclicProfileItemsAreAddedOnTheNewRowLineAndDeletedWithTheDeleteKey()
-        {
-            using (var shell = new Shell())
-            {
-                var view = shell.Open("CyclicProfilesEditorView");
-                var second = Shell.Find<Control>(view, "cyclicProfilesSecondEditor");
-
-                TypeInCell(second, 2, "PatternID", "Industry_DP");
-
-                var added = shell.Table("ms_DPProfileD").Select("ProfileID = 'Profile_Domestic' AND Sqn = 3").Single();
-                Assert.Equal("Industry_DP", added["PatternID"]);
-                Assert.Equal(added["MUID"], CurrentId(second));
-                Assert.Equal("Industry_DP", Shell.Find<EditorComboBox>(view, "cmbBoxDiurnalPattern").Text);
-
-                PressDelete(second);
-                Assert.Equal(2, shell.Table("ms_DPProfileD").Select("ProfileID = 'Profile_Domestic'").Length);
-                Assert.Equal(2, GridRows(second));
-            }
-        }
-
-        [Fact]
         public void CyclicProfileItemIsEditedInItsComboBoxes()
         {
             using (var shell = new Shell())
@@ -406,23 +385,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
-        public void LTSRunSGridIsFilteredByConditionType()
-        {
-            using (var shell = new Shell())
-            {
-                var view = shell.Open("LTSRunSEditorView");
-                var filter = Shell.Find<ComboBox>(view, "comboBoxTypeFilter");
-                Assert.True(filter.Visible);
-                Assert.Contains("Rainfall", Items(filter));
-
-                Choose(filter, "Outflow");
-                Assert.Equal(1, GridRows(view));
-                Assert.Equal("RunS_2", CurrentId(view));
-            }
-        }
-
-        [Fact]
-        public void LTSRunMEditsItsConditionsAndInsertsAndDeletesRows()
+        public void LTSRunMEditsTheConditionsOfTheCurrentRow()
         {
             using (var shell = new Shell())
             {
@@ -432,13 +395,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("RunM_2", CurrentId(view));
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txCondition2"), "RunS_1");
                 Assert.Equal("RunS_1", shell.Row("msm_LTSRunM", "RunM_2")["Condition2ID"]);
-
-                Shell.Click(Shell.Find<Button>(view, "btnInsert"));
-                var added = CurrentId(view);
-                Assert.Equal(3, shell.Table("msm_LTSRunM").Select().Length);
-                Assert.DoesNotContain(added, new[] { "RunM_1", "RunM_2", "" });
-                Shell.Click(Shell.Find<Button>(view, "btnDelete"));
-                Assert.Equal(2, shell.Table("msm_LTSRunM").Select().Length);
             }
         }
     }

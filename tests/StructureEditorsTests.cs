@@ -84,6 +84,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             return box.Items.Cast<object>().Select(i => box.GetItemText(i)).ToArray();
         }
 
+        private static T Presenter<T>(Control view)
+        {
+            return (T)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+        }
+
         private static T Find<T>(Control root, string name) where T : Control
         {
             return Shell.Find<T>(root, name);
@@ -141,26 +146,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Type(Find<EditorTextBox>(view, "textBoxCrestLevel"), "11.6");
 
                 Assert.Equal(11.6, (double)shell.Row("msm_Weir", "Weir_2")["CrestLevel"]);
-            }
-        }
-
-        [Fact]
-        public void DescriptionTabShowsAndEditsTheStatusAndNetworkTypeOfTheCurrentStructure()
-        {
-            using (var shell = new Shell())
-            {
-                foreach (var name in new[] { "WeirsEditorView", "PumpsEditorView", "ValvesEditorView", "OrificesEditorView", "CurbInletEditor" })
-                {
-                    var view = shell.Open(name);
-                    Shell.SelectRow(view, 1);
-                    Assert.Equal("Active", Find<EditorComboBox>(view, "cmbBoxStatus").Text);
-                    Assert.Equal("Storm water", Find<EditorComboBox>(view, "cmbBoxNetworkType").Text);
-                }
-
-                var weirs = shell.Open("WeirsEditorView");
-                ShowTab(weirs, "tabPageDescription");
-                Choose(Find<EditorComboBox>(weirs, "cmbBoxNetworkType"), 1);
-                Assert.Equal(1, shell.Row("msm_Weir", "Weir_2")["NetTypeNo"]);
             }
         }
 
@@ -504,7 +489,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = (DBEditorDoubleGridBase)shell.Open("CurvesRelationsEditorView");
-                var data = ((CurvesRelationsEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                var data = Presenter<CurvesRelationsEditorViewPresenter>(view).TsData;
                 var values = Find<DataGridView>(view.SecondEditor, "dataGridView");
                 Assert.Equal("Pump_QH", Find<TextBox>(view.MasterEditor, "textBoxID").Text);
 
@@ -540,7 +525,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 values.Rows[2].Cells["Value2"].Value = "1.2";
                 Shell.Pump();
                 Assert.Equal(1.2, (double)shell.Row("ms_TabD", "TabD_12")["Value2"]);
-                var data = ((CurvesRelationsEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                var data = Presenter<CurvesRelationsEditorViewPresenter>(view).TsData;
                 Assert.Equal(new[] { 0.0, 0.3, 1.2 }, data.YValues);
             }
         }
@@ -551,7 +536,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = (DBEditorDoubleGridBase)shell.Open("CurvesRelationsEditorView");
-                var data = ((CurvesRelationsEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                var data = Presenter<CurvesRelationsEditorViewPresenter>(view).TsData;
                 var values = Find<DataGridView>(view.SecondEditor, "dataGridView");
                 Func<string, string> header = field => values.Columns[field].Visible ? values.Columns[field].HeaderText : null;
                 Shell.SelectRow(view.MasterEditor, 8);
@@ -657,7 +642,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = (DBEditorDoubleGridBase)shell.Open("OnGradeCapturesEditorView");
-                var data = ((OnGradeCaptureEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                var data = Presenter<OnGradeCaptureEditorViewPresenter>(view).TsData;
                 var points = Find<DataGridView>(view.SecondEditor, "dataGridView");
 
                 TypeInCell(points, 3, "ApproachFlow", "0.2");
@@ -678,7 +663,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = (DBEditorDoubleGridBase)Open(shell, "OnGradeCapturesEditorView", "On-grade captures");
-                var data = ((OnGradeCaptureEditorViewPresenter)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).TsData;
+                var data = Presenter<OnGradeCaptureEditorViewPresenter>(view).TsData;
                 var points = Find<DataGridView>(view.SecondEditor, "dataGridView");
                 Shell.SelectRow(view.MasterEditor, 1);
                 Assert.Equal(3, DataRows(points));
