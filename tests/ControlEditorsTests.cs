@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -220,7 +222,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(file, shell.Row("msm_RTCSensor", "S_Level")["TSFileName"]);
                 Assert.Equal("Flow", shell.Row("msm_RTCSensor", "S_Level")["TSItemName"]);
             }
-            System.IO.File.Delete(file);
+            File.Delete(file);
         }
 
         [Fact]
@@ -294,7 +296,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.DoesNotContain("Pressure", Texts(model));
 
                 string muid = "Pressure";
-                shell.Host.Model["m_StatusCode"].InsertByCommand(ref muid, null, new System.Collections.Generic.Dictionary<string, object> { { "StatusCodeTypeNo", 3 }, { "Code", 5 } });
+                shell.Host.Model["m_StatusCode"].InsertByCommand(ref muid, null, new Dictionary<string, object> { { "StatusCodeTypeNo", 3 }, { "Code", 5 } });
                 Shell.Pump();
 
                 Assert.Contains("Pressure", Texts(model));
@@ -333,7 +335,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Station_2", added["MeasurementStationID"]);
                 Assert.Equal(3, grid.RowCount);
             }
-            System.IO.File.Delete(file);
+            File.Delete(file);
         }
 
         [Fact]
@@ -366,8 +368,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Flow", shell.Row("m_Measurement", "Meas_2")["TSItemName"]);
                 Assert.Equal(new[] { "Water level", "Flow" }, Texts(item));
             }
-            System.IO.File.Delete(level);
-            System.IO.File.Delete(flow);
+            File.Delete(level);
+            File.Delete(flow);
         }
 
         [Fact]
@@ -393,8 +395,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         /// <summary>A time series file (the DFS stand-in's text form) with two hourly steps of two items.</summary>
         private static string TimeSeriesFile(string item1, string item2)
         {
-            var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".dfs0");
-            System.IO.File.WriteAllText(file, "DFS0 text\nStartTime: 2020-01-01 00:00:00\nTimeStep: 3600\nItem: " + item1 + "; Water Level; m\nItem: " + item2 + "; Discharge; m^3/s\nData:\n9.0 0.1\n9.5 0.3\n");
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".dfs0");
+            File.WriteAllText(file, "DFS0 text\nStartTime: 2020-01-01 00:00:00\nTimeStep: 3600\nItem: " + item1 + "; Water Level; m\nItem: " + item2 + "; Discharge; m^3/s\nData:\n9.0 0.1\n9.5 0.3\n");
             return file;
         }
 

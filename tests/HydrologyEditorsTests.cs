@@ -1,4 +1,8 @@
+using System;
+using System.Data;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelAEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelBEditor;
@@ -29,7 +33,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         /// <summary>A click on a check box, as the user's.</summary>
         private static void Toggle(CheckBox box)
         {
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
             Shell.Pump();
         }
 
@@ -37,7 +41,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         private static void Choose(ComboBox box, string text)
         {
             box.SelectedIndex = box.FindStringExact(text);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
             Shell.Pump();
         }
 
@@ -64,7 +68,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         private static void TypeAndLeave(TextBox box, string text)
         {
             box.Text = text;
-            typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
             Shell.Pump();
         }
 
@@ -107,7 +111,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Check(Shell.Find<RadioButton>(view, "rdbCurve"));
                 Assert.True(curve.Enabled);
-                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_HParA", "ParA_2")["TAMethodNo"]));
+                Assert.Equal(1, Convert.ToInt32(shell.Row("msm_HParA", "ParA_2")["TAMethodNo"]));
             }
         }
 
@@ -180,7 +184,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Toggle(Shell.Find<CheckBox>(view, "checkBoxUseLocalManning"));
                 Assert.False(horton.Enabled);
                 Assert.False(Shell.Find<Control>(view, "gbTimeConstant").Enabled);
-                Assert.Equal(0, System.Convert.ToInt32(shell.Row("msm_HParC", "ParC_2")["InfiltrNo"]));
+                Assert.Equal(0, Convert.ToInt32(shell.Row("msm_HParC", "ParC_2")["InfiltrNo"]));
             }
         }
 
@@ -218,7 +222,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Toggle(Shell.Find<CheckBox>(view, "chbSnowmeltNo"));
                 Assert.False(coefficient.Enabled);
-                Assert.Equal(0, System.Convert.ToInt32(shell.Row("msm_HParRDII", "RDI_2")["SnowmeltNo"]));
+                Assert.Equal(0, Convert.ToInt32(shell.Row("msm_HParRDII", "RDI_2")["SnowmeltNo"]));
             }
         }
 
@@ -260,7 +264,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbCapFlow").Enabled);
 
                 Choose(Shell.Find<ComboBox>(view, "cmbType"), "Porous Pavement");
-                Assert.Equal(2, System.Convert.ToInt32(shell.Row("msm_LIDcontrol", "LID_Barrel")["LIDTypeNo"]));
+                Assert.Equal(2, Convert.ToInt32(shell.Row("msm_LIDcontrol", "LID_Barrel")["LIDTypeNo"]));
                 Assert.True(PageEnabled(view, "xtraTabPagePav"));
                 Assert.False(PageEnabled(view, "xtraTabPageDrainage"));
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbConS").Enabled);
@@ -269,7 +273,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Check(Shell.Find<RadioButton>(view, "rbPerArea"));
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbCapArea").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "tbCapFlow").Enabled);
-                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_LIDcontrol", "LID_Barrel")["DrainCapacityTypeNo"]));
+                Assert.Equal(1, Convert.ToInt32(shell.Row("msm_LIDcontrol", "LID_Barrel")["DrainCapacityTypeNo"]));
             }
         }
 
@@ -286,7 +290,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbReplicateNumber"), "12");
 
-                Assert.Equal(12.0, System.Convert.ToDouble(shell.Row("msm_LIDusage", "LIDUse_2")["ReplicateNumber"]));
+                Assert.Equal(12.0, Convert.ToDouble(shell.Row("msm_LIDusage", "LIDUse_2")["ReplicateNumber"]));
             }
         }
 
@@ -312,7 +316,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Check(Shell.Find<RadioButton>(view, "rdbArea"));
                 Assert.True(Shell.Find<Control>(view, "gbArea").Enabled);
-                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_LIDusage", "LIDUse_2")["CollectingNo"]));
+                Assert.Equal(1, Convert.ToInt32(shell.Row("msm_LIDusage", "LIDUse_2")["CollectingNo"]));
 
                 // the LID control's type changed in its own editor reaches this one
                 var controls = shell.Open("LIDControlEditorView");
@@ -352,14 +356,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(warning.Visible);
 
                 Shell.Type(Shell.Find<TextBox>(view, "textBoxDay"), "3");
-                Assert.Equal(new System.DateTime(2024, 6, 4), shell.Row("msm_RRProject", "RR_1")["ComputationEnd"]);
+                Assert.Equal(new DateTime(2024, 6, 4), shell.Row("msm_RRProject", "RR_1")["ComputationEnd"]);
 
                 Shell.SelectRow(view, 1);
                 Assert.True(warning.Visible);
                 Assert.Equal("396", Shell.Find<TextBox>(view, "textBoxDay").Text);
 
                 Shell.Click(Shell.Find<Button>(view, "buttonAlignPeriod"));
-                Assert.Equal(new System.DateTime(2024, 12, 31), shell.Row("msm_RRProject", "RR_2")["ComputationEnd"]);
+                Assert.Equal(new DateTime(2024, 12, 31), shell.Row("msm_RRProject", "RR_2")["ComputationEnd"]);
                 Assert.Equal("365", Shell.Find<TextBox>(view, "textBoxDay").Text);
                 Assert.Contains("Simulation period 2024-01-01 2024-12-31", Timeline(view));
                 Assert.False(warning.Visible);
@@ -386,7 +390,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(hotStart.Enabled);
                 Toggle(Shell.Find<CheckBox>(view, "checkBoxHotStart"));
                 Assert.True(hotStart.Enabled);
-                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_RRProject", "RR_1")["RDIHotstartNo"]));
+                Assert.Equal(1, Convert.ToInt32(shell.Row("msm_RRProject", "RR_1")["RDIHotstartNo"]));
 
                 var folder = Shell.Find<EditorTextBox>(view, "textBoxFolderPath");
                 var file = Shell.Find<EditorTextBox>(view, "textBoxRRPath");
@@ -394,7 +398,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Check(Shell.Find<RadioButton>(view, "radioButtonDefaultNone"));
                 Assert.True(file.Enabled);
                 Assert.False(folder.Enabled);
-                Assert.Equal(3, System.Convert.ToInt32(shell.Row("msm_RRProject", "RR_1")["RROutputNo"]));
+                Assert.Equal(3, Convert.ToInt32(shell.Row("msm_RRProject", "RR_1")["RROutputNo"]));
                 Shell.SelectRow(view, 1);
                 Assert.True(folder.Enabled);
                 Assert.False(file.Enabled);
@@ -432,7 +436,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(warning.Visible);
 
                 Shell.Click(Shell.Find<Button>(view, "buttonAlignPeriod"));
-                Assert.Equal(new System.DateTime(2024, 1, 1), shell.Row("msm_HDProject", "HD_2")["ComputationBegin"]);
+                Assert.Equal(new DateTime(2024, 1, 1), shell.Row("msm_HDProject", "HD_2")["ComputationBegin"]);
                 Assert.Equal("365", Shell.Find<TextBox>(view, "textBoxDay").Text);
                 Assert.False(warning.Visible);
             }
@@ -453,14 +457,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Check(Shell.Find<RadioButton>(view, "radioButtonFixedTS"));
                 Assert.True(fixedStep.Enabled);
                 Assert.False(minStep.Enabled);
-                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_HDProject", "HD_1")["TimeStepType"]));
+                Assert.Equal(1, Convert.ToInt32(shell.Row("msm_HDProject", "HD_1")["TimeStepType"]));
                 Assert.Equal("Min. storing frequency: " + fixedStep.Text, Shell.Find<Label>(view, "labelMinHDTS").Text);
 
                 var runoffFile = Shell.Find<EditorTextBox>(view, "textBoxRRResultFilename");
                 Assert.True(runoffFile.Enabled);
                 Toggle(Shell.Find<CheckBox>(view, "checkBoxUseRunoff"));
                 Assert.False(runoffFile.Enabled);
-                Assert.Equal(0, System.Convert.ToInt32(shell.Row("msm_HDProject", "HD_1")["CRFFileNo"]));
+                Assert.Equal(0, Convert.ToInt32(shell.Row("msm_HDProject", "HD_1")["CRFFileNo"]));
 
                 var selection = Shell.Find<EditorTextBox>(view, "txbUserOutputSelection");
                 Assert.True(selection.Enabled);
@@ -481,7 +485,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = shell.Open("HDSimulationEditorView");
                 ShowPage(view, "tabPageHDOutput");
                 var summary = Shell.Find<ComboBox>(view, "cboSummary");
-                Assert.Equal(shell.Table("msm_HtmlSummary").Rows.Cast<System.Data.DataRow>().Select(r => r["MUID"]), summary.Items.Cast<object>());
+                Assert.Equal(shell.Table("msm_HtmlSummary").Rows.Cast<DataRow>().Select(r => r["MUID"]), summary.Items.Cast<object>());
                 Assert.Equal("Summary_1", summary.Text);
 
                 Shell.SelectRow(view, 1);
@@ -507,7 +511,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxSaveMinute"), "15");
 
-                Assert.Equal(15.0, System.Convert.ToDouble(shell.Row("msm_RS", "RS_2")["SaveMin"]));
+                Assert.Equal(15.0, Convert.ToDouble(shell.Row("msm_RS", "RS_2")["SaveMin"]));
             }
         }
 
@@ -527,15 +531,15 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(start.Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "textBoxSelectionID").Enabled);
                 Shell.Type(days, "2");
-                Assert.Equal(new System.DateTime(2024, 6, 3), shell.Row("msm_RS", "RS_2")["EndTime"]);
+                Assert.Equal(new DateTime(2024, 6, 3), shell.Row("msm_RS", "RS_2")["EndTime"]);
 
                 Shell.Click(Shell.Find<Button>(view, "buttonApplyAll"));
-                Assert.All(shell.Table("msm_RS").Rows.Cast<System.Data.DataRow>(), r => Assert.Equal(1, System.Convert.ToInt32(r["ApplyNo"])));
+                Assert.All(shell.Table("msm_RS").Rows.Cast<DataRow>(), r => Assert.Equal(1, Convert.ToInt32(r["ApplyNo"])));
                 Assert.True(Shell.Find<CheckBox>(view, "checkBoxApply").Checked);
                 Assert.True(Shell.Find<EditorTextBox>(view, "textBoxSelectionID").Enabled);
 
                 Shell.Click(Shell.Find<Button>(view, "buttonUnapplyAll"));
-                Assert.All(shell.Table("msm_RS").Rows.Cast<System.Data.DataRow>(), r => Assert.Equal(0, System.Convert.ToInt32(r["ApplyNo"])));
+                Assert.All(shell.Table("msm_RS").Rows.Cast<DataRow>(), r => Assert.Equal(0, Convert.ToInt32(r["ApplyNo"])));
                 Assert.False(Shell.Find<CheckBox>(view, "checkBoxApply").Checked);
             }
         }
@@ -595,11 +599,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             using (var form = new CreateSelectionForm(shell.Host.Model))
             {
-                var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid() + ".mus");
+                var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mus");
                 form.Show();
                 Shell.Pump();
                 var all = Shell.Find<ListBox>(form, "listBoxAll");
-                var nodes = shell.Table("msm_Node").Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MUID"]).ToArray();
+                var nodes = shell.Table("msm_Node").Rows.Cast<DataRow>().Select(r => (string)r["MUID"]).ToArray();
                 Assert.Equal(nodes.OrderBy(n => n), all.Items.Cast<string>().OrderBy(n => n));
                 all.ClearSelected();
                 all.SelectedIndex = 1;
@@ -610,7 +614,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.Find<TabControl>(form, "tabControl").SelectedIndex = 2;
                 Shell.Pump();
-                var pumps = shell.Table("msm_Pump").Rows.Cast<System.Data.DataRow>().Select(r => (string)r["MUID"]).ToArray();
+                var pumps = shell.Table("msm_Pump").Rows.Cast<DataRow>().Select(r => (string)r["MUID"]).ToArray();
                 Assert.Equal(pumps.OrderBy(n => n), all.Items.Cast<string>().OrderBy(n => n));
                 all.ClearSelected();
                 all.SelectedIndex = 0;
@@ -620,8 +624,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 form.SetFileName(file);
                 Shell.Click(Shell.Find<Button>(form, "buttonSave"));
                 var expected = new[] { "msm_Node", node, "", "msm_Pump", pump, "" };
-                Assert.Equal(expected, System.IO.File.ReadAllLines(file));
-                System.IO.File.Delete(file);
+                Assert.Equal(expected, File.ReadAllLines(file));
+                File.Delete(file);
             }
         }
 
@@ -637,7 +641,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Toggle(Shell.Find<CheckBox>(view, "chkPump"));
 
-                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_HtmlSummary", "Summary_2")["SummaryPumpNo"]));
+                Assert.Equal(1, Convert.ToInt32(shell.Row("msm_HtmlSummary", "Summary_2")["SummaryPumpNo"]));
             }
         }
 
@@ -659,7 +663,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(linkSelection.Enabled);
                 Toggle(Shell.Find<CheckBox>(view, "chkNodeSelectionFile"));
                 Assert.True(nodeSelection.Enabled);
-                Assert.Equal(1, System.Convert.ToInt32(shell.Row("msm_HtmlSummary", "Summary_2")["NodeSelectionNo"]));
+                Assert.Equal(1, Convert.ToInt32(shell.Row("msm_HtmlSummary", "Summary_2")["NodeSelectionNo"]));
 
                 Shell.Click(Shell.Find<Button>(view, "btnInsert"));
                 var added = Shell.Find<TextBox>(view, "textBoxID").Text;

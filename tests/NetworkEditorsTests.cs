@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -75,8 +78,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Choose(coverType, "Sealed");
                 Assert.Equal(2, (int)shell.Row("msm_Node", "Basin_1")["CoverTypeNo"]);
                 Assert.False(spill.Enabled);
-                useCover.Checked = false;
-                Shell.Pump();
+                Check(view, "checkBoxUseCover", false);
                 Assert.Equal(1, (int)shell.Row("msm_Node", "Basin_1")["CoverTypeNo"]);
                 Assert.False(coverType.Enabled);
 
@@ -89,8 +91,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(local.Enabled);
                 Assert.True(Shell.Find<TextBox>(view, "textBoxHeadKm").Enabled);
                 Assert.False(Shell.Find<TextBox>(view, "textBoxHeadHLC").Enabled);
-                Shell.Find<RadioButton>(view, "radioBtnHLC").Checked = true;
-                Shell.Pump();
+                Check(view, "radioBtnHLC");
                 Assert.Equal(2, (int)shell.Row("msm_Node", "MH_1")["LossTypeNo"]);
                 Assert.True(Shell.Find<TextBox>(view, "textBoxHeadHLC").Enabled);
             }
@@ -165,8 +166,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Empty(functions.Items);
                 Assert.True(Shell.Find<TextBox>(view, "textBoxCtrlNodeB").Enabled);
 
-                useReg.Checked = false;
-                Shell.Pump();
+                Check(view, "checkBoxUseFlowReg", false);
                 Assert.Equal(0, (int)shell.Row("msm_Link", "Pipe_2")["FlowRegNo"]);
                 Assert.False(functions.Enabled);
             }
@@ -237,23 +237,18 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var staticInfo = Shell.Find<Label>(view, "labelTAStatic");
                 Assert.True(staticInfo.Visible);
                 Assert.Contains("TA_curve", staticInfo.Text);
-                Shell.Find<RadioButton>(view, "radioBtnUseLocalA").Checked = true;
-                Shell.Pump();
+                Check(view, "radioBtnUseLocalA");
                 Assert.Equal(2, (int)shell.Row("msm_Catchment", "Catch_1")["ModelALocalNo"]);
                 Assert.False(staticInfo.Visible);
                 Assert.True(Shell.Find<TextBox>(view, "textBoxConcentrationTA").Visible);
                 Assert.False(Shell.Find<ComboBox>(view, "cmbBoxParAID").Enabled);
 
                 // Kinematic wave: local Manning numbers instead of the parameter set; RDI: its group by the check box.
-                var useLocalManning = Shell.Find<CheckBox>(view, "checkBoxUseLocalManning");
-                useLocalManning.Checked = true;
-                Shell.Pump();
+                Check(view, "checkBoxUseLocalManning");
                 Assert.True(Shell.Find<TextBox>(view, "textBoxMISteep").Enabled);
                 Assert.False(Shell.Find<ComboBox>(view, "cmbBoxParBID").Enabled);
-                var useRdi = Shell.Find<CheckBox>(view, "checkBoxUseRDI");
                 Assert.False(Shell.Find<GroupBox>(view, "groupBoxRDIUseRDI").Enabled);
-                useRdi.Checked = true;
-                Shell.Pump();
+                Check(view, "checkBoxUseRDI");
                 Assert.Equal(1, (int)shell.Row("msm_Catchment", "Catch_1")["RdiiNo"]);
                 Assert.True(Shell.Find<GroupBox>(view, "groupBoxRDIUseRDI").Enabled);
             }
@@ -275,7 +270,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 // The time-area curve is edited where the catchment's local time-area parameters are used.
                 shell.Host.MdiWorkspace.Activate(view);
-                Shell.Find<RadioButton>(view, "radioBtnUseLocalA").Checked = true;
+                Check(view, "radioBtnUseLocalA");
                 Press(view, "btnTACurveEdit");
                 AssertJumpedTo(shell, "CurvesRelationsEditorView", "TA_curve");
             }
@@ -294,8 +289,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 // The last row's button adds a connection from this catchment.
                 ClickCell(grid, 3, 1);
-                var added = shell.Table("msm_CatchCon").Rows.Cast<System.Data.DataRow>()
-                                 .Where(r => r.RowState != System.Data.DataRowState.Deleted && (string)r["CatchID"] == "Catch_1").ToList();
+                var added = shell.Table("msm_CatchCon").Rows.Cast<DataRow>()
+                                 .Where(r => r.RowState != DataRowState.Deleted && (string)r["CatchID"] == "Catch_1").ToList();
                 Assert.Equal(2, added.Count);
                 Assert.Same(shell.Host.Editors.GetViewFromName("CatchmentConnectionsEditorView"), shell.Host.MdiWorkspace.ActiveSmartPart);
                 shell.Host.MdiWorkspace.Activate(view);
@@ -340,8 +335,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(node.Enabled);
                 Assert.False(link.Enabled);
 
-                Shell.Find<RadioButton>(view, "radioBtnLinkChainage").Checked = true;
-                Shell.Pump();
+                Check(view, "radioBtnLinkChainage");
                 Assert.Equal(3, (int)shell.Row("msm_CatchCon", "CatchCon_1")["TypeNo"]);
                 Assert.False(node.Enabled);
                 Assert.True(link.Enabled);
@@ -389,8 +383,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Press(view, "SelectInMapBtn");
                 AssertViewOperation(located, "msm_Link", "Pipe_1");
 
-                Shell.Find<RadioButton>(view, "radioBtnNode").Checked = true;
-                Shell.Pump();
+                Check(view, "radioBtnNode");
                 Assert.Equal(1, (int)shell.Row("msm_LoadPoint", "LP_2")["LoadConnectionTypeNo"]);
                 Assert.False(Shell.Find<TextBox>(view, "textBoxLinkID").Enabled);
                 Assert.False(Shell.Find<TextBox>(view, "textBoxStartChainage").Enabled);
@@ -449,14 +442,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(Shell.Find<Control>(view, "txbConnTypeIndividualNode").Visible);
                 Assert.True(enabled("txbConnTypeIndividualLink"));
                 Assert.True(enabled("txbTempoCyclicPattern"));
-                Shell.Find<RadioButton>(view, "rdbTempoConstant").Checked = true;
-                Shell.Pump();
+                Check(view, "rdbTempoConstant");
                 Assert.Equal(1, (int)shell.Row("msm_BBoundary", "BC_Inflow")["VariationNo"]);
                 Assert.False(enabled("txbTempoCyclicPattern"));
                 Assert.True(enabled("txbTempoConstant"));
                 Assert.False(enabled("txbTempoConstantFrom"));
-                Shell.Find<CheckBox>(view, "chbTempoConstantGradual").Checked = true;
-                Shell.Pump();
+                Check(view, "chbTempoConstantGradual");
                 Assert.True(enabled("txbTempoConstantFrom"));
             }
         }
@@ -464,15 +455,15 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         [Fact]
         public void BoundaryTimeSeriesIsAnItemChosenFromADfsFile()
         {
-            var folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "net-dfs-" + Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(folder);
-            var file = System.IO.Path.Combine(folder, "rain.dfs0");
-            System.IO.File.WriteAllText(file, "DFS\nStartTime: 2024-01-01 00:00:00\nTimeStep: 60\nItem: Station A; Rainfall intensity\nItem: Station B; Evaporation\nData:\n2024-01-01 00:00:00 0.1 0.2\n");
+            var folder = Path.Combine(Path.GetTempPath(), "net-dfs-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var file = Path.Combine(folder, "rain.dfs0");
+            File.WriteAllText(file, "DFS\nStartTime: 2024-01-01 00:00:00\nTimeStep: 60\nItem: Station A; Rainfall intensity\nItem: Station B; Evaporation\nData:\n2024-01-01 00:00:00 0.1 0.2\n");
             try
             {
                 using (var shell = new Shell())
                 {
-                    shell.Host.Project.ProjectFilePath = System.IO.Path.Combine(folder, "model.mupp");
+                    shell.Host.Project.ProjectFilePath = Path.Combine(folder, "model.mupp");
                     var view = shell.Open("HdBoundaryConditionEditorView");
                     Shell.SelectRow(view, 0);
                     Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(dialog =>
@@ -491,7 +482,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             }
             finally
             {
-                System.IO.Directory.Delete(folder, true);
+                Directory.Delete(folder, true);
             }
         }
 
@@ -506,8 +497,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(start.Enabled);
                 Assert.Equal(new DateTime(2024, 1, 1), start.Value.Date);
 
-                Shell.Find<CheckBox>(view, "chbValidityInterval").Checked = true;
-                Shell.Pump();
+                Check(view, "chbValidityInterval");
                 Assert.Equal(1, (int)shell.Row("msm_BBoundary", "BC_Inflow")["ValidityIntervalNo"]);
                 Assert.True(start.Enabled);
                 start.Value = new DateTime(2024, 3, 1);
@@ -522,8 +512,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("HdBoundaryConditionEditorView");
-                Func<string, int> properties = boundary => shell.Table("msm_WQBoundaryProperties").Rows.Cast<System.Data.DataRow>()
-                    .Count(r => r.RowState != System.Data.DataRowState.Deleted && (string)r["BoundaryID"] == boundary);
+                Func<string, int> properties = boundary => shell.Table("msm_WQBoundaryProperties").Rows.Cast<DataRow>()
+                    .Count(r => r.RowState != DataRowState.Deleted && (string)r["BoundaryID"] == boundary);
                 var others = properties("BC_Rain");
                 Assert.NotEqual(0, properties("BC_Inflow"));
 
@@ -537,7 +527,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Click(Shell.Find<Button>(view, "btnDelete"));
 
                 Assert.Equal("Delete cascading", question);
-                Assert.DoesNotContain(shell.Table("msm_BBoundary").Rows.Cast<System.Data.DataRow>(), r => r.RowState != System.Data.DataRowState.Deleted && (string)r["MUID"] == "BC_Inflow");
+                Assert.DoesNotContain(shell.Table("msm_BBoundary").Rows.Cast<DataRow>(), r => r.RowState != DataRowState.Deleted && (string)r["MUID"] == "BC_Inflow");
                 Assert.Equal(0, properties("BC_Inflow"));
                 Assert.Equal(others, properties("BC_Rain"));
             }
@@ -605,14 +595,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         /// <summary>Records what is published on a topic of the host.</summary>
-        private static System.Collections.Generic.List<EventArgs> Record(Shell shell, string topic)
+        private static List<EventArgs> Record(Shell shell, string topic)
         {
             var recorder = new Recorder();
             shell.Host.RootWorkItem.EventTopics[topic].AddSubscription(recorder, "On", shell.Host.RootWorkItem, Microsoft.Practices.CompositeUI.EventBroker.ThreadOption.Publisher);
             return recorder.Events;
         }
 
-        private static void AssertViewOperation(System.Collections.Generic.List<EventArgs> events, string table, string muid)
+        private static void AssertViewOperation(List<EventArgs> events, string table, string muid)
         {
             var op = Assert.IsType<DataModule.Interface.EventArgs.DbViewOpEventArgs>(events.Last());
             Assert.Equal(table, op.TableName);
@@ -621,7 +611,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
         private sealed class Recorder
         {
-            public System.Collections.Generic.List<EventArgs> Events { get; } = new System.Collections.Generic.List<EventArgs>();
+            public List<EventArgs> Events { get; } = new List<EventArgs>();
 
             public void On(object sender, EventArgs e)
             {
@@ -665,6 +655,17 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 act(form);
             };
             timer.Start();
+        }
+
+        /// <summary>Sets a check box or a radio button, as a click on it does.</summary>
+        private static void Check(Control view, string name, bool on = true)
+        {
+            var box = Shell.Find<ButtonBase>(view, name);
+            if (box is RadioButton)
+                ((RadioButton)box).Checked = on;
+            else
+                ((CheckBox)box).Checked = on;
+            Shell.Pump();
         }
     }
 }

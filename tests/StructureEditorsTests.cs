@@ -243,25 +243,20 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = shell.Open("PumpsEditorView");
                 ShowTab(view, "tabPageRegulation");
-                var regulation = Find<EditorCheckBox>(view, "checkBoxUseRegulation");
-                var variableSpeed = Find<EditorRadioButton>(view, "radiobtnVariableSpeed");
                 var qmin = Find<EditorComboBox>(view, "cmbBoxQMinSetID");
                 var wetWell = Find<EditorTextBox>(view, "textBoxWetWellSetPoint2");
 
                 Assert.True(Find<GroupBox>(view, "groupBoxRTC").Enabled);
                 Assert.False(Find<GroupBox>(view, "groupBoxVariableSpeed").Enabled);
                 Assert.Equal(new[] { false, false }, new[] { qmin.Enabled, wetWell.Enabled });
-                variableSpeed.Checked = true;
-                Shell.Pump();
+                Check(view, "radiobtnVariableSpeed");
                 Assert.Equal(2, shell.Row("msm_Pump", "Pump_1")["SpeedNo"]);
                 Assert.Equal(new[] { true, true }, new[] { qmin.Enabled, wetWell.Enabled });
-                Find<EditorRadioButton>(view, "radioBtnControlVS").Checked = true;
-                Shell.Pump();
+                Check(view, "radioBtnControlVS");
                 Assert.Equal(2, shell.Row("msm_Pump", "Pump_1")["ControlTypeNo"]);
                 Assert.True(Find<GroupBox>(view, "groupBoxVariableSpeed").Enabled);
                 Assert.False(Find<GroupBox>(view, "groupBoxRTC").Enabled);
-                regulation.Checked = false;
-                Shell.Pump();
+                Check(view, "checkBoxUseRegulation", false);
                 Assert.Equal(0, shell.Row("msm_Pump", "Pump_1")["RegNo"]);
                 Assert.False(Find<GroupBox>(view, "groupBoxUseRegulation").Enabled);
             }
@@ -324,8 +319,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(rtc.Checked);
                 Assert.True(Find<GroupBox>(view, "groupBoxRTC").Enabled);
 
-                rtc.Checked = false;
-                Shell.Pump();
+                Check(view, "checkBoxUseRTC", false);
 
                 Assert.Equal(0, shell.Row("msm_Valve", "Valve_1")["ControlTypeNo"]);
                 Assert.False(Find<GroupBox>(view, "groupBoxRTC").Enabled);
@@ -605,13 +599,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new[] { "Capture_1", "Capture_2" }, Items(capture));
 
                 Assert.False(Find<TextBox>(view, "txbSlope").Enabled);
-                Find<EditorCheckBox>(view, "chbSlopeNo").Checked = true;
-                Shell.Pump();
+                Check(view, "chbSlopeNo");
                 Assert.Equal(1, shell.Row("msm_CurbInlet", "Inlet_1")["SlopeNo"]);
                 Assert.True(Find<TextBox>(view, "txbSlope").Enabled);
                 Assert.False(Find<TextBox>(view, "txbBlockage").Enabled);
-                Find<EditorCheckBox>(view, "chbBlockageNo").Checked = true;
-                Shell.Pump();
+                Check(view, "chbBlockageNo");
                 Assert.True(Find<TextBox>(view, "txbBlockage").Enabled);
             }
         }
@@ -676,6 +668,17 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(1, shell.Table("msm_OnGrade").Select("MUID = 'Capture_B'").Length);
                 Assert.Equal(3, DataRows(points));
             }
+        }
+
+        /// <summary>Sets a check box or a radio button, as a click on it does.</summary>
+        private static void Check(Control view, string name, bool on = true)
+        {
+            var box = Shell.Find<ButtonBase>(view, name);
+            if (box is RadioButton)
+                ((RadioButton)box).Checked = on;
+            else
+                ((CheckBox)box).Checked = on;
+            Shell.Pump();
         }
     }
 }
