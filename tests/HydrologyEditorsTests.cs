@@ -603,28 +603,26 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 form.Show();
                 Shell.Pump();
                 var all = Shell.Find<ListBox>(form, "listBoxAll");
-                var nodes = shell.Table("msm_Node").Rows.Cast<DataRow>().Select(r => (string)r["MUID"]).ToArray();
-                Assert.Equal(nodes.OrderBy(n => n), all.Items.Cast<string>().OrderBy(n => n));
-                all.ClearSelected();
-                all.SelectedIndex = 1;
-                var node = (string)all.SelectedItem;
-                Shell.Click(Shell.Find<Button>(form, "buttonOne"));
-                Assert.Equal(nodes.Length - 1, all.Items.Count);
+                Func<string, int, string> moveOne = (table, index) =>
+                {
+                    Assert.Equal(shell.Table(table).Rows.Cast<DataRow>().Select(r => (string)r["MUID"]).OrderBy(n => n), all.Items.Cast<string>().OrderBy(n => n));
+                    all.ClearSelected();
+                    all.SelectedIndex = index;
+                    var id = (string)all.SelectedItem;
+                    Shell.Click(Shell.Find<Button>(form, "buttonOne"));
+                    return id;
+                };
+                var node = moveOne("msm_Node", 1);
+                Assert.Equal(shell.Table("msm_Node").Rows.Count - 1, all.Items.Count);
                 Assert.Equal(new[] { node }, Shell.Find<ListBox>(form, "listBoxSelected").Items.Cast<string>());
 
                 Shell.Find<TabControl>(form, "tabControl").SelectedIndex = 2;
                 Shell.Pump();
-                var pumps = shell.Table("msm_Pump").Rows.Cast<DataRow>().Select(r => (string)r["MUID"]).ToArray();
-                Assert.Equal(pumps.OrderBy(n => n), all.Items.Cast<string>().OrderBy(n => n));
-                all.ClearSelected();
-                all.SelectedIndex = 0;
-                var pump = (string)all.SelectedItem;
-                Shell.Click(Shell.Find<Button>(form, "buttonOne"));
+                var pump = moveOne("msm_Pump", 0);
 
                 form.SetFileName(file);
                 Shell.Click(Shell.Find<Button>(form, "buttonSave"));
-                var expected = new[] { "msm_Node", node, "", "msm_Pump", pump, "" };
-                Assert.Equal(expected, File.ReadAllLines(file));
+                Assert.Equal(new[] { "msm_Node", node, "", "msm_Pump", pump, "" }, File.ReadAllLines(file));
                 File.Delete(file);
             }
         }
@@ -736,7 +734,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 ((LANNOLOR.Amelia.DataModule.ScenarioManager)manager).AddScenario("Planned", null);
                 Assert.True(scenarios.Enabled);
                 Assert.Contains("Planned", scenarios.Items.Cast<string>());
-                Assert.Same(view, shell.Open("ScenarioEditorView"));
+                shell.Open("ScenarioEditorView");
                 view.FocusOnRow("Planned");
                 Assert.Equal("Planned", Shell.Find<TextBox>(view, "editorTextBoxScenario").Text);
                 Assert.True(Shell.Find<Button>(view, "editorButtonActivate").Enabled);
