@@ -164,20 +164,19 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.SensorsEditor
         private void cmbBoxLocationType_SelectedIndexChanged(object sender, EventArgs e)
         {
             string locationType = cmbBoxLocationType.SelectedValue as string;
-            bool locationShown = cmbBoxSensorType.SelectedValue as string != "15";
-            labelLocationID.Visible = locationType != null && locationShown;
-            btnLocationIDEdit.Visible = locationType != null && locationShown;
-            btnLocationIDPick.Visible = locationType != null && locationShown && locationType != "8";
-            textBoxNodeID.Visible = locationType == "1" && locationShown;
-            textBoxLinkID.Visible = locationType == "2" && locationShown;
-            textBoxWeirID.Visible = locationType == "3" && locationShown;
-            textBoxOrificeID.Visible = locationType == "4" && locationShown;
-            textBoxPumpID.Visible = locationType == "5" && locationShown;
-            textBoxValveID.Visible = locationType == "7" && locationShown;
-            textBoxRuleID.Visible = locationType == "8" && locationShown;
-            labelChainage.Visible = locationType == "2" && locationShown;
-            textBoxChainage.Visible = locationType == "2" && locationShown;
-            labelChainageHint.Visible = locationType == "2" && locationShown;
+            labelLocationID.Visible = locationType != null && cmbBoxSensorType.SelectedValue as string != "15";
+            btnLocationIDEdit.Visible = locationType != null && cmbBoxSensorType.SelectedValue as string != "15";
+            btnLocationIDPick.Visible = locationType != null && cmbBoxSensorType.SelectedValue as string != "15" && locationType != "8";
+            textBoxNodeID.Visible = locationType == "1" && cmbBoxSensorType.SelectedValue as string != "15";
+            textBoxLinkID.Visible = locationType == "2" && cmbBoxSensorType.SelectedValue as string != "15";
+            textBoxWeirID.Visible = locationType == "3" && cmbBoxSensorType.SelectedValue as string != "15";
+            textBoxOrificeID.Visible = locationType == "4" && cmbBoxSensorType.SelectedValue as string != "15";
+            textBoxPumpID.Visible = locationType == "5" && cmbBoxSensorType.SelectedValue as string != "15";
+            textBoxValveID.Visible = locationType == "7" && cmbBoxSensorType.SelectedValue as string != "15";
+            textBoxRuleID.Visible = locationType == "8" && cmbBoxSensorType.SelectedValue as string != "15";
+            labelChainage.Visible = locationType == "2" && cmbBoxSensorType.SelectedValue as string != "15";
+            textBoxChainage.Visible = locationType == "2" && cmbBoxSensorType.SelectedValue as string != "15";
+            labelChainageHint.Visible = locationType == "2" && cmbBoxSensorType.SelectedValue as string != "15";
             if (!Loaded)
                 return;
 

@@ -21,7 +21,6 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor
             {
                 _presenter = value;
                 _presenter.View = this;
-                onGradeCaptureMasterEditor.Presenter = _presenter;
                 onGradeCaptureSecondEditor.Presenter = _presenter;
             }
         }

@@ -8,13 +8,6 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor
     /// </summary>
     public partial class OnGradeCaptureMasterEditorView : NotifyingEditorBase
     {
-        private OnGradeCaptureEditorViewPresenter _presenter;
-
-        public OnGradeCaptureEditorViewPresenter Presenter
-        {
-            set { _presenter = value; }
-        }
-
         public OnGradeCaptureMasterEditorView()
         {
             InitializeComponent();

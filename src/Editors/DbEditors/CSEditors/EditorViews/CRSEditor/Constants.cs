@@ -6,7 +6,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.CRSEditor
     internal static class Constants
     {
         /// <summary>
-        /// Filter of the dialog that saves a chart as an image (GDI+ writes PNG).
+        /// Filter of the dialog that saves a chart as an image.
         /// </summary>
         public const string GDR_FILE_FILTER = "PNG image (*.png)|*.png";
     }
