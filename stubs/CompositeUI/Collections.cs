@@ -21,11 +21,6 @@ namespace Microsoft.Practices.CompositeUI.Collections
             _sameInParent = sameInParent;
         }
 
-        public int Count
-        {
-            get { return _items.Count; }
-        }
-
         /// <summary>The object with the name, here or in a parent WorkItem; default when none.</summary>
         public TItem this[string id]
         {
@@ -53,11 +48,6 @@ namespace Microsoft.Practices.CompositeUI.Collections
             return _items.Any(p => ReferenceEquals(p.Value, item));
         }
 
-        public void Add(TItem item)
-        {
-            Add(item, null);
-        }
-
         /// <summary>Adds an existing object under the name (a new one when null) and builds it up in the WorkItem.</summary>
         public void Add(TItem item, string id)
         {
@@ -82,11 +72,6 @@ namespace Microsoft.Practices.CompositeUI.Collections
             return (TTypeToBuild)AddNew(typeof(TTypeToBuild), id);
         }
 
-        public TItem AddNew(Type typeToBuild)
-        {
-            return AddNew(typeToBuild, null);
-        }
-
         /// <summary>Builds a new object of the type in the WorkItem and adds it under the name.</summary>
         public TItem AddNew(Type typeToBuild, string id)
         {
@@ -100,11 +85,6 @@ namespace Microsoft.Practices.CompositeUI.Collections
         public void Remove(TItem item)
         {
             _items.RemoveAll(p => ReferenceEquals(p.Value, item));
-        }
-
-        public ICollection<TSearchType> FindByType<TSearchType>()
-        {
-            return _items.Select(p => p.Value).OfType<TSearchType>().ToList();
         }
 
         public IEnumerator<KeyValuePair<string, TItem>> GetEnumerator()

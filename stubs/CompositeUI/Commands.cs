@@ -39,11 +39,6 @@ namespace Microsoft.Practices.CompositeUI.Commands
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
     public class CommandHandlerAttribute : Attribute
     {
-        public CommandHandlerAttribute(string commandName)
-        {
-            CommandName = commandName;
-        }
-
         public string CommandName { get; }
     }
 
@@ -92,11 +87,7 @@ namespace Microsoft.Practices.CompositeUI.Utility
 
 namespace Microsoft.Practices.CompositeUI.UIElements
 {
-    /// <summary>Adds and removes UI elements (menu items, buttons) at an extension site.</summary>
-    public interface IUIElementAdapter
+    internal static class NamespaceMarker
     {
-        object Add(object uiElement);
-
-        void Remove(object uiElement);
     }
 }

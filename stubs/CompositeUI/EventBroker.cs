@@ -57,17 +57,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
     [AttributeUsage(AttributeTargets.Event, AllowMultiple = true)]
     public class EventPublicationAttribute : Attribute
     {
-        public EventPublicationAttribute(string topic)
-            : this(topic, PublicationScope.Global)
-        {
-        }
-
-        public EventPublicationAttribute(string topic, PublicationScope scope)
-        {
-            Topic = topic;
-            Scope = scope;
-        }
-
         public string Topic { get; }
 
         public PublicationScope Scope { get; }
@@ -89,11 +78,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
 
         /// <summary>When false, firing does nothing.</summary>
         public bool Enabled { get; set; }
-
-        public int SubscriptionCount
-        {
-            get { return _subscriptions.Count; }
-        }
 
         /// <summary>Calls every subscriber within the scope with (sender, e); rethrows the first failure after all ran.</summary>
         public void Fire(object sender, EventArgs e, WorkItem workItem, PublicationScope scope)
@@ -136,19 +120,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
             _subscriptions.Add(new Subscription(subscriber, handler, workItem, threadOption));
         }
 
-        public void RemoveSubscription(object subscriber, string handlerMethodName)
-        {
-            _subscriptions.RemoveAll(s => s.Subscriber == subscriber && s.Method.Name == handlerMethodName);
-        }
-
-        public void AddPublication(object publisher, string eventName, WorkItem workItem, PublicationScope scope)
-        {
-            var info = publisher.GetType().GetEvent(eventName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-            if (info == null)
-                throw new ArgumentException("No event " + eventName + " on " + publisher.GetType().FullName);
-            AddPublication(publisher, info, workItem, scope);
-        }
-
         public void AddPublication(object publisher, EventInfo info, WorkItem workItem, PublicationScope scope)
         {
             if (_publications.Any(p => p.Publisher == publisher && p.Event.Name == info.Name))
@@ -159,15 +130,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
             publication.Handler = handler;
             info.GetAddMethod(true).Invoke(publisher, new object[] { handler });
             _publications.Add(publication);
-        }
-
-        public void RemovePublication(object publisher, string eventName)
-        {
-            foreach (var p in _publications.Where(p => p.Publisher == publisher && p.Event.Name == eventName).ToList())
-            {
-                p.Event.GetRemoveMethod(true).Invoke(publisher, new object[] { p.Handler });
-                _publications.Remove(p);
-            }
         }
 
         private static bool InScope(WorkItem subscriberWorkItem, WorkItem publisherWorkItem, PublicationScope scope)
@@ -278,16 +240,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
                 }
                 return topic;
             }
-        }
-
-        public int Count
-        {
-            get { return _topics.Count; }
-        }
-
-        public bool Contains(string topicName)
-        {
-            return _topics.ContainsKey(topicName);
         }
     }
 }

@@ -49,11 +49,7 @@ namespace Microsoft.Practices.CompositeUI.SmartParts
     {
         event EventHandler<WorkspaceEventArgs> SmartPartActivated;
 
-        event EventHandler<WorkspaceCancelEventArgs> SmartPartClosing;
-
         ReadOnlyCollection<object> SmartParts { get; }
-
-        object ActiveSmartPart { get; }
 
         void Show(object smartPart);
 

@@ -148,20 +148,10 @@ namespace Microsoft.Practices.CompositeUI
             ObjectBuilder.Builder.BuildUp(_workItem, serviceInstance);
         }
 
-        public TService AddNew<TService>()
-        {
-            return (TService)AddNew(typeof(TService), typeof(TService));
-        }
-
         public TService AddNew<TService, TRegisterAs>()
             where TService : TRegisterAs
         {
             return (TService)AddNew(typeof(TService), typeof(TRegisterAs));
-        }
-
-        public object AddNew(Type serviceType)
-        {
-            return AddNew(serviceType, serviceType);
         }
 
         public object AddNew(Type serviceType, Type registerAs)
@@ -181,11 +171,6 @@ namespace Microsoft.Practices.CompositeUI
             return (TService)Get(typeof(TService), ensureExists);
         }
 
-        public object Get(Type serviceType)
-        {
-            return Get(serviceType, false);
-        }
-
         /// <summary>The service registered as the type here or in a parent; the WorkItem itself for type WorkItem.</summary>
         public object Get(Type serviceType, bool ensureExists)
         {
@@ -200,31 +185,6 @@ namespace Microsoft.Practices.CompositeUI
             if (ensureExists)
                 throw new ServiceMissingException(serviceType);
             return null;
-        }
-
-        public bool Contains<TService>()
-        {
-            return Contains(typeof(TService));
-        }
-
-        public bool Contains(Type serviceType)
-        {
-            return Get(serviceType, false) != null;
-        }
-
-        public bool ContainsLocal(Type serviceType)
-        {
-            return _services.ContainsKey(serviceType);
-        }
-
-        public void Remove<TService>()
-        {
-            Remove(typeof(TService));
-        }
-
-        public void Remove(Type serviceType)
-        {
-            _services.Remove(serviceType);
         }
     }
 

@@ -160,12 +160,6 @@ namespace Microsoft.Practices.CompositeUI.WinForms
             SmartPartActivated?.Invoke(this, new WorkspaceEventArgs(smartPart));
         }
 
-        /// <summary>Removes a smart part from the list without closing anything (its control stays as it is).</summary>
-        protected void Forget(object smartPart)
-        {
-            _smartParts.Remove(smartPart);
-        }
-
         /// <summary>Puts the smart part's control into a new tab page (not selected).</summary>
         protected TabPage AttachPage(object smartPart)
         {

@@ -4,37 +4,12 @@ using System.Drawing;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean
-    {
-        True,
-        False,
-        Default
-    }
-
-    public enum HorzAlignment
-    {
-        Default,
-        Near,
-        Center,
-        Far
-    }
-
-    public enum VertAlignment
-    {
-        Default,
-        Top,
-        Center,
-        Bottom
-    }
-
     /// <summary>Which settings of an AppearanceObject apply; each change raises Changed.</summary>
     public class AppearanceOptions
     {
         private bool _useBackColor;
         private bool _useForeColor;
         private bool _useFont;
-        private bool _useTextOptions;
-        private bool _useBorderColor;
 
         internal event EventHandler Changed;
 
@@ -55,24 +30,6 @@ namespace DevExpress.Utils
             get { return _useFont; }
             set { _useFont = value; Changed?.Invoke(this, EventArgs.Empty); }
         }
-
-        public bool UseTextOptions
-        {
-            get { return _useTextOptions; }
-            set { _useTextOptions = value; Changed?.Invoke(this, EventArgs.Empty); }
-        }
-
-        public bool UseBorderColor
-        {
-            get { return _useBorderColor; }
-            set { _useBorderColor = value; Changed?.Invoke(this, EventArgs.Empty); }
-        }
-    }
-
-    public class TextOptions
-    {
-        public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
     }
 
     /// <summary>Colours and font of a part of a control; Changed fires on each change so the owner repaints.</summary>
@@ -80,7 +37,6 @@ namespace DevExpress.Utils
     {
         private Color _backColor = Color.Empty;
         private Color _foreColor = Color.Empty;
-        private Color _borderColor = Color.Empty;
         private Font _font;
 
         public event EventHandler Changed;
@@ -91,7 +47,6 @@ namespace DevExpress.Utils
         }
 
         public AppearanceOptions Options { get; } = new AppearanceOptions();
-        public TextOptions TextOptions { get; } = new TextOptions();
 
         public Color BackColor
         {
@@ -103,18 +58,6 @@ namespace DevExpress.Utils
         {
             get { return _foreColor; }
             set { _foreColor = value; OnChanged(); }
-        }
-
-        public Color BorderColor
-        {
-            get { return _borderColor; }
-            set { _borderColor = value; OnChanged(); }
-        }
-
-        public Font Font
-        {
-            get { return _font; }
-            set { _font = value; OnChanged(); }
         }
 
         /// <summary>The back colour when it is set and used, otherwise Color.Empty.</summary>
@@ -144,13 +87,7 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Drawing
 {
-    /// <summary>State of a drawn element.</summary>
-    public enum ObjectState
+    internal static class NamespaceMarker
     {
-        Normal = 0,
-        Hot = 1,
-        Pressed = 2,
-        Disabled = 4,
-        Selected = 8
     }
 }

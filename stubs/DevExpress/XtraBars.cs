@@ -1,18 +1,10 @@
 // Stand-in for DevExpress.XtraBars (a commercial library no package registry serves). src/ only imports the
-// namespace; it holds the click arguments of bar items.
+// namespace, which holds one internal marker.
 using System;
 
 namespace DevExpress.XtraBars
 {
-    public class ItemClickEventArgs : EventArgs
+    internal static class NamespaceMarker
     {
-        public ItemClickEventArgs(object item)
-        {
-            Item = item;
-        }
-
-        public object Item { get; }
     }
-
-    public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 }

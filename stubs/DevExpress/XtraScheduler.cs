@@ -85,10 +85,6 @@ namespace DevExpress.XtraScheduler
             _subject = subject;
         }
 
-        public Appointment(AppointmentType type, DateTime start, DateTime end) : this(type, start, end, string.Empty)
-        {
-        }
-
         internal event EventHandler Changed;
 
         public AppointmentType Type { get; }
@@ -135,11 +131,6 @@ namespace DevExpress.XtraScheduler
 
         internal event EventHandler Changed;
 
-        public int Count
-        {
-            get { return _items.Count; }
-        }
-
         public Appointment this[int index]
         {
             get { return _items[index]; }
@@ -156,17 +147,6 @@ namespace DevExpress.XtraScheduler
             appointment.Changed += ItemChanged;
             OnChanged();
             return _items.Count - 1;
-        }
-
-        public bool Remove(Appointment appointment)
-        {
-            bool removed = _items.Remove(appointment);
-            if (removed)
-            {
-                appointment.Changed -= ItemChanged;
-                OnChanged();
-            }
-            return removed;
         }
 
         public void Clear()
@@ -230,8 +210,6 @@ namespace DevExpress.XtraScheduler
 
     public class TimeRuler
     {
-        public string Caption { get; set; } = string.Empty;
-        public bool Visible { get; set; } = true;
     }
 
     public class TimeRulerCollection : List<TimeRuler>

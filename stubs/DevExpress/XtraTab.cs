@@ -21,7 +21,6 @@ namespace DevExpress.XtraTab
     public class PageAppearance
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
-        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
         public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
@@ -35,11 +34,6 @@ namespace DevExpress.XtraTab
         {
             Appearance.Header.Changed += (s, e) => TabControl?.Invalidate();
             Appearance.PageClient.Changed += (s, e) => ApplyClientAppearance();
-        }
-
-        public XtraTabPage(string text) : this()
-        {
-            Text = text;
         }
 
         public PageAppearance Appearance { get; } = new PageAppearance();
@@ -70,12 +64,6 @@ namespace DevExpress.XtraTab
                 Enabled = value;
                 TabControl?.Invalidate();
             }
-        }
-
-        public string Tooltip
-        {
-            get { return ToolTipText; }
-            set { ToolTipText = value; }
         }
 
         private void ApplyClientAppearance()
@@ -119,21 +107,9 @@ namespace DevExpress.XtraTab
             _owner = owner;
         }
 
-        public int Count
-        {
-            get { return _pages.Count; }
-        }
-
         public XtraTabPage this[int index]
         {
             get { return _pages[index]; }
-        }
-
-        public XtraTabPage Add(string text)
-        {
-            XtraTabPage page = new XtraTabPage(text);
-            Add(page);
-            return page;
         }
 
         public void Add(XtraTabPage page)
@@ -169,29 +145,6 @@ namespace DevExpress.XtraTab
             }
             page.TabControl = null;
             _owner.UpdateShownPages();
-        }
-
-        public void RemoveAt(int index)
-        {
-            Remove(_pages[index]);
-        }
-
-        public void Clear()
-        {
-            foreach (XtraTabPage page in _pages.ToArray())
-            {
-                Remove(page);
-            }
-        }
-
-        public bool Contains(XtraTabPage page)
-        {
-            return _pages.Contains(page);
-        }
-
-        public int IndexOf(XtraTabPage page)
-        {
-            return _pages.IndexOf(page);
         }
 
         internal bool Knows(XtraTabPage page)
@@ -299,18 +252,6 @@ namespace DevExpress.XtraTab
                 else
                 {
                     _pendingSelection = value;
-                }
-            }
-        }
-
-        public int SelectedTabPageIndex
-        {
-            get { return SelectedTabPage == null ? -1 : TabPages.IndexOf(SelectedTabPage); }
-            set
-            {
-                if (value >= 0 && value < TabPages.Count)
-                {
-                    SelectedTabPage = TabPages[value];
                 }
             }
         }

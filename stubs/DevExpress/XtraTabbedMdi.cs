@@ -7,20 +7,10 @@ namespace DevExpress.XtraTabbedMdi
 {
     public class FloatingEventArgs : EventArgs
     {
-        public FloatingEventArgs(Form childForm)
-        {
-            ChildForm = childForm;
-        }
-
-        public Form ChildForm { get; }
     }
 
     public class FloatingCancelEventArgs : FloatingEventArgs
     {
-        public FloatingCancelEventArgs(Form childForm) : base(childForm)
-        {
-        }
-
         public bool Cancel { get; set; }
     }
 }

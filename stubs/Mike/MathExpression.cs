@@ -125,12 +125,6 @@ namespace LANNOLOR.Math.Expression
 
         /// <summary>DbType.Double or DbType.Boolean.</summary>
         DbType ResultType { get; }
-
-        /// <summary>The variables the expression reads.</summary>
-        IList<string> VariableNames { get; }
-
-        /// <summary>The value (a double or a bool) for the given variable values.</summary>
-        object Evaluate(IDictionary<string, object> variableValues);
     }
 
     /// <summary>Parses expressions over the declared variables and the functions of an optional factory.</summary>
@@ -198,22 +192,6 @@ namespace LANNOLOR.Math.Expression
             return expression;
         }
 
-        public bool TryParse(string text, DbType expectedType, out IExpression expression, out ExpressionSyntaxException error)
-        {
-            try
-            {
-                expression = Parse(text, expectedType);
-                error = null;
-                return true;
-            }
-            catch (ExpressionSyntaxException e)
-            {
-                expression = null;
-                error = e;
-                return false;
-            }
-        }
-
         internal static DbType Normalize(DbType type)
         {
             return type == DbType.Boolean ? DbType.Boolean : DbType.Double;
@@ -270,11 +248,6 @@ namespace LANNOLOR.Math.Expression
             }
 
             public IList<string> VariableNames { get; private set; }
-
-            public object Evaluate(IDictionary<string, object> variableValues)
-            {
-                return _root.Evaluate(variableValues ?? new Dictionary<string, object>());
-            }
 
             public override string ToString()
             {

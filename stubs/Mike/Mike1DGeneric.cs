@@ -162,11 +162,6 @@ namespace LANNOLOR.Mike1D.Generic
 
         public string Name { get; private set; }
 
-        public IList<string> Errors
-        {
-            get { return _errors; }
-        }
-
         public void Error(string message)
         {
             _errors.Add(message);

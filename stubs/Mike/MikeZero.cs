@@ -74,12 +74,6 @@ namespace LANNOLOR.Generic.MikeZero
             return Units.TryGetValue(unit, out info) ? info.Item1 : "-";
         }
 
-        public static string UnitDescription(eumUnit unit)
-        {
-            Tuple<string, string> info;
-            return Units.TryGetValue(unit, out info) ? info.Item2 : "undefined";
-        }
-
         /// <summary>Finds an item by its enum name, number or description; false when none matches.</summary>
         public static bool TryParseItem(string text, out eumItem item)
         {
@@ -134,11 +128,6 @@ namespace LANNOLOR.Generic.MikeZero
         private readonly string _itemDescription;
         private readonly string _unitAbbreviation;
 
-        public eumQuantity(eumItem item, eumUnit unit)
-            : this(item, unit, null, null)
-        {
-        }
-
         public eumQuantity(eumItem item, eumUnit unit, string itemDescription, string unitAbbreviation)
         {
             Item = item;
@@ -159,11 +148,6 @@ namespace LANNOLOR.Generic.MikeZero
         public string UnitAbbreviation
         {
             get { return string.IsNullOrEmpty(_unitAbbreviation) ? EumInfo.UnitAbbreviation(Unit) : _unitAbbreviation; }
-        }
-
-        public string UnitDescription
-        {
-            get { return EumInfo.UnitDescription(Unit); }
         }
 
         public override string ToString()

@@ -33,23 +33,17 @@ namespace LANNOLOR.Generic.MikeZero.DFS
     /// <summary>An opened DFS file: header, items and the values of each item per time step.</summary>
     public interface IDfsFile : IDisposable
     {
-        string FileTitle { get; }
-
         DateTime StartDateTime { get; }
 
         double DeleteValue { get; }
 
         IList<IDfsDynamicItemInfo> ItemInfo { get; }
 
-        int NumberOfTimeSteps { get; }
-
         /// <summary>The time of each time step.</summary>
         DateTime[] GetTimes();
 
         /// <summary>The values of one item (1-based item number) over all time steps.</summary>
         double[] ReadItemValues(int itemNumber);
-
-        void Close();
     }
 
     /// <summary>Opens DFS files (the text stand-in format described at the top of this file).</summary>
@@ -105,11 +99,6 @@ namespace LANNOLOR.Generic.MikeZero.DFS
             get { return _items; }
         }
 
-        public int NumberOfTimeSteps
-        {
-            get { return _rows.Count; }
-        }
-
         public DateTime[] GetTimes()
         {
             return _times.ToArray();
@@ -122,10 +111,6 @@ namespace LANNOLOR.Generic.MikeZero.DFS
                 throw new ArgumentOutOfRangeException("itemNumber");
             }
             return _rows.Select(r => r[itemNumber - 1]).ToArray();
-        }
-
-        public void Close()
-        {
         }
 
         public void Dispose()

@@ -31,9 +31,7 @@ namespace Steema.TeeChart.Drawing
     public class Gradient : ChartObject
     {
         private Color _startColor = Color.White;
-        private Color _endColor = Color.Gray;
         private int _transparency;
-        private bool _visible;
 
         public Gradient(Action changed) : base(changed)
         {
@@ -45,22 +43,10 @@ namespace Steema.TeeChart.Drawing
             set { _startColor = value; Changed(); }
         }
 
-        public Color EndColor
-        {
-            get { return _endColor; }
-            set { _endColor = value; Changed(); }
-        }
-
         public int Transparency
         {
             get { return _transparency; }
             set { _transparency = value; Changed(); }
-        }
-
-        public bool Visible
-        {
-            get { return _visible; }
-            set { _visible = value; Changed(); }
         }
     }
 
@@ -87,12 +73,6 @@ namespace Steema.TeeChart.Drawing
         {
             get { return _transparency; }
             set { _transparency = value; Changed(); }
-        }
-
-        public bool Visible
-        {
-            get { return _visible; }
-            set { _visible = value; Changed(); }
         }
 
         public Gradient Gradient { get; }
@@ -126,18 +106,6 @@ namespace Steema.TeeChart.Drawing
         {
             get { return _width; }
             set { _width = value; Changed(); }
-        }
-
-        public bool Visible
-        {
-            get { return _visible; }
-            set { _visible = value; Changed(); }
-        }
-
-        public int Transparency
-        {
-            get { return _transparency; }
-            set { _transparency = value; Changed(); }
         }
 
         /// <summary>A GDI+ pen for this setting, or null when it draws nothing.</summary>

@@ -317,16 +317,6 @@ namespace Steema.TeeChart
             _chart = chart;
         }
 
-        public int Count
-        {
-            get { return _items.Count; }
-        }
-
-        public Series this[int index]
-        {
-            get { return _items[index]; }
-        }
-
         public Series Add(Series series)
         {
             if (series != null && !_items.Contains(series))
@@ -356,16 +346,6 @@ namespace Steema.TeeChart
             }
             _items.Clear();
             _chart.Invalidate();
-        }
-
-        public bool Contains(Series series)
-        {
-            return _items.Contains(series);
-        }
-
-        public int IndexOf(Series series)
-        {
-            return _items.IndexOf(series);
         }
 
         public IEnumerator<Series> GetEnumerator()
@@ -412,11 +392,6 @@ namespace Steema.TeeChart
         public bool Animated { get; set; }
 
         public List<ZoomSnapshot> HistorySteps { get; } = new List<ZoomSnapshot>();
-
-        public bool Zoomed
-        {
-            get { return _chart.Axes.All.Any(a => !a.Automatic); }
-        }
 
         /// <summary>Zooms the axes to the given rectangle of the plot, in pixels.</summary>
         public void ZoomRect(Rectangle rect)

@@ -150,40 +150,6 @@ namespace LANNOLOR.Amelia.DataModule
             return result.OrderBy(p => p.Key).ToList();
         }
 
-        /// <summary>The status codes of a type from table "m_StatusCode" (MUID: the code's text, StatusCodeTypeNo: its type,
-        /// Code: the value stored in the fields that use it, else the row's position), as (value, text) pairs ordered by value.</summary>
-        internal List<KeyValuePair<int, string>> GetStatusCodes(int statusCodeType)
-        {
-            var result = new List<KeyValuePair<int, string>>();
-            var codes = DataSet.Tables["m_StatusCode"];
-            if (codes == null)
-            {
-                return result;
-            }
-
-            var hasCode = codes.Columns.Contains("Code");
-            var hasType = codes.Columns.Contains("StatusCodeTypeNo");
-            var position = 0;
-            foreach (DataRow row in codes.Rows)
-            {
-                if (row.RowState == DataRowState.Deleted)
-                {
-                    continue;
-                }
-
-                position++;
-                if (hasType && (row["StatusCodeTypeNo"] == DBNull.Value || Convert.ToInt32(row["StatusCodeTypeNo"]) != statusCodeType))
-                {
-                    continue;
-                }
-
-                var value = hasCode && row["Code"] != DBNull.Value ? Convert.ToInt32(row["Code"]) : position;
-                result.Add(new KeyValuePair<int, string>(value, Convert.ToString(row[MUTable.KeyField])));
-            }
-
-            return result.OrderBy(p => p.Key).ToList();
-        }
-
         /// <summary>Called by a table after a change: publishes it now, or at the end of the running transaction.</summary>
         internal void OnTableChanged(object sender, string tableName, DbAction action, IEnumerable<string> muids)
         {

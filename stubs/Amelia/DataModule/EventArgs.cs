@@ -36,11 +36,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface.EventArgs
             TableActionMuids = new List<DbTableAction>(tableActionMuids);
         }
 
-        public DbCmdEventArgs(object source, string tableName, DbAction action, IEnumerable<string> muids)
-            : this(source, new[] { new DbTableAction(tableName, action, muids) })
-        {
-        }
-
         /// <summary>The object that made the change (an editor view, or null).</summary>
         public object Source { get; }
 

@@ -51,8 +51,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
         void RenameAlternative(IAlternative alternative, string newName);
 
         void SetAlternativeComment(IAlternative alternative, string comment);
-
-        event EventHandler<ScenarioUpdateEventArgs> ScenarioUpdated;
     }
 
     public interface IScenario
@@ -92,8 +90,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
 
         /// <summary>True when the active scenario uses this alternative.</summary>
         bool IsActive { get; }
-
-        IAlternative Parent { get; }
 
         IAlternativeGroup Group { get; }
 
@@ -167,18 +163,6 @@ namespace LANNOLOR.Amelia.DataModule
             _scenarios.Add(scenario);
             Raise(DbAction.CopyNode, name);
             return scenario;
-        }
-
-        public bool DeleteScenario(IScenario scenario)
-        {
-            if (scenario == null || scenario.IsBase || scenario.IsActive)
-            {
-                return false;
-            }
-
-            _scenarios.Remove(scenario);
-            Raise(DbAction.DeleteNode, scenario.Name);
-            return true;
         }
 
         public bool ActivateScenario(IScenario scenario)

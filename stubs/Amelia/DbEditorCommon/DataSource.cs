@@ -35,11 +35,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.DataSource
         private readonly List<DataRow> _rows = new List<DataRow>();
         private DataTable _textTable;
 
-        public EditorDataProvider(object view, IDataTableContainer muTables, IMUTable muTable)
-            : this(view, muTables, muTable, false, null, null)
-        {
-        }
-
         public EditorDataProvider(object view, IDataTableContainer muTables, IMUTable muTable, bool isSubGrid, string filterField, string sortField)
         {
             View = view;

@@ -157,9 +157,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
 namespace LANNOLOR.Amelia.DbEditorCommon.EditorViews.ExternalFlowsEditor
 {
-    /// <summary>Name of the shell's external flows editor view.</summary>
-    public static class ExternalFlowsEditorNames
+    internal static class NamespaceMarker
     {
-        public const string ViewName = "ExternalFlowsEditorView";
     }
 }

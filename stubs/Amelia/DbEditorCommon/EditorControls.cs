@@ -239,13 +239,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             Commit();
         }
 
-        /// <summary>Chooses the item with a value and writes it.</summary>
-        public void SetValueCascaded(object value)
-        {
-            SelectValue(EditorDataProvider.ToText(value));
-            Commit();
-        }
-
         /// <summary>Lists the field's domain, keeping only the entries whose Filter (m_Domain column, when present) is empty or equals filterValue.</summary>
         public void SetDomainEnumDataSource(string filterValue)
         {

@@ -172,52 +172,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Forms
 
 namespace LANNOLOR.Amelia.DbEditorCommon.UserControls
 {
-    /// <summary>A list of IDs with a filter box: the content of the IDs dialogs, usable on its own.</summary>
-    public class IDsListControl : UserControl
+    internal static class NamespaceMarker
     {
-        private readonly TextBox _filter = new TextBox { Dock = DockStyle.Top };
-        private readonly ListBox _list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
-        private List<string> _ids = new List<string>();
-
-        public IDsListControl()
-        {
-            Controls.Add(_list);
-            Controls.Add(_filter);
-            _filter.TextChanged += (s, e) => Fill();
-        }
-
-        public event EventHandler SelectedIDChanged
-        {
-            add { _list.SelectedIndexChanged += value; }
-            remove { _list.SelectedIndexChanged -= value; }
-        }
-
-        public IList<string> IDs
-        {
-            get { return _ids; }
-            set
-            {
-                _ids = value == null ? new List<string>() : value.ToList();
-                Fill();
-            }
-        }
-
-        public string SelectedID
-        {
-            get { return _list.SelectedItem as string; }
-        }
-
-        private void Fill()
-        {
-            var f = _filter.Text.Trim();
-            _list.BeginUpdate();
-            _list.Items.Clear();
-            foreach (var id in _ids)
-            {
-                if (f.Length == 0 || id.IndexOf(f, StringComparison.OrdinalIgnoreCase) >= 0)
-                    _list.Items.Add(id);
-            }
-            _list.EndUpdate();
-        }
     }
 }

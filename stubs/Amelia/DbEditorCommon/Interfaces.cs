@@ -164,9 +164,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorInterface
         string TableName { get; }
         void DbTableChanged(string tableName, DbAction action, string[] muids);
         void DbTableUpdated(string tableName, DbAction action, string[] muids);
-        void RelatedTableUpdated(string tableName, DbAction action, string[] muids);
         void ValidationUpdated();
-        bool SelectRow(string muid);
         void SelectRows(List<string> muids);
         void ConcernedSelection(string concernedTable, List<string> muids);
     }

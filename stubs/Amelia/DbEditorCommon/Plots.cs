@@ -25,18 +25,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             Controls.Add(_chart);
         }
 
-        public void PlotTimeSeries(TimeSeriesData data, Color? color = null)
-        {
-            if (data != null)
-                _chart.PlotTimeSeries(data, color);
-        }
-
-        public void RemoveTimeSeries(TimeSeriesData data)
-        {
-            if (data != null)
-                _chart.RemoveTimeSeries(data);
-        }
-
         /// <summary>Replaces the series plotted from a file by an item of another file (null: none); an item name not found plots the first item.</summary>
         public void PlotNewTimeseries(object fileName, object itemName)
         {

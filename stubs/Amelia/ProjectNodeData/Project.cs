@@ -88,43 +88,6 @@ namespace LANNOLOR.Amelia.ProjectNodeData.SetupCommon
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
         }
     }
-
-    /// <summary>Setup data held in memory by node key (e.g. "Modules" holds a ProjectSimulationModule); a change of a node's
-    /// property is published as "topic://Navigator/M1DSettingsUpdateEvent" on the root WorkItem.</summary>
-    public class SetupDataAccessor : ISetupDataAccessor
-    {
-        public const string SettingsUpdateTopic = "topic://Navigator/M1DSettingsUpdateEvent";
-
-        private readonly Dictionary<string, object> _nodes = new Dictionary<string, object>();
-
-        public WorkItem RootWorkItem { get; set; }
-
-        public void SetBackNodeData(string nodeKey, object data)
-        {
-            object old;
-            if (_nodes.TryGetValue(nodeKey, out old) && old is INotifyPropertyChanged)
-            {
-                ((INotifyPropertyChanged)old).PropertyChanged -= OnNodeChanged;
-            }
-
-            _nodes[nodeKey] = data;
-            if (data is INotifyPropertyChanged)
-            {
-                ((INotifyPropertyChanged)data).PropertyChanged += OnNodeChanged;
-            }
-        }
-
-        public object GetBackNodeData(string nodeKey)
-        {
-            object data;
-            return _nodes.TryGetValue(nodeKey, out data) ? data : null;
-        }
-
-        private void OnNodeChanged(object sender, PropertyChangedEventArgs e)
-        {
-            RootWorkItem?.EventTopics[SettingsUpdateTopic].Fire(sender, e, null, PublicationScope.Global);
-        }
-    }
 }
 
 namespace LANNOLOR.Amelia.ProjectNodeData.UserDefinedColumnCommon
@@ -197,11 +160,6 @@ namespace LANNOLOR.LayoutIO
         {
             Dictionary<string, object> properties;
             return _items.TryGetValue(item, out properties) ? properties : null;
-        }
-
-        public void Clear()
-        {
-            _items.Clear();
         }
     }
 }

@@ -55,13 +55,6 @@ namespace LANNOLOR.Amelia.Navigator.Interface.Services
     }
 }
 
-namespace LANNOLOR.Amelia.ProjectLoaderPFS.Interface
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
 namespace LANNOLOR.Amelia.ProjectLoaderPFS.Interface.Enum
 {
     internal static class NamespaceMarker
@@ -69,21 +62,7 @@ namespace LANNOLOR.Amelia.ProjectLoaderPFS.Interface.Enum
     }
 }
 
-namespace LANNOLOR.Amelia.ProjectNodeData
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
 namespace LANNOLOR.Amelia.ProjectNodeData.Editor
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
-namespace LANNOLOR.Amelia.ProjectNodeData.Interface
 {
     internal static class NamespaceMarker
     {
@@ -126,13 +105,6 @@ namespace LANNOLOR.Amelia.SharedComponents.Logging
 }
 
 namespace LANNOLOR.Amelia.SharedComponents.Utility
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
-namespace LANNOLOR.Amelia.Tools.ExpressionEditor
 {
     internal static class NamespaceMarker
     {
