@@ -8,9 +8,7 @@ namespace Microsoft.Practices.CompositeUI.Commands
     /// <summary>The availability of a command.</summary>
     public enum CommandStatus
     {
-        Enabled,
-        Disabled,
-        Unavailable
+        Enabled
     }
 
     /// <summary>A named command; Execute() calls its handlers.</summary>

@@ -22,8 +22,7 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
     public enum PublicationScope
     {
         Global,
-        WorkItem,
-        Descendants
+        WorkItem
     }
 
     /// <summary>Subscribes a method (object sender, TEventArgs e) to a topic.</summary>

@@ -53,8 +53,6 @@ namespace Microsoft.Practices.CompositeUI.SmartParts
 
         void Show(object smartPart);
 
-        void Show(object smartPart, ISmartPartInfo smartPartInfo);
-
         void Activate(object smartPart);
 
         void ApplySmartPartInfo(object smartPart, ISmartPartInfo smartPartInfo);

@@ -13,10 +13,7 @@ namespace DevExpress.XtraScheduler
     public enum AppointmentType
     {
         Normal,
-        Pattern,
-        Occurrence,
-        ChangedOccurrence,
-        DeletedOccurrence
+        Pattern
     }
 
     public enum SchedulerViewType
@@ -24,11 +21,7 @@ namespace DevExpress.XtraScheduler
         Day,
         Week,
         Month,
-        WorkWeek,
         Timeline,
-        FullWeek,
-        Gantt,
-        Agenda,
         Year
     }
 
@@ -42,10 +35,7 @@ namespace DevExpress.XtraScheduler
     public enum UsedAppointmentType
     {
         None,
-        Recurring,
-        NonRecurring,
-        All,
-        Custom
+        All
     }
 
     public enum AllowDisplayAppointmentForm
@@ -65,7 +55,6 @@ namespace DevExpress.XtraScheduler
     public enum NavigationButtonVisibility
     {
         Auto,
-        Always,
         Never
     }
 
@@ -99,11 +88,6 @@ namespace DevExpress.XtraScheduler
         {
             get { return _end; }
             set { _end = value; OnChanged(); }
-        }
-
-        public TimeSpan Duration
-        {
-            get { return _end - _start; }
         }
 
         public string Subject

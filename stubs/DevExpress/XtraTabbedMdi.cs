@@ -11,6 +11,5 @@ namespace DevExpress.XtraTabbedMdi
 
     public class FloatingCancelEventArgs : FloatingEventArgs
     {
-        public bool Cancel { get; set; }
     }
 }

@@ -121,8 +121,6 @@ namespace LANNOLOR.Math.Expression
     /// <summary>A parsed expression.</summary>
     public interface IExpression
     {
-        string Text { get; }
-
         /// <summary>DbType.Double or DbType.Boolean.</summary>
         DbType ResultType { get; }
     }

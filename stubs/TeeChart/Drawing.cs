@@ -102,12 +102,6 @@ namespace Steema.TeeChart.Drawing
             set { _color = value; Changed(); }
         }
 
-        public int Width
-        {
-            get { return _width; }
-            set { _width = value; Changed(); }
-        }
-
         /// <summary>A GDI+ pen for this setting, or null when it draws nothing.</summary>
         internal Pen CreatePen()
         {

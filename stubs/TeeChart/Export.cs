@@ -58,14 +58,6 @@ namespace Steema.TeeChart.Export
             }
         }
 
-        public void Save(Stream stream)
-        {
-            using (Bitmap bitmap = Bitmap())
-            {
-                bitmap.Save(stream, ImageFormat.Bmp);
-            }
-        }
-
         public void CopyToClipboard()
         {
             using (Bitmap bitmap = Bitmap())

@@ -34,8 +34,7 @@ namespace Steema.TeeChart.Styles
 
     public enum PointerSizeUnits
     {
-        Pixels,
-        Axis
+        Pixels
     }
 
     /// <summary>The X or Y values of a series.</summary>
@@ -55,21 +54,6 @@ namespace Steema.TeeChart.Styles
         public double this[int index]
         {
             get { return Items[index]; }
-        }
-
-        public double Minimum
-        {
-            get { return Items.Count == 0 ? 0 : Items.Min(); }
-        }
-
-        public double Maximum
-        {
-            get { return Items.Count == 0 ? 0 : Items.Max(); }
-        }
-
-        public double[] Value
-        {
-            get { return Items.ToArray(); }
         }
     }
 
@@ -288,13 +272,6 @@ namespace Steema.TeeChart.Styles
             YValues.Items.Insert(index, y);
             Repaint();
             return index;
-        }
-
-        public void Delete(int index)
-        {
-            XValues.Items.RemoveAt(index);
-            YValues.Items.RemoveAt(index);
-            Repaint();
         }
 
         public void Clear()

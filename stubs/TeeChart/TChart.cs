@@ -97,12 +97,6 @@ namespace Steema.TeeChart
             set { Lines = string.IsNullOrEmpty(value) ? new string[0] : value.Split('\n'); }
         }
 
-        public string Text
-        {
-            get { return Caption; }
-            set { Caption = value; }
-        }
-
         public string[] Lines
         {
             get { return _lines; }
@@ -475,14 +469,6 @@ namespace Steema.TeeChart
             using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = document })
             {
                 dialog.ShowDialog(_chart.FindForm());
-            }
-        }
-
-        public void Print()
-        {
-            using (PrintDocument document = CreateDocument())
-            {
-                document.Print();
             }
         }
 

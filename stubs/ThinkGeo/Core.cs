@@ -11,7 +11,6 @@ namespace ThinkGeo.MapSuite.Core
 {
     public abstract class Layer
     {
-        public string Name { get; set; } = string.Empty;
     }
 
     public abstract class FeatureLayer : Layer

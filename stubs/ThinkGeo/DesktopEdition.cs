@@ -12,7 +12,6 @@ namespace ThinkGeo.MapSuite.DesktopEdition
 {
     public abstract class Overlay
     {
-        public string Name { get; set; } = string.Empty;
     }
 
     public class LayerOverlay : Overlay

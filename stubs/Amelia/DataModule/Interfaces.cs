@@ -10,9 +10,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface
     public enum MUModelOption
     {
         CS,
-        SWMM,
-        WD,
-        River,
     }
 
     /// <summary>A change made to a table: the action and the MUIDs it touched.</summary>

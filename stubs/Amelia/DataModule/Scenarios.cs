@@ -63,8 +63,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
 
         bool IsBase { get; }
 
-        IList<IAlternative> Alternatives { get; }
-
         bool ContainsAlternative(IAlternative alternative);
     }
 
@@ -304,11 +302,6 @@ namespace LANNOLOR.Amelia.DataModule
             }
 
             public List<IAlternative> AlternativeList { get; } = new List<IAlternative>();
-
-            public IList<IAlternative> Alternatives
-            {
-                get { return AlternativeList.AsReadOnly(); }
-            }
 
             public bool ContainsAlternative(IAlternative alternative)
             {

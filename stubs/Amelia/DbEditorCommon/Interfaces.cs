@@ -104,9 +104,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Interface
     public enum InvokeReason
     {
         None,
-        DataBaseChanged,
-        Undo,
-        Redo
+        Undo
     }
 }
 
@@ -176,7 +174,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase.Interface
     public interface IDBEditorView
     {
         LANNOLOR.Amelia.DbEditorCommon.DataSource.EditorDataProvider DataProvider { get; set; }
-        Microsoft.Practices.CompositeUI.WorkItem WorkItem { get; set; }
     }
 }
 

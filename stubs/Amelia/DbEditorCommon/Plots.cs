@@ -138,11 +138,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             Size = new Size(200, 120);
         }
 
-        public SchemaType Type
-        {
-            get { return _type; }
-        }
-
         public void InitSchema(SchemaType type)
         {
             _type = type;

@@ -103,8 +103,6 @@ namespace LANNOLOR.Amelia.Infrastructure.Enum
         Geometry = 1,
         Settings = 2,
         Regulation = 2,
-        Advanced = 3,
-        Others = 4,
     }
 }
 
@@ -146,9 +144,6 @@ namespace LANNOLOR.Amelia.Infrastructure.Interface.Service
         public const string DataBaseChanging = "DataBaseChanging";
         public const string DataBaseScenarioUpdate = "DataBaseScenarioUpdate";
         public const string AddUserDefinedColumnUI = "AddUserDefinedColumnUI";
-        public const string MapNodePickedup = "MapNodePickedup";
-        public const string CanProjectClose = "topic://Shell/CanProjectClose";
-        public const string ProjectItemsLayoutRestoreOrSave = "topic://Shell/ProjectItemsLayoutRestoreOrSave";
     }
 }
 
