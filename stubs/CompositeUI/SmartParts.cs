@@ -69,14 +69,4 @@ namespace Microsoft.Practices.CompositeUI.SmartParts
 
         public object SmartPart { get; }
     }
-
-    public class WorkspaceCancelEventArgs : CancelEventArgs
-    {
-        public WorkspaceCancelEventArgs(object smartPart)
-        {
-            SmartPart = smartPart;
-        }
-
-        public object SmartPart { get; }
-    }
 }

@@ -16,8 +16,6 @@ namespace Microsoft.Practices.CompositeUI.WinForms
 
         public event EventHandler<WorkspaceEventArgs> SmartPartActivated;
 
-        public event EventHandler<WorkspaceCancelEventArgs> SmartPartClosing;
-
         public ReadOnlyCollection<object> SmartParts
         {
             get { return _smartParts.AsReadOnly(); }
@@ -60,10 +58,6 @@ namespace Microsoft.Practices.CompositeUI.WinForms
         {
             if (!_smartParts.Contains(smartPart))
                 return;
-            var args = new WorkspaceCancelEventArgs(smartPart);
-            SmartPartClosing?.Invoke(this, args);
-            if (args.Cancel)
-                return;
             _smartParts.Remove(smartPart);
             Controls.Remove((Control)smartPart);
             ActiveSmartPart = null;
@@ -84,8 +78,6 @@ namespace Microsoft.Practices.CompositeUI.WinForms
         }
 
         public event EventHandler<WorkspaceEventArgs> SmartPartActivated;
-
-        public event EventHandler<WorkspaceCancelEventArgs> SmartPartClosing;
 
         public ReadOnlyCollection<object> SmartParts
         {
@@ -137,21 +129,13 @@ namespace Microsoft.Practices.CompositeUI.WinForms
 
         public virtual void Close(object smartPart)
         {
-            if (PageOf(smartPart) == null || !OnSmartPartClosing(smartPart))
+            if (PageOf(smartPart) == null)
                 return;
             _smartParts.Remove(smartPart);
             DetachPage(smartPart);
             ActiveSmartPart = null;
             if (SelectedTab != null)
                 Activate(SelectedTab.Tag);
-        }
-
-        /// <summary>Raises SmartPartClosing; false when a handler cancels.</summary>
-        protected bool OnSmartPartClosing(object smartPart)
-        {
-            var args = new WorkspaceCancelEventArgs(smartPart);
-            SmartPartClosing?.Invoke(this, args);
-            return !args.Cancel;
         }
 
         protected void OnSmartPartActivated(object smartPart)

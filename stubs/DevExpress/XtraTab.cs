@@ -163,31 +163,6 @@ namespace DevExpress.XtraTab
         }
     }
 
-    public class TabPageChangedEventArgs : EventArgs
-    {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page)
-        {
-            PrevPage = prevPage;
-            Page = page;
-        }
-
-        public XtraTabPage PrevPage { get; }
-        public XtraTabPage Page { get; }
-    }
-
-    public class TabPageChangingEventArgs : TabPageChangedEventArgs
-    {
-        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page)
-        {
-        }
-
-        public bool Cancel { get; set; }
-    }
-
-    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
-
-    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
-
     /// <summary>
     /// Tab control whose TabPages collection holds every page; the pages with PageVisible show as tabs of the
     /// underlying TabControl, in collection order. Headers are drawn with the pages' header appearance.
@@ -195,7 +170,6 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : TabControl, ISupportInitialize
     {
         private bool _updating;
-        private XtraTabPage _lastSelected;
         private XtraTabPage _pendingSelection;
         private TabHeaderLocation _headerLocation = TabHeaderLocation.Top;
 
@@ -209,10 +183,6 @@ namespace DevExpress.XtraTab
         public new XtraTabPageCollection TabPages { get; }
 
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
-
-        public event TabPageChangedEventHandler SelectedPageChanged;
-
-        public event TabPageChangingEventHandler SelectedPageChanging;
 
         public TabHeaderLocation HeaderLocation
         {
@@ -322,7 +292,6 @@ namespace DevExpress.XtraTab
             {
                 _updating = false;
             }
-            RaiseIfSelectionChanged();
         }
 
         protected override Control.ControlCollection CreateControlsInstance()
@@ -361,19 +330,6 @@ namespace DevExpress.XtraTab
             if (next != null && !next.PageEnabled)
             {
                 e.Cancel = true;
-                return;
-            }
-            TabPageChangingEventArgs args = new TabPageChangingEventArgs(_lastSelected, next);
-            SelectedPageChanging?.Invoke(this, args);
-            e.Cancel = args.Cancel;
-        }
-
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            base.OnSelectedIndexChanged(e);
-            if (!_updating)
-            {
-                RaiseIfSelectionChanged();
             }
         }
 
@@ -391,18 +347,6 @@ namespace DevExpress.XtraTab
                     base.SetChildIndex(child, newIndex);
                 }
             }
-        }
-
-        private void RaiseIfSelectionChanged()
-        {
-            XtraTabPage current = SelectedTabPage;
-            if (ReferenceEquals(current, _lastSelected))
-            {
-                return;
-            }
-            XtraTabPage previous = _lastSelected;
-            _lastSelected = current;
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(previous, current));
         }
 
         protected override void OnDrawItem(DrawItemEventArgs e)
