@@ -16,10 +16,7 @@ namespace Microsoft.Practices.CompositeUI.Commands
     {
         public Command(string name)
         {
-            Name = name;
         }
-
-        public string Name { get; }
 
         public CommandStatus Status { get; set; }
 

@@ -69,11 +69,8 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
 
         public EventTopic(string name)
         {
-            Name = name;
             Enabled = true;
         }
-
-        public string Name { get; }
 
         /// <summary>When false, firing does nothing.</summary>
         public bool Enabled { get; set; }
@@ -126,7 +123,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
             var publication = new Publication(this, publisher, info, workItem, scope);
             var handler = Delegate.CreateDelegate(info.EventHandlerType, publication,
                 typeof(Publication).GetMethod(nameof(Publication.OnEvent)));
-            publication.Handler = handler;
             info.GetAddMethod(true).Invoke(publisher, new object[] { handler });
             _publications.Add(publication);
         }
@@ -212,8 +208,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
             public WorkItem WorkItem { get; }
 
             public PublicationScope Scope { get; }
-
-            public Delegate Handler { get; set; }
 
             public void OnEvent(object sender, object e)
             {

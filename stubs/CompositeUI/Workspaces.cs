@@ -21,8 +21,6 @@ namespace Microsoft.Practices.CompositeUI.WinForms
             get { return _smartParts.AsReadOnly(); }
         }
 
-        public object ActiveSmartPart { get; private set; }
-
         public void Show(object smartPart)
         {
             Show(smartPart, null);
@@ -46,7 +44,6 @@ namespace Microsoft.Practices.CompositeUI.WinForms
             if (!_smartParts.Contains(smartPart))
                 throw new ArgumentException("The smart part is not shown in this workspace.");
             ((Control)smartPart).BringToFront();
-            ActiveSmartPart = smartPart;
             SmartPartActivated?.Invoke(this, new WorkspaceEventArgs(smartPart));
         }
 
@@ -60,7 +57,6 @@ namespace Microsoft.Practices.CompositeUI.WinForms
                 return;
             _smartParts.Remove(smartPart);
             Controls.Remove((Control)smartPart);
-            ActiveSmartPart = null;
             if (_smartParts.Count > 0)
                 Activate(_smartParts[_smartParts.Count - 1]);
         }

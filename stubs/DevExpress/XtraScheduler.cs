@@ -68,15 +68,12 @@ namespace DevExpress.XtraScheduler
 
         public Appointment(AppointmentType type, DateTime start, DateTime end, string subject)
         {
-            Type = type;
             _start = start;
             _end = end;
             _subject = subject;
         }
 
         internal event EventHandler Changed;
-
-        public AppointmentType Type { get; }
 
         public DateTime Start
         {

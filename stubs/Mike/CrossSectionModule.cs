@@ -118,11 +118,8 @@ namespace LANNOLOR.Mike1D.CrossSectionModule
     {
         public CrossSectionLocated(string id, XSBase baseCrossSection)
         {
-            Id = id;
             BaseCrossSection = baseCrossSection;
         }
-
-        public string Id { get; private set; }
 
         public XSBase BaseCrossSection { get; private set; }
     }
@@ -133,19 +130,10 @@ namespace LANNOLOR.Mike1D.CrossSectionModule
         protected XSBase()
         {
             RawPoints = new CrossSectionPointList();
-            FlowResistance = new FlowResistance();
             NumberOfProcessingLevels = 50;
         }
 
         public CrossSectionPointList RawPoints { get; set; }
-
-        public bool IsSymmetric { get; set; }
-
-        public TopExtensionType TopExtension { get; set; }
-
-        public RadiusType RadiusType { get; set; }
-
-        public FlowResistance FlowResistance { get; set; }
 
         public int NumberOfProcessingLevels { get; set; }
 
@@ -153,9 +141,6 @@ namespace LANNOLOR.Mike1D.CrossSectionModule
         public double ProcessingLevelMin { get; set; }
 
         public double ProcessingLevelMax { get; set; }
-
-        /// <summary>Indices into the raw points of the left bank, lowest point and right bank.</summary>
-        public int[] Markers { get; set; }
 
         public double[] ProcessedLevels { get; private set; }
 
@@ -384,22 +369,18 @@ namespace LANNOLOR.Mike1D.CrossSectionModule
 
         public void SetTopExtension(TopExtensionType topExtension)
         {
-            Current.TopExtension = topExtension;
         }
 
         public void CrossSectionIsSymmetric()
         {
-            Current.IsSymmetric = true;
         }
 
         public void SetFlowResistance(FlowResistance flowResistance)
         {
-            Current.FlowResistance = flowResistance;
         }
 
         public void SetRadiusType(RadiusType radiusType)
         {
-            Current.RadiusType = radiusType;
         }
 
         /// <summary>Process at the given number of equidistant levels from the lowest to the highest level.</summary>
@@ -417,24 +398,8 @@ namespace LANNOLOR.Mike1D.CrossSectionModule
             Current.RawPoints = copy;
         }
 
-        /// <summary>Marks the first point as left bank, the lowest as bottom and the last as right bank.</summary>
         public void SetDefaultMarkers()
         {
-            List<ICrossSectionPoint> points = Current.RawPoints.LstPoints;
-            if (points.Count == 0)
-            {
-                Current.Markers = new int[0];
-                return;
-            }
-            int lowest = 0;
-            for (int i = 1; i < points.Count; i++)
-            {
-                if (points[i].Z < points[lowest].Z)
-                {
-                    lowest = i;
-                }
-            }
-            Current.Markers = new[] { 0, lowest, points.Count - 1 };
         }
 
         public CrossSectionLocated GetCrossSection()

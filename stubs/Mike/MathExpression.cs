@@ -44,14 +44,11 @@ namespace LANNOLOR.Math.Expression
         {
             Name = name;
             Syntax = syntax;
-            Description = description;
         }
 
         public string Name { get; private set; }
 
         public string Syntax { get; private set; }
-
-        public string Description { get; private set; }
 
         public override string ToString()
         {
@@ -174,7 +171,7 @@ namespace LANNOLOR.Math.Expression
         {
             var reader = new ExpressionReader(text ?? string.Empty, this);
             Node root = reader.ParseAll();
-            return new ParsedExpression(text, root, reader.UsedVariables);
+            return new ParsedExpression(text, root);
         }
 
         /// <summary>Parses the text and checks that it gives a value of the expected type.</summary>
@@ -231,11 +228,10 @@ namespace LANNOLOR.Math.Expression
         {
             private readonly Node _root;
 
-            public ParsedExpression(string text, Node root, IList<string> variables)
+            public ParsedExpression(string text, Node root)
             {
                 Text = text;
                 _root = root;
-                VariableNames = variables;
             }
 
             public string Text { get; private set; }
@@ -244,8 +240,6 @@ namespace LANNOLOR.Math.Expression
             {
                 get { return _root.Type; }
             }
-
-            public IList<string> VariableNames { get; private set; }
 
             public override string ToString()
             {
@@ -337,20 +331,15 @@ namespace LANNOLOR.Math.Expression
     /// <summary>Recursive descent over the expression text.</summary>
     internal class ExpressionReader
     {
-        private readonly string _text;
         private readonly Parser _parser;
         private readonly List<Token> _tokens;
         private int _index;
 
         public ExpressionReader(string text, Parser parser)
         {
-            _text = text;
             _parser = parser;
             _tokens = Tokenize(text, parser.Variables.Keys.Where(IsSpecialName).OrderByDescending(n => n.Length).ToList());
-            UsedVariables = new List<string>();
         }
-
-        public List<string> UsedVariables { get; private set; }
 
         private enum Kind
         {
@@ -684,10 +673,6 @@ namespace LANNOLOR.Math.Expression
                     if (!_parser.TryGetVariable(token.Text, out declared, out type))
                     {
                         throw Error("Unknown variable '" + token.Text + "'.", token);
-                    }
-                    if (!UsedVariables.Contains(declared))
-                    {
-                        UsedVariables.Add(declared);
                     }
                     return new VariableNode(declared, Parser.Normalize(type), token.Position);
                 case Kind.Symbol:

@@ -16,13 +16,9 @@ namespace LANNOLOR.Mike1D.Generic
 
         public Quantity(string id, string description, eumItem eumItem, eumUnit eumUnit)
         {
-            Id = id;
             _description = description;
             EumItem = eumItem;
-            EumUnit = eumUnit;
         }
-
-        public string Id { get; set; }
 
         public string Description
         {
@@ -31,8 +27,6 @@ namespace LANNOLOR.Mike1D.Generic
         }
 
         public eumItem EumItem { get; set; }
-
-        public eumUnit EumUnit { get; set; }
 
         public override string ToString()
         {
@@ -157,10 +151,7 @@ namespace LANNOLOR.Mike1D.Generic
 
         public Diagnostics(string name)
         {
-            Name = name;
         }
-
-        public string Name { get; private set; }
 
         public void Error(string message)
         {

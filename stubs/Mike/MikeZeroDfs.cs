@@ -84,10 +84,6 @@ namespace LANNOLOR.Generic.MikeZero.DFS
             "yyyy-MM-dd HH:mm:ss", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-ddTHH:mm", "yyyy-MM-dd"
         };
 
-        public string FileName { get; private set; }
-
-        public string FileTitle { get; private set; }
-
         public DateTime StartDateTime { get; private set; }
 
         public double TimeStepInSeconds { get; private set; }
@@ -123,7 +119,7 @@ namespace LANNOLOR.Generic.MikeZero.DFS
             {
                 throw new FileNotFoundException("File not found: " + fileName, fileName);
             }
-            var file = new DfsTextFile { FileName = fileName, FileTitle = string.Empty, DeleteValue = -1e-35 };
+            var file = new DfsTextFile { DeleteValue = -1e-35 };
             bool inData = false;
             bool hasStart = false;
             bool headerSeen = false;
@@ -160,7 +156,6 @@ namespace LANNOLOR.Generic.MikeZero.DFS
                 switch (key.ToLowerInvariant())
                 {
                     case "title":
-                        file.FileTitle = value;
                         break;
                     case "starttime":
                         file.StartDateTime = ParseTime(value, lineNo);

@@ -32,12 +32,8 @@ namespace LANNOLOR.Amelia.DataModule.Interface.EventArgs
     {
         public DbCmdEventArgs(object source, IEnumerable<DbTableAction> tableActionMuids)
         {
-            Source = source;
             TableActionMuids = new List<DbTableAction>(tableActionMuids);
         }
-
-        /// <summary>The object that made the change (an editor view, or null).</summary>
-        public object Source { get; }
 
         public List<DbTableAction> TableActionMuids { get; }
     }
@@ -48,13 +44,10 @@ namespace LANNOLOR.Amelia.DataModule.Interface.EventArgs
         public DbViewOpEventArgs(string tableName, DbViewOperation operation, IEnumerable<string> muids)
         {
             TableName = tableName;
-            Operation = operation;
             Muids = new List<string>(muids ?? new string[0]);
         }
 
         public string TableName { get; }
-
-        public DbViewOperation Operation { get; }
 
         public List<string> Muids { get; }
     }
@@ -64,10 +57,7 @@ namespace LANNOLOR.Amelia.DataModule.Interface.EventArgs
     {
         public DbChangeEventArgs(string newDatabase)
         {
-            NewDatabase = newDatabase;
         }
-
-        public string NewDatabase { get; }
     }
 }
 
@@ -79,11 +69,8 @@ namespace LANNOLOR.Amelia.DataModule.Interface.DataType
         public TableValidationInfo(IMUTable table, IEnumerable<string> invalidMuids)
         {
             Table = table;
-            InvalidMuids = new List<string>(invalidMuids ?? new string[0]);
         }
 
         public IMUTable Table { get; }
-
-        public List<string> InvalidMuids { get; }
     }
 }

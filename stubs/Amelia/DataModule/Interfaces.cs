@@ -17,12 +17,9 @@ namespace LANNOLOR.Amelia.DataModule.Interface
     {
         public DataTableChangedEventArgs(string tableName, DbAction action, string[] muids)
         {
-            TableName = tableName;
             Action = action;
             Muids = muids ?? new string[0];
         }
-
-        public string TableName { get; }
 
         public DbAction Action { get; }
 

@@ -13,12 +13,9 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
         public ScenarioUpdateEventArgs(DbAction action, string name)
         {
             Action = action;
-            Name = name;
         }
 
         public DbAction Action { get; }
-
-        public string Name { get; }
     }
 
     /// <summary>Scenarios and the alternatives they combine.</summary>

@@ -85,11 +85,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         /// <summary>The text box that receives the picked ID.</summary>
         public Control BindTextBox { get; set; }
 
-        /// <summary>The view the picker belongs to.</summary>
-        public Control OwnerView { get; private set; }
-
-        public WorkItem WorkItem { get; private set; }
-
         /// <summary>True while the picker waits for a map pick.</summary>
         public bool IsWaiting
         {
@@ -98,8 +93,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         public void Initialize(Control ownerView, WorkItem workItem, Control textBox = null, IMUTable featureTable = null)
         {
-            OwnerView = ownerView;
-            WorkItem = workItem;
             if (textBox != null)
                 BindTextBox = textBox;
             if (featureTable != null)

@@ -39,10 +39,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             }
         }
 
-        /// <summary>The unit item of the value (engine unit system), kept for display.</summary>
-        [Browsable(false)]
-        public object EumType { get; private set; }
-
         internal IBindingOwner BindingOwner { get; set; }
         internal bool Showing { get; private set; }
 
@@ -74,16 +70,10 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         public void SetEUMType(object eumItem)
         {
-            EumType = eumItem;
         }
-
-        /// <summary>The row whose type decides the unit of the value, kept for display.</summary>
-        [Browsable(false)]
-        public string DynamicEumMuid { get; private set; }
 
         public void UpdateDynamicEumType(string muid)
         {
-            DynamicEumMuid = muid;
         }
 
         protected override void OnValidated(EventArgs e)

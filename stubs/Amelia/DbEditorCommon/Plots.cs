@@ -123,7 +123,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         private SchemaType _type = SchemaType.Normal;
         private readonly List<string> _texts = new List<string>();
-        private double?[] _levels = new double?[0];
         private bool _closed;
         private bool _flap;
         private List<Point2D> _nodeLine;
@@ -148,7 +147,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         {
             _hasData = false;
             _texts.Clear();
-            _levels = new double?[0];
             _nodeLine = null;
             _inflows = null;
             _outflows = null;
@@ -159,7 +157,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public void UpdateStructureSchema(double? level1, double? level2, double? size1, double? size2, bool closed, bool flap)
         {
             _hasData = true;
-            _levels = new[] { level1, level2, size1, size2 };
             _closed = closed;
             _flap = flap;
             _texts.Clear();
@@ -178,7 +175,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public double? UpdatePipeSchema(double? downLevel, double? upLevel, double? offsetBegin, double? offsetEnd, double? length)
         {
             _hasData = true;
-            _levels = new[] { upLevel, downLevel, offsetBegin, offsetEnd, length };
             double? up = upLevel.HasValue ? upLevel + (offsetBegin ?? 0) : null;
             double? down = downLevel.HasValue ? downLevel + (offsetEnd ?? 0) : null;
             double? slope = up.HasValue && down.HasValue && length.HasValue && length.Value > 0 ? (up - down) / length : null;

@@ -125,10 +125,7 @@ namespace LANNOLOR.Amelia.Infrastructure.Interface.Events
     {
         public ProjectCloseCancelEventArgs(string projectFile)
         {
-            ProjectFile = projectFile;
         }
-
-        public string ProjectFile { get; }
     }
 }
 

@@ -100,7 +100,6 @@ namespace LANNOLOR.Amelia.ProjectNodeData.UserDefinedColumnCommon
             TableName = tableName;
             ColumnName = columnName;
             DisplayName = displayName;
-            DataType = dataType;
         }
 
         public string TableName { get; }
@@ -108,8 +107,6 @@ namespace LANNOLOR.Amelia.ProjectNodeData.UserDefinedColumnCommon
         public string ColumnName { get; }
 
         public string DisplayName { get; }
-
-        public Type DataType { get; }
     }
 }
 
