@@ -36,57 +36,18 @@ namespace LANNOLOR.Amelia.ProjectNodeData.SetupCommon
 {
     using LANNOLOR.Amelia.ProjectNodeData.Interface;
 
-    /// <summary>The simulation modules enabled in the project's setup; a change raises PropertyChanged.</summary>
-    public class ProjectSimulationModule : INotifyPropertyChanged
+    /// <summary>The simulation modules enabled in the project's setup.</summary>
+    public class ProjectSimulationModule
     {
-        private bool _enableSurfaceRunoff;
-        private bool _enableLongTimeStat;
-        private bool _enableRealTimeControl;
-        private bool _enableWaterQuality;
-        private bool _enableProcessDesc;
+        public bool EnableSurfaceRunoff { get; set; }
 
-        public event PropertyChangedEventHandler PropertyChanged;
+        public bool EnableLongTimeStat { get; set; }
 
-        public bool EnableSurfaceRunoff
-        {
-            get { return _enableSurfaceRunoff; }
-            set { Set(ref _enableSurfaceRunoff, value, nameof(EnableSurfaceRunoff)); }
-        }
+        public bool EnableRealTimeControl { get; set; }
 
-        public bool EnableLongTimeStat
-        {
-            get { return _enableLongTimeStat; }
-            set { Set(ref _enableLongTimeStat, value, nameof(EnableLongTimeStat)); }
-        }
+        public bool EnableWaterQuality { get; set; }
 
-        public bool EnableRealTimeControl
-        {
-            get { return _enableRealTimeControl; }
-            set { Set(ref _enableRealTimeControl, value, nameof(EnableRealTimeControl)); }
-        }
-
-        public bool EnableWaterQuality
-        {
-            get { return _enableWaterQuality; }
-            set { Set(ref _enableWaterQuality, value, nameof(EnableWaterQuality)); }
-        }
-
-        public bool EnableProcessDesc
-        {
-            get { return _enableProcessDesc; }
-            set { Set(ref _enableProcessDesc, value, nameof(EnableProcessDesc)); }
-        }
-
-        private void Set(ref bool field, bool value, string name)
-        {
-            if (field == value)
-            {
-                return;
-            }
-
-            field = value;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
-        }
+        public bool EnableProcessDesc { get; set; }
     }
 }
 
