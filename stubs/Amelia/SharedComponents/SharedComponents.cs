@@ -6,10 +6,6 @@ namespace LANNOLOR.Amelia.SharedComponents
     /// <summary>A point of a geometry.</summary>
     public class Point2D
     {
-        public Point2D()
-        {
-        }
-
         public Point2D(double x, double y)
         {
             X = x;
