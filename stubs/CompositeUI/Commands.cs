@@ -8,9 +8,7 @@ namespace Microsoft.Practices.CompositeUI.Commands
     /// <summary>The availability of a command.</summary>
     public enum CommandStatus
     {
-        Enabled,
-        Disabled,
-        Unavailable
+        Enabled
     }
 
     /// <summary>A named command; Execute() calls its handlers.</summary>
@@ -18,10 +16,7 @@ namespace Microsoft.Practices.CompositeUI.Commands
     {
         public Command(string name)
         {
-            Name = name;
         }
-
-        public string Name { get; }
 
         public CommandStatus Status { get; set; }
 
@@ -39,11 +34,6 @@ namespace Microsoft.Practices.CompositeUI.Commands
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
     public class CommandHandlerAttribute : Attribute
     {
-        public CommandHandlerAttribute(string commandName)
-        {
-            CommandName = commandName;
-        }
-
         public string CommandName { get; }
     }
 
@@ -92,11 +82,7 @@ namespace Microsoft.Practices.CompositeUI.Utility
 
 namespace Microsoft.Practices.CompositeUI.UIElements
 {
-    /// <summary>Adds and removes UI elements (menu items, buttons) at an extension site.</summary>
-    public interface IUIElementAdapter
+    internal static class NamespaceMarker
     {
-        object Add(object uiElement);
-
-        void Remove(object uiElement);
     }
 }

@@ -22,8 +22,7 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
     public enum PublicationScope
     {
         Global,
-        WorkItem,
-        Descendants
+        WorkItem
     }
 
     /// <summary>Subscribes a method (object sender, TEventArgs e) to a topic.</summary>
@@ -57,17 +56,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
     [AttributeUsage(AttributeTargets.Event, AllowMultiple = true)]
     public class EventPublicationAttribute : Attribute
     {
-        public EventPublicationAttribute(string topic)
-            : this(topic, PublicationScope.Global)
-        {
-        }
-
-        public EventPublicationAttribute(string topic, PublicationScope scope)
-        {
-            Topic = topic;
-            Scope = scope;
-        }
-
         public string Topic { get; }
 
         public PublicationScope Scope { get; }
@@ -81,19 +69,11 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
 
         public EventTopic(string name)
         {
-            Name = name;
             Enabled = true;
         }
 
-        public string Name { get; }
-
         /// <summary>When false, firing does nothing.</summary>
         public bool Enabled { get; set; }
-
-        public int SubscriptionCount
-        {
-            get { return _subscriptions.Count; }
-        }
 
         /// <summary>Calls every subscriber within the scope with (sender, e); rethrows the first failure after all ran.</summary>
         public void Fire(object sender, EventArgs e, WorkItem workItem, PublicationScope scope)
@@ -136,19 +116,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
             _subscriptions.Add(new Subscription(subscriber, handler, workItem, threadOption));
         }
 
-        public void RemoveSubscription(object subscriber, string handlerMethodName)
-        {
-            _subscriptions.RemoveAll(s => s.Subscriber == subscriber && s.Method.Name == handlerMethodName);
-        }
-
-        public void AddPublication(object publisher, string eventName, WorkItem workItem, PublicationScope scope)
-        {
-            var info = publisher.GetType().GetEvent(eventName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-            if (info == null)
-                throw new ArgumentException("No event " + eventName + " on " + publisher.GetType().FullName);
-            AddPublication(publisher, info, workItem, scope);
-        }
-
         public void AddPublication(object publisher, EventInfo info, WorkItem workItem, PublicationScope scope)
         {
             if (_publications.Any(p => p.Publisher == publisher && p.Event.Name == info.Name))
@@ -156,18 +123,8 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
             var publication = new Publication(this, publisher, info, workItem, scope);
             var handler = Delegate.CreateDelegate(info.EventHandlerType, publication,
                 typeof(Publication).GetMethod(nameof(Publication.OnEvent)));
-            publication.Handler = handler;
             info.GetAddMethod(true).Invoke(publisher, new object[] { handler });
             _publications.Add(publication);
-        }
-
-        public void RemovePublication(object publisher, string eventName)
-        {
-            foreach (var p in _publications.Where(p => p.Publisher == publisher && p.Event.Name == eventName).ToList())
-            {
-                p.Event.GetRemoveMethod(true).Invoke(publisher, new object[] { p.Handler });
-                _publications.Remove(p);
-            }
         }
 
         private static bool InScope(WorkItem subscriberWorkItem, WorkItem publisherWorkItem, PublicationScope scope)
@@ -252,8 +209,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
 
             public PublicationScope Scope { get; }
 
-            public Delegate Handler { get; set; }
-
             public void OnEvent(object sender, object e)
             {
                 _topic.Fire(sender, e as EventArgs ?? EventArgs.Empty, WorkItem, Scope);
@@ -278,16 +233,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
                 }
                 return topic;
             }
-        }
-
-        public int Count
-        {
-            get { return _topics.Count; }
-        }
-
-        public bool Contains(string topicName)
-        {
-            return _topics.ContainsKey(topicName);
         }
     }
 }

@@ -49,15 +49,9 @@ namespace Microsoft.Practices.CompositeUI.SmartParts
     {
         event EventHandler<WorkspaceEventArgs> SmartPartActivated;
 
-        event EventHandler<WorkspaceCancelEventArgs> SmartPartClosing;
-
         ReadOnlyCollection<object> SmartParts { get; }
 
-        object ActiveSmartPart { get; }
-
         void Show(object smartPart);
-
-        void Show(object smartPart, ISmartPartInfo smartPartInfo);
 
         void Activate(object smartPart);
 
@@ -69,16 +63,6 @@ namespace Microsoft.Practices.CompositeUI.SmartParts
     public class WorkspaceEventArgs : EventArgs
     {
         public WorkspaceEventArgs(object smartPart)
-        {
-            SmartPart = smartPart;
-        }
-
-        public object SmartPart { get; }
-    }
-
-    public class WorkspaceCancelEventArgs : CancelEventArgs
-    {
-        public WorkspaceCancelEventArgs(object smartPart)
         {
             SmartPart = smartPart;
         }

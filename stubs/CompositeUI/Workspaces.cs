@@ -16,14 +16,10 @@ namespace Microsoft.Practices.CompositeUI.WinForms
 
         public event EventHandler<WorkspaceEventArgs> SmartPartActivated;
 
-        public event EventHandler<WorkspaceCancelEventArgs> SmartPartClosing;
-
         public ReadOnlyCollection<object> SmartParts
         {
             get { return _smartParts.AsReadOnly(); }
         }
-
-        public object ActiveSmartPart { get; private set; }
 
         public void Show(object smartPart)
         {
@@ -48,7 +44,6 @@ namespace Microsoft.Practices.CompositeUI.WinForms
             if (!_smartParts.Contains(smartPart))
                 throw new ArgumentException("The smart part is not shown in this workspace.");
             ((Control)smartPart).BringToFront();
-            ActiveSmartPart = smartPart;
             SmartPartActivated?.Invoke(this, new WorkspaceEventArgs(smartPart));
         }
 
@@ -60,13 +55,8 @@ namespace Microsoft.Practices.CompositeUI.WinForms
         {
             if (!_smartParts.Contains(smartPart))
                 return;
-            var args = new WorkspaceCancelEventArgs(smartPart);
-            SmartPartClosing?.Invoke(this, args);
-            if (args.Cancel)
-                return;
             _smartParts.Remove(smartPart);
             Controls.Remove((Control)smartPart);
-            ActiveSmartPart = null;
             if (_smartParts.Count > 0)
                 Activate(_smartParts[_smartParts.Count - 1]);
         }
@@ -84,8 +74,6 @@ namespace Microsoft.Practices.CompositeUI.WinForms
         }
 
         public event EventHandler<WorkspaceEventArgs> SmartPartActivated;
-
-        public event EventHandler<WorkspaceCancelEventArgs> SmartPartClosing;
 
         public ReadOnlyCollection<object> SmartParts
         {
@@ -137,7 +125,7 @@ namespace Microsoft.Practices.CompositeUI.WinForms
 
         public virtual void Close(object smartPart)
         {
-            if (PageOf(smartPart) == null || !OnSmartPartClosing(smartPart))
+            if (PageOf(smartPart) == null)
                 return;
             _smartParts.Remove(smartPart);
             DetachPage(smartPart);
@@ -146,24 +134,10 @@ namespace Microsoft.Practices.CompositeUI.WinForms
                 Activate(SelectedTab.Tag);
         }
 
-        /// <summary>Raises SmartPartClosing; false when a handler cancels.</summary>
-        protected bool OnSmartPartClosing(object smartPart)
-        {
-            var args = new WorkspaceCancelEventArgs(smartPart);
-            SmartPartClosing?.Invoke(this, args);
-            return !args.Cancel;
-        }
-
         protected void OnSmartPartActivated(object smartPart)
         {
             ActiveSmartPart = smartPart;
             SmartPartActivated?.Invoke(this, new WorkspaceEventArgs(smartPart));
-        }
-
-        /// <summary>Removes a smart part from the list without closing anything (its control stays as it is).</summary>
-        protected void Forget(object smartPart)
-        {
-            _smartParts.Remove(smartPart);
         }
 
         /// <summary>Puts the smart part's control into a new tab page (not selected).</summary>

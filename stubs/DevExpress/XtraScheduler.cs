@@ -13,10 +13,7 @@ namespace DevExpress.XtraScheduler
     public enum AppointmentType
     {
         Normal,
-        Pattern,
-        Occurrence,
-        ChangedOccurrence,
-        DeletedOccurrence
+        Pattern
     }
 
     public enum SchedulerViewType
@@ -24,11 +21,7 @@ namespace DevExpress.XtraScheduler
         Day,
         Week,
         Month,
-        WorkWeek,
         Timeline,
-        FullWeek,
-        Gantt,
-        Agenda,
         Year
     }
 
@@ -42,10 +35,7 @@ namespace DevExpress.XtraScheduler
     public enum UsedAppointmentType
     {
         None,
-        Recurring,
-        NonRecurring,
-        All,
-        Custom
+        All
     }
 
     public enum AllowDisplayAppointmentForm
@@ -65,7 +55,6 @@ namespace DevExpress.XtraScheduler
     public enum NavigationButtonVisibility
     {
         Auto,
-        Always,
         Never
     }
 
@@ -79,19 +68,12 @@ namespace DevExpress.XtraScheduler
 
         public Appointment(AppointmentType type, DateTime start, DateTime end, string subject)
         {
-            Type = type;
             _start = start;
             _end = end;
             _subject = subject;
         }
 
-        public Appointment(AppointmentType type, DateTime start, DateTime end) : this(type, start, end, string.Empty)
-        {
-        }
-
         internal event EventHandler Changed;
-
-        public AppointmentType Type { get; }
 
         public DateTime Start
         {
@@ -103,11 +85,6 @@ namespace DevExpress.XtraScheduler
         {
             get { return _end; }
             set { _end = value; OnChanged(); }
-        }
-
-        public TimeSpan Duration
-        {
-            get { return _end - _start; }
         }
 
         public string Subject
@@ -135,11 +112,6 @@ namespace DevExpress.XtraScheduler
 
         internal event EventHandler Changed;
 
-        public int Count
-        {
-            get { return _items.Count; }
-        }
-
         public Appointment this[int index]
         {
             get { return _items[index]; }
@@ -156,17 +128,6 @@ namespace DevExpress.XtraScheduler
             appointment.Changed += ItemChanged;
             OnChanged();
             return _items.Count - 1;
-        }
-
-        public bool Remove(Appointment appointment)
-        {
-            bool removed = _items.Remove(appointment);
-            if (removed)
-            {
-                appointment.Changed -= ItemChanged;
-                OnChanged();
-            }
-            return removed;
         }
 
         public void Clear()
@@ -230,8 +191,6 @@ namespace DevExpress.XtraScheduler
 
     public class TimeRuler
     {
-        public string Caption { get; set; } = string.Empty;
-        public bool Visible { get; set; } = true;
     }
 
     public class TimeRulerCollection : List<TimeRuler>

@@ -21,7 +21,6 @@ namespace DevExpress.XtraTab
     public class PageAppearance
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
-        public AppearanceObject HeaderActive { get; } = new AppearanceObject();
         public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
@@ -35,11 +34,6 @@ namespace DevExpress.XtraTab
         {
             Appearance.Header.Changed += (s, e) => TabControl?.Invalidate();
             Appearance.PageClient.Changed += (s, e) => ApplyClientAppearance();
-        }
-
-        public XtraTabPage(string text) : this()
-        {
-            Text = text;
         }
 
         public PageAppearance Appearance { get; } = new PageAppearance();
@@ -70,12 +64,6 @@ namespace DevExpress.XtraTab
                 Enabled = value;
                 TabControl?.Invalidate();
             }
-        }
-
-        public string Tooltip
-        {
-            get { return ToolTipText; }
-            set { ToolTipText = value; }
         }
 
         private void ApplyClientAppearance()
@@ -119,21 +107,9 @@ namespace DevExpress.XtraTab
             _owner = owner;
         }
 
-        public int Count
-        {
-            get { return _pages.Count; }
-        }
-
         public XtraTabPage this[int index]
         {
             get { return _pages[index]; }
-        }
-
-        public XtraTabPage Add(string text)
-        {
-            XtraTabPage page = new XtraTabPage(text);
-            Add(page);
-            return page;
         }
 
         public void Add(XtraTabPage page)
@@ -171,29 +147,6 @@ namespace DevExpress.XtraTab
             _owner.UpdateShownPages();
         }
 
-        public void RemoveAt(int index)
-        {
-            Remove(_pages[index]);
-        }
-
-        public void Clear()
-        {
-            foreach (XtraTabPage page in _pages.ToArray())
-            {
-                Remove(page);
-            }
-        }
-
-        public bool Contains(XtraTabPage page)
-        {
-            return _pages.Contains(page);
-        }
-
-        public int IndexOf(XtraTabPage page)
-        {
-            return _pages.IndexOf(page);
-        }
-
         internal bool Knows(XtraTabPage page)
         {
             return _pages.Contains(page);
@@ -210,31 +163,6 @@ namespace DevExpress.XtraTab
         }
     }
 
-    public class TabPageChangedEventArgs : EventArgs
-    {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page)
-        {
-            PrevPage = prevPage;
-            Page = page;
-        }
-
-        public XtraTabPage PrevPage { get; }
-        public XtraTabPage Page { get; }
-    }
-
-    public class TabPageChangingEventArgs : TabPageChangedEventArgs
-    {
-        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page)
-        {
-        }
-
-        public bool Cancel { get; set; }
-    }
-
-    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
-
-    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
-
     /// <summary>
     /// Tab control whose TabPages collection holds every page; the pages with PageVisible show as tabs of the
     /// underlying TabControl, in collection order. Headers are drawn with the pages' header appearance.
@@ -242,7 +170,6 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : TabControl, ISupportInitialize
     {
         private bool _updating;
-        private XtraTabPage _lastSelected;
         private XtraTabPage _pendingSelection;
         private TabHeaderLocation _headerLocation = TabHeaderLocation.Top;
 
@@ -256,10 +183,6 @@ namespace DevExpress.XtraTab
         public new XtraTabPageCollection TabPages { get; }
 
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
-
-        public event TabPageChangedEventHandler SelectedPageChanged;
-
-        public event TabPageChangingEventHandler SelectedPageChanging;
 
         public TabHeaderLocation HeaderLocation
         {
@@ -299,18 +222,6 @@ namespace DevExpress.XtraTab
                 else
                 {
                     _pendingSelection = value;
-                }
-            }
-        }
-
-        public int SelectedTabPageIndex
-        {
-            get { return SelectedTabPage == null ? -1 : TabPages.IndexOf(SelectedTabPage); }
-            set
-            {
-                if (value >= 0 && value < TabPages.Count)
-                {
-                    SelectedTabPage = TabPages[value];
                 }
             }
         }
@@ -381,7 +292,6 @@ namespace DevExpress.XtraTab
             {
                 _updating = false;
             }
-            RaiseIfSelectionChanged();
         }
 
         protected override Control.ControlCollection CreateControlsInstance()
@@ -420,19 +330,6 @@ namespace DevExpress.XtraTab
             if (next != null && !next.PageEnabled)
             {
                 e.Cancel = true;
-                return;
-            }
-            TabPageChangingEventArgs args = new TabPageChangingEventArgs(_lastSelected, next);
-            SelectedPageChanging?.Invoke(this, args);
-            e.Cancel = args.Cancel;
-        }
-
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            base.OnSelectedIndexChanged(e);
-            if (!_updating)
-            {
-                RaiseIfSelectionChanged();
             }
         }
 
@@ -450,18 +347,6 @@ namespace DevExpress.XtraTab
                     base.SetChildIndex(child, newIndex);
                 }
             }
-        }
-
-        private void RaiseIfSelectionChanged()
-        {
-            XtraTabPage current = SelectedTabPage;
-            if (ReferenceEquals(current, _lastSelected))
-            {
-                return;
-            }
-            XtraTabPage previous = _lastSelected;
-            _lastSelected = current;
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(previous, current));
         }
 
         protected override void OnDrawItem(DrawItemEventArgs e)

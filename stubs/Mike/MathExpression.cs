@@ -44,14 +44,11 @@ namespace LANNOLOR.Math.Expression
         {
             Name = name;
             Syntax = syntax;
-            Description = description;
         }
 
         public string Name { get; private set; }
 
         public string Syntax { get; private set; }
-
-        public string Description { get; private set; }
 
         public override string ToString()
         {
@@ -121,16 +118,8 @@ namespace LANNOLOR.Math.Expression
     /// <summary>A parsed expression.</summary>
     public interface IExpression
     {
-        string Text { get; }
-
         /// <summary>DbType.Double or DbType.Boolean.</summary>
         DbType ResultType { get; }
-
-        /// <summary>The variables the expression reads.</summary>
-        IList<string> VariableNames { get; }
-
-        /// <summary>The value (a double or a bool) for the given variable values.</summary>
-        object Evaluate(IDictionary<string, object> variableValues);
     }
 
     /// <summary>Parses expressions over the declared variables and the functions of an optional factory.</summary>
@@ -182,7 +171,7 @@ namespace LANNOLOR.Math.Expression
         {
             var reader = new ExpressionReader(text ?? string.Empty, this);
             Node root = reader.ParseAll();
-            return new ParsedExpression(text, root, reader.UsedVariables);
+            return new ParsedExpression(text, root);
         }
 
         /// <summary>Parses the text and checks that it gives a value of the expected type.</summary>
@@ -196,22 +185,6 @@ namespace LANNOLOR.Math.Expression
                         TypeName(expression.ResultType), TypeName(Normalize(expectedType))), 0, (text ?? string.Empty).Length);
             }
             return expression;
-        }
-
-        public bool TryParse(string text, DbType expectedType, out IExpression expression, out ExpressionSyntaxException error)
-        {
-            try
-            {
-                expression = Parse(text, expectedType);
-                error = null;
-                return true;
-            }
-            catch (ExpressionSyntaxException e)
-            {
-                expression = null;
-                error = e;
-                return false;
-            }
         }
 
         internal static DbType Normalize(DbType type)
@@ -255,11 +228,10 @@ namespace LANNOLOR.Math.Expression
         {
             private readonly Node _root;
 
-            public ParsedExpression(string text, Node root, IList<string> variables)
+            public ParsedExpression(string text, Node root)
             {
                 Text = text;
                 _root = root;
-                VariableNames = variables;
             }
 
             public string Text { get; private set; }
@@ -267,13 +239,6 @@ namespace LANNOLOR.Math.Expression
             public DbType ResultType
             {
                 get { return _root.Type; }
-            }
-
-            public IList<string> VariableNames { get; private set; }
-
-            public object Evaluate(IDictionary<string, object> variableValues)
-            {
-                return _root.Evaluate(variableValues ?? new Dictionary<string, object>());
             }
 
             public override string ToString()
@@ -366,20 +331,15 @@ namespace LANNOLOR.Math.Expression
     /// <summary>Recursive descent over the expression text.</summary>
     internal class ExpressionReader
     {
-        private readonly string _text;
         private readonly Parser _parser;
         private readonly List<Token> _tokens;
         private int _index;
 
         public ExpressionReader(string text, Parser parser)
         {
-            _text = text;
             _parser = parser;
             _tokens = Tokenize(text, parser.Variables.Keys.Where(IsSpecialName).OrderByDescending(n => n.Length).ToList());
-            UsedVariables = new List<string>();
         }
-
-        public List<string> UsedVariables { get; private set; }
 
         private enum Kind
         {
@@ -713,10 +673,6 @@ namespace LANNOLOR.Math.Expression
                     if (!_parser.TryGetVariable(token.Text, out declared, out type))
                     {
                         throw Error("Unknown variable '" + token.Text + "'.", token);
-                    }
-                    if (!UsedVariables.Contains(declared))
-                    {
-                        UsedVariables.Add(declared);
                     }
                     return new VariableNode(declared, Parser.Normalize(type), token.Position);
                 case Kind.Symbol:

@@ -33,23 +33,17 @@ namespace LANNOLOR.Generic.MikeZero.DFS
     /// <summary>An opened DFS file: header, items and the values of each item per time step.</summary>
     public interface IDfsFile : IDisposable
     {
-        string FileTitle { get; }
-
         DateTime StartDateTime { get; }
 
         double DeleteValue { get; }
 
         IList<IDfsDynamicItemInfo> ItemInfo { get; }
 
-        int NumberOfTimeSteps { get; }
-
         /// <summary>The time of each time step.</summary>
         DateTime[] GetTimes();
 
         /// <summary>The values of one item (1-based item number) over all time steps.</summary>
         double[] ReadItemValues(int itemNumber);
-
-        void Close();
     }
 
     /// <summary>Opens DFS files (the text stand-in format described at the top of this file).</summary>
@@ -90,10 +84,6 @@ namespace LANNOLOR.Generic.MikeZero.DFS
             "yyyy-MM-dd HH:mm:ss", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-ddTHH:mm", "yyyy-MM-dd"
         };
 
-        public string FileName { get; private set; }
-
-        public string FileTitle { get; private set; }
-
         public DateTime StartDateTime { get; private set; }
 
         public double TimeStepInSeconds { get; private set; }
@@ -103,11 +93,6 @@ namespace LANNOLOR.Generic.MikeZero.DFS
         public IList<IDfsDynamicItemInfo> ItemInfo
         {
             get { return _items; }
-        }
-
-        public int NumberOfTimeSteps
-        {
-            get { return _rows.Count; }
         }
 
         public DateTime[] GetTimes()
@@ -124,10 +109,6 @@ namespace LANNOLOR.Generic.MikeZero.DFS
             return _rows.Select(r => r[itemNumber - 1]).ToArray();
         }
 
-        public void Close()
-        {
-        }
-
         public void Dispose()
         {
         }
@@ -138,7 +119,7 @@ namespace LANNOLOR.Generic.MikeZero.DFS
             {
                 throw new FileNotFoundException("File not found: " + fileName, fileName);
             }
-            var file = new DfsTextFile { FileName = fileName, FileTitle = string.Empty, DeleteValue = -1e-35 };
+            var file = new DfsTextFile { DeleteValue = -1e-35 };
             bool inData = false;
             bool hasStart = false;
             bool headerSeen = false;
@@ -175,7 +156,6 @@ namespace LANNOLOR.Generic.MikeZero.DFS
                 switch (key.ToLowerInvariant())
                 {
                     case "title":
-                        file.FileTitle = value;
                         break;
                     case "starttime":
                         file.StartDateTime = ParseTime(value, lineNo);

@@ -97,12 +97,6 @@ namespace Steema.TeeChart
             set { Lines = string.IsNullOrEmpty(value) ? new string[0] : value.Split('\n'); }
         }
 
-        public string Text
-        {
-            get { return Caption; }
-            set { Caption = value; }
-        }
-
         public string[] Lines
         {
             get { return _lines; }
@@ -317,16 +311,6 @@ namespace Steema.TeeChart
             _chart = chart;
         }
 
-        public int Count
-        {
-            get { return _items.Count; }
-        }
-
-        public Series this[int index]
-        {
-            get { return _items[index]; }
-        }
-
         public Series Add(Series series)
         {
             if (series != null && !_items.Contains(series))
@@ -356,16 +340,6 @@ namespace Steema.TeeChart
             }
             _items.Clear();
             _chart.Invalidate();
-        }
-
-        public bool Contains(Series series)
-        {
-            return _items.Contains(series);
-        }
-
-        public int IndexOf(Series series)
-        {
-            return _items.IndexOf(series);
         }
 
         public IEnumerator<Series> GetEnumerator()
@@ -412,11 +386,6 @@ namespace Steema.TeeChart
         public bool Animated { get; set; }
 
         public List<ZoomSnapshot> HistorySteps { get; } = new List<ZoomSnapshot>();
-
-        public bool Zoomed
-        {
-            get { return _chart.Axes.All.Any(a => !a.Automatic); }
-        }
 
         /// <summary>Zooms the axes to the given rectangle of the plot, in pixels.</summary>
         public void ZoomRect(Rectangle rect)
@@ -500,14 +469,6 @@ namespace Steema.TeeChart
             using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = document })
             {
                 dialog.ShowDialog(_chart.FindForm());
-            }
-        }
-
-        public void Print()
-        {
-            using (PrintDocument document = CreateDocument())
-            {
-                document.Print();
             }
         }
 

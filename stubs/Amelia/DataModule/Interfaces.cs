@@ -10,9 +10,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface
     public enum MUModelOption
     {
         CS,
-        SWMM,
-        WD,
-        River,
     }
 
     /// <summary>A change made to a table: the action and the MUIDs it touched.</summary>
@@ -20,12 +17,9 @@ namespace LANNOLOR.Amelia.DataModule.Interface
     {
         public DataTableChangedEventArgs(string tableName, DbAction action, string[] muids)
         {
-            TableName = tableName;
             Action = action;
             Muids = muids ?? new string[0];
         }
-
-        public string TableName { get; }
 
         public DbAction Action { get; }
 

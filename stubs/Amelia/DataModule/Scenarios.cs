@@ -13,12 +13,9 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
         public ScenarioUpdateEventArgs(DbAction action, string name)
         {
             Action = action;
-            Name = name;
         }
 
         public DbAction Action { get; }
-
-        public string Name { get; }
     }
 
     /// <summary>Scenarios and the alternatives they combine.</summary>
@@ -51,8 +48,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
         void RenameAlternative(IAlternative alternative, string newName);
 
         void SetAlternativeComment(IAlternative alternative, string comment);
-
-        event EventHandler<ScenarioUpdateEventArgs> ScenarioUpdated;
     }
 
     public interface IScenario
@@ -64,8 +59,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
         bool IsActive { get; }
 
         bool IsBase { get; }
-
-        IList<IAlternative> Alternatives { get; }
 
         bool ContainsAlternative(IAlternative alternative);
     }
@@ -92,8 +85,6 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
 
         /// <summary>True when the active scenario uses this alternative.</summary>
         bool IsActive { get; }
-
-        IAlternative Parent { get; }
 
         IAlternativeGroup Group { get; }
 
@@ -167,18 +158,6 @@ namespace LANNOLOR.Amelia.DataModule
             _scenarios.Add(scenario);
             Raise(DbAction.CopyNode, name);
             return scenario;
-        }
-
-        public bool DeleteScenario(IScenario scenario)
-        {
-            if (scenario == null || scenario.IsBase || scenario.IsActive)
-            {
-                return false;
-            }
-
-            _scenarios.Remove(scenario);
-            Raise(DbAction.DeleteNode, scenario.Name);
-            return true;
         }
 
         public bool ActivateScenario(IScenario scenario)
@@ -320,11 +299,6 @@ namespace LANNOLOR.Amelia.DataModule
             }
 
             public List<IAlternative> AlternativeList { get; } = new List<IAlternative>();
-
-            public IList<IAlternative> Alternatives
-            {
-                get { return AlternativeList.AsReadOnly(); }
-            }
 
             public bool ContainsAlternative(IAlternative alternative)
             {

@@ -104,9 +104,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Interface
     public enum InvokeReason
     {
         None,
-        DataBaseChanged,
-        Undo,
-        Redo
+        Undo
     }
 }
 
@@ -164,9 +162,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorInterface
         string TableName { get; }
         void DbTableChanged(string tableName, DbAction action, string[] muids);
         void DbTableUpdated(string tableName, DbAction action, string[] muids);
-        void RelatedTableUpdated(string tableName, DbAction action, string[] muids);
         void ValidationUpdated();
-        bool SelectRow(string muid);
         void SelectRows(List<string> muids);
         void ConcernedSelection(string concernedTable, List<string> muids);
     }
@@ -178,7 +174,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorBase.Interface
     public interface IDBEditorView
     {
         LANNOLOR.Amelia.DbEditorCommon.DataSource.EditorDataProvider DataProvider { get; set; }
-        Microsoft.Practices.CompositeUI.WorkItem WorkItem { get; set; }
     }
 }
 

@@ -25,18 +25,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             Controls.Add(_chart);
         }
 
-        public void PlotTimeSeries(TimeSeriesData data, Color? color = null)
-        {
-            if (data != null)
-                _chart.PlotTimeSeries(data, color);
-        }
-
-        public void RemoveTimeSeries(TimeSeriesData data)
-        {
-            if (data != null)
-                _chart.RemoveTimeSeries(data);
-        }
-
         /// <summary>Replaces the series plotted from a file by an item of another file (null: none); an item name not found plots the first item.</summary>
         public void PlotNewTimeseries(object fileName, object itemName)
         {
@@ -135,7 +123,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         private SchemaType _type = SchemaType.Normal;
         private readonly List<string> _texts = new List<string>();
-        private double?[] _levels = new double?[0];
         private bool _closed;
         private bool _flap;
         private List<Point2D> _nodeLine;
@@ -150,11 +137,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             Size = new Size(200, 120);
         }
 
-        public SchemaType Type
-        {
-            get { return _type; }
-        }
-
         public void InitSchema(SchemaType type)
         {
             _type = type;
@@ -165,7 +147,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         {
             _hasData = false;
             _texts.Clear();
-            _levels = new double?[0];
             _nodeLine = null;
             _inflows = null;
             _outflows = null;
@@ -176,7 +157,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public void UpdateStructureSchema(double? level1, double? level2, double? size1, double? size2, bool closed, bool flap)
         {
             _hasData = true;
-            _levels = new[] { level1, level2, size1, size2 };
             _closed = closed;
             _flap = flap;
             _texts.Clear();
@@ -195,7 +175,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public double? UpdatePipeSchema(double? downLevel, double? upLevel, double? offsetBegin, double? offsetEnd, double? length)
         {
             _hasData = true;
-            _levels = new[] { upLevel, downLevel, offsetBegin, offsetEnd, length };
             double? up = upLevel.HasValue ? upLevel + (offsetBegin ?? 0) : null;
             double? down = downLevel.HasValue ? downLevel + (offsetEnd ?? 0) : null;
             double? slope = up.HasValue && down.HasValue && length.HasValue && length.Value > 0 ? (up - down) / length : null;

@@ -36,94 +36,18 @@ namespace LANNOLOR.Amelia.ProjectNodeData.SetupCommon
 {
     using LANNOLOR.Amelia.ProjectNodeData.Interface;
 
-    /// <summary>The simulation modules enabled in the project's setup; a change raises PropertyChanged.</summary>
-    public class ProjectSimulationModule : INotifyPropertyChanged
+    /// <summary>The simulation modules enabled in the project's setup.</summary>
+    public class ProjectSimulationModule
     {
-        private bool _enableSurfaceRunoff;
-        private bool _enableLongTimeStat;
-        private bool _enableRealTimeControl;
-        private bool _enableWaterQuality;
-        private bool _enableProcessDesc;
+        public bool EnableSurfaceRunoff { get; set; }
 
-        public event PropertyChangedEventHandler PropertyChanged;
+        public bool EnableLongTimeStat { get; set; }
 
-        public bool EnableSurfaceRunoff
-        {
-            get { return _enableSurfaceRunoff; }
-            set { Set(ref _enableSurfaceRunoff, value, nameof(EnableSurfaceRunoff)); }
-        }
+        public bool EnableRealTimeControl { get; set; }
 
-        public bool EnableLongTimeStat
-        {
-            get { return _enableLongTimeStat; }
-            set { Set(ref _enableLongTimeStat, value, nameof(EnableLongTimeStat)); }
-        }
+        public bool EnableWaterQuality { get; set; }
 
-        public bool EnableRealTimeControl
-        {
-            get { return _enableRealTimeControl; }
-            set { Set(ref _enableRealTimeControl, value, nameof(EnableRealTimeControl)); }
-        }
-
-        public bool EnableWaterQuality
-        {
-            get { return _enableWaterQuality; }
-            set { Set(ref _enableWaterQuality, value, nameof(EnableWaterQuality)); }
-        }
-
-        public bool EnableProcessDesc
-        {
-            get { return _enableProcessDesc; }
-            set { Set(ref _enableProcessDesc, value, nameof(EnableProcessDesc)); }
-        }
-
-        private void Set(ref bool field, bool value, string name)
-        {
-            if (field == value)
-            {
-                return;
-            }
-
-            field = value;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
-        }
-    }
-
-    /// <summary>Setup data held in memory by node key (e.g. "Modules" holds a ProjectSimulationModule); a change of a node's
-    /// property is published as "topic://Navigator/M1DSettingsUpdateEvent" on the root WorkItem.</summary>
-    public class SetupDataAccessor : ISetupDataAccessor
-    {
-        public const string SettingsUpdateTopic = "topic://Navigator/M1DSettingsUpdateEvent";
-
-        private readonly Dictionary<string, object> _nodes = new Dictionary<string, object>();
-
-        public WorkItem RootWorkItem { get; set; }
-
-        public void SetBackNodeData(string nodeKey, object data)
-        {
-            object old;
-            if (_nodes.TryGetValue(nodeKey, out old) && old is INotifyPropertyChanged)
-            {
-                ((INotifyPropertyChanged)old).PropertyChanged -= OnNodeChanged;
-            }
-
-            _nodes[nodeKey] = data;
-            if (data is INotifyPropertyChanged)
-            {
-                ((INotifyPropertyChanged)data).PropertyChanged += OnNodeChanged;
-            }
-        }
-
-        public object GetBackNodeData(string nodeKey)
-        {
-            object data;
-            return _nodes.TryGetValue(nodeKey, out data) ? data : null;
-        }
-
-        private void OnNodeChanged(object sender, PropertyChangedEventArgs e)
-        {
-            RootWorkItem?.EventTopics[SettingsUpdateTopic].Fire(sender, e, null, PublicationScope.Global);
-        }
+        public bool EnableProcessDesc { get; set; }
     }
 }
 
@@ -137,7 +61,6 @@ namespace LANNOLOR.Amelia.ProjectNodeData.UserDefinedColumnCommon
             TableName = tableName;
             ColumnName = columnName;
             DisplayName = displayName;
-            DataType = dataType;
         }
 
         public string TableName { get; }
@@ -145,8 +68,6 @@ namespace LANNOLOR.Amelia.ProjectNodeData.UserDefinedColumnCommon
         public string ColumnName { get; }
 
         public string DisplayName { get; }
-
-        public Type DataType { get; }
     }
 }
 
@@ -197,11 +118,6 @@ namespace LANNOLOR.LayoutIO
         {
             Dictionary<string, object> properties;
             return _items.TryGetValue(item, out properties) ? properties : null;
-        }
-
-        public void Clear()
-        {
-            _items.Clear();
         }
     }
 }
