@@ -12,12 +12,53 @@ using LANNOLOR.Amelia.DbEditorCommon.Interface;
 
 namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 {
+    /// <summary>The binding state the editor controls share: the grid a control may follow, the owner its edits go to, and the guard while a value is shown.</summary>
+    internal sealed class ControlBinding
+    {
+        private GridBindingOwner _gridOwner;
+
+        internal EditorDbGrid DbGrid { get; private set; }
+        internal IBindingOwner Owner { get; set; }
+        internal bool Showing { get; private set; }
+
+        /// <summary>Makes the control show and edit the current row of a grid; its edits then go to that grid.</summary>
+        internal void SetGrid(EditorDbGrid grid, IEditorCommonCtrl control)
+        {
+            if (_gridOwner != null)
+                _gridOwner.Detach();
+            DbGrid = grid;
+            _gridOwner = grid == null ? null : new GridBindingOwner(grid, control);
+            if (_gridOwner != null)
+                Owner = _gridOwner;
+        }
+
+        /// <summary>Runs show with Showing set, so that the change events it raises write nothing.</summary>
+        internal void Show(Action show)
+        {
+            Showing = true;
+            try
+            {
+                show();
+            }
+            finally
+            {
+                Showing = false;
+            }
+        }
+
+        /// <summary>Writes a user edit to the owner (none while a value is shown).</summary>
+        internal void Write(IEditorCommonCtrl control, object value)
+        {
+            if (!Showing && Owner != null)
+                Owner.WriteControlValue(control, value);
+        }
+    }
+
     /// <summary>A text box bound to a field; an edit is written when the box is left or Enter is pressed.</summary>
     public class EditorTextBox : TextBox, IEditorCommonCtrl
     {
+        private readonly ControlBinding _binding = new ControlBinding();
         private string _shown = string.Empty;
-        private EditorDbGrid _dbGrid;
-        private GridBindingOwner _gridOwner;
 
         public string Table { get; set; }
         public string BindTableField { get; set; }
@@ -27,33 +68,23 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public EditorDbGrid DbGrid
         {
-            get { return _dbGrid; }
-            set
-            {
-                if (_gridOwner != null)
-                    _gridOwner.Detach();
-                _dbGrid = value;
-                _gridOwner = value == null ? null : new GridBindingOwner(value, this);
-                if (_gridOwner != null)
-                    BindingOwner = _gridOwner;
-            }
+            get { return _binding.DbGrid; }
+            set { _binding.SetGrid(value, this); }
         }
 
-        internal IBindingOwner BindingOwner { get; set; }
-        internal bool Showing { get; private set; }
+        internal IBindingOwner BindingOwner
+        {
+            get { return _binding.Owner; }
+            set { _binding.Owner = value; }
+        }
 
         public void ShowValue(object value)
         {
-            Showing = true;
-            try
+            _binding.Show(() =>
             {
                 Text = EditorDataProvider.ToText(value) ?? string.Empty;
                 _shown = Text;
-            }
-            finally
-            {
-                Showing = false;
-            }
+            });
         }
 
         /// <summary>Sets the text and writes it to the bound field (also when the box is read-only to the user).</summary>
@@ -92,11 +123,10 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         /// <summary>Writes the text when it changed; a read-only box is written only by code (SetValueCascaded).</summary>
         internal void Commit(bool byCode = false)
         {
-            if (Showing || Text == _shown || (ReadOnly && !byCode))
+            if (_binding.Showing || Text == _shown || (ReadOnly && !byCode))
                 return;
             _shown = Text;
-            if (BindingOwner != null)
-                BindingOwner.WriteControlValue(this, Text);
+            _binding.Write(this, Text);
         }
     }
 
@@ -108,8 +138,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
     /// <summary>A combo box bound to a field: it lists the field's domain unless the view gives it a data source; a choice by the user is written.</summary>
     public class EditorComboBox : ComboBox, IEditorCommonCtrl
     {
-        private EditorDbGrid _dbGrid;
-        private GridBindingOwner _gridOwner;
+        private readonly ControlBinding _binding = new ControlBinding();
         private object _shownValue;
         private bool _hasShown;
 
@@ -121,21 +150,16 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public EditorDbGrid DbGrid
         {
-            get { return _dbGrid; }
-            set
-            {
-                if (_gridOwner != null)
-                    _gridOwner.Detach();
-                _dbGrid = value;
-                _gridOwner = value == null ? null : new GridBindingOwner(value, this);
-                if (_gridOwner != null)
-                    BindingOwner = _gridOwner;
-            }
+            get { return _binding.DbGrid; }
+            set { _binding.SetGrid(value, this); }
         }
 
-        internal IBindingOwner BindingOwner { get; set; }
+        internal IBindingOwner BindingOwner
+        {
+            get { return _binding.Owner; }
+            set { _binding.Owner = value; }
+        }
         internal IDataTableContainer Tables { get; set; }
-        internal bool Showing { get; private set; }
 
         /// <summary>The items listed; a list of plain items (e.g. IDs) drops the Name/Value members set for choices.
         /// A bound box keeps showing the field value it last showed.</summary>
@@ -178,15 +202,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         {
             _shownValue = value;
             _hasShown = true;
-            Showing = true;
-            try
-            {
-                SelectValue(EditorDataProvider.ToText(value));
-            }
-            finally
-            {
-                Showing = false;
-            }
+            _binding.Show(() => SelectValue(EditorDataProvider.ToText(value)));
         }
 
         private void SelectValue(string value)
@@ -245,19 +261,14 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         internal void SetChoices(IList choices)
         {
             var keep = CurrentValue;
-            Showing = true;
-            try
+            _binding.Show(() =>
             {
                 base.DataSource = null;
                 DisplayMember = "Name";
                 ValueMember = "Value";
                 base.DataSource = choices;
                 SelectValue(EditorDataProvider.ToText(keep));
-            }
-            finally
-            {
-                Showing = false;
-            }
+            });
         }
 
         protected override void OnSelectionChangeCommitted(EventArgs e)
@@ -268,9 +279,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         internal void Commit()
         {
-            if (Showing || BindingOwner == null)
-                return;
-            BindingOwner.WriteControlValue(this, CurrentValue);
+            _binding.Write(this, CurrentValue);
         }
     }
 
@@ -301,8 +310,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
     /// <summary>A check box bound to a field: checked when the field holds CheckValue; it writes CheckValue or UnCheckValue.</summary>
     public class EditorCheckBox : CheckBox, IEditorCommonCtrl
     {
-        private EditorDbGrid _dbGrid;
-        private GridBindingOwner _gridOwner;
+        private readonly ControlBinding _binding = new ControlBinding();
         private Control _valueCtrl;
 
         public EditorCheckBox()
@@ -335,35 +343,22 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public EditorDbGrid DbGrid
         {
-            get { return _dbGrid; }
-            set
-            {
-                if (_gridOwner != null)
-                    _gridOwner.Detach();
-                _dbGrid = value;
-                _gridOwner = value == null ? null : new GridBindingOwner(value, this);
-                if (_gridOwner != null)
-                    BindingOwner = _gridOwner;
-            }
+            get { return _binding.DbGrid; }
+            set { _binding.SetGrid(value, this); }
         }
 
-        internal IBindingOwner BindingOwner { get; set; }
-        internal bool Showing { get; private set; }
+        internal IBindingOwner BindingOwner
+        {
+            get { return _binding.Owner; }
+            set { _binding.Owner = value; }
+        }
 
         public void ShowValue(object value)
         {
-            Showing = true;
-            try
-            {
-                var text = EditorDataProvider.ToText(value);
-                // through CheckState, so that CheckStateChanged is raised too (Mono's Checked setter raises only CheckedChanged)
-                var check = CtrlBindToCheck ? text != null && text != UnCheckValue : text == CheckValue;
-                CheckState = check ? CheckState.Checked : CheckState.Unchecked;
-            }
-            finally
-            {
-                Showing = false;
-            }
+            var text = EditorDataProvider.ToText(value);
+            // through CheckState, so that CheckStateChanged is raised too (Mono's Checked setter raises only CheckedChanged)
+            var check = CtrlBindToCheck ? text != null && text != UnCheckValue : text == CheckValue;
+            _binding.Show(() => CheckState = check ? CheckState.Checked : CheckState.Unchecked);
         }
 
         protected override void OnCheckedChanged(EventArgs e)
@@ -391,7 +386,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         private void WriteChecked()
         {
-            if (Showing || BindingOwner == null)
+            if (_binding.Showing || BindingOwner == null)
                 return;
             if (!CtrlBindToCheck)
             {
@@ -425,8 +420,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
     /// <summary>A radio button bound to a field: checked when the field holds CheckValue; checking it writes CheckValue.</summary>
     public class EditorRadioButton : RadioButton, IEditorCommonCtrl
     {
-        private EditorDbGrid _dbGrid;
-        private GridBindingOwner _gridOwner;
+        private readonly ControlBinding _binding = new ControlBinding();
 
         public string Table { get; set; }
         public string BindTableField { get; set; }
@@ -437,47 +431,33 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public EditorDbGrid DbGrid
         {
-            get { return _dbGrid; }
-            set
-            {
-                if (_gridOwner != null)
-                    _gridOwner.Detach();
-                _dbGrid = value;
-                _gridOwner = value == null ? null : new GridBindingOwner(value, this);
-                if (_gridOwner != null)
-                    BindingOwner = _gridOwner;
-            }
+            get { return _binding.DbGrid; }
+            set { _binding.SetGrid(value, this); }
         }
 
-        internal IBindingOwner BindingOwner { get; set; }
-        internal bool Showing { get; private set; }
+        internal IBindingOwner BindingOwner
+        {
+            get { return _binding.Owner; }
+            set { _binding.Owner = value; }
+        }
 
         public void ShowValue(object value)
         {
-            Showing = true;
-            try
-            {
-                Checked = EditorDataProvider.ToText(value) == CheckValue;
-            }
-            finally
-            {
-                Showing = false;
-            }
+            _binding.Show(() => Checked = EditorDataProvider.ToText(value) == CheckValue);
         }
 
         protected override void OnCheckedChanged(EventArgs e)
         {
             base.OnCheckedChanged(e);
-            if (Checked && !Showing && BindingOwner != null)
-                BindingOwner.WriteControlValue(this, CheckValue);
+            if (Checked)
+                _binding.Write(this, CheckValue);
         }
     }
 
     /// <summary>A date/time picker bound to a field; with a Partner, one shows the date and the other the time of the same field.</summary>
     public class EditorDateTime : DateTimePicker, IEditorCommonCtrl
     {
-        private EditorDbGrid _dbGrid;
-        private GridBindingOwner _gridOwner;
+        private readonly ControlBinding _binding = new ControlBinding();
 
         public string Table { get; set; }
         public string BindTableField { get; set; }
@@ -503,20 +483,15 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public EditorDbGrid DbGrid
         {
-            get { return _dbGrid; }
-            set
-            {
-                if (_gridOwner != null)
-                    _gridOwner.Detach();
-                _dbGrid = value;
-                _gridOwner = value == null ? null : new GridBindingOwner(value, this);
-                if (_gridOwner != null)
-                    BindingOwner = _gridOwner;
-            }
+            get { return _binding.DbGrid; }
+            set { _binding.SetGrid(value, this); }
         }
 
-        internal IBindingOwner BindingOwner { get; set; }
-        internal bool Showing { get; private set; }
+        internal IBindingOwner BindingOwner
+        {
+            get { return _binding.Owner; }
+            set { _binding.Owner = value; }
+        }
 
         private bool IsTimeOnly
         {
@@ -532,37 +507,20 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         public void ShowValue(object value)
         {
-            Showing = true;
-            try
-            {
-                if (value is DateTime)
-                {
-                    var dt = (DateTime)value;
-                    if (dt < MinDate)
-                        dt = MinDate;
-                    if (dt > MaxDate)
-                        dt = MaxDate;
-                    Value = dt;
-                }
-            }
-            finally
-            {
-                Showing = false;
-            }
+            if (!(value is DateTime))
+                return;
+            var dt = (DateTime)value;
+            if (dt < MinDate)
+                dt = MinDate;
+            if (dt > MaxDate)
+                dt = MaxDate;
+            _binding.Show(() => Value = dt);
         }
 
         /// <summary>Sets the value and writes it to the bound field.</summary>
         public void SetValueCascaded(DateTime value)
         {
-            Showing = true;
-            try
-            {
-                Value = value;
-            }
-            finally
-            {
-                Showing = false;
-            }
+            _binding.Show(() => Value = value);
             Commit();
         }
 
@@ -574,20 +532,17 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         private void Commit()
         {
-            if (Showing || BindingOwner == null)
-                return;
             var value = Value;
             if (Partner != null)
                 value = IsTimeOnly ? Partner.Value.Date + Value.TimeOfDay : Value.Date + Partner.Value.TimeOfDay;
-            BindingOwner.WriteControlValue(this, value);
+            _binding.Write(this, value);
         }
     }
 
     /// <summary>A label showing a field's value (read only), with the field's unit when UnitLabelVisible.</summary>
     public class EditorLabel : Label, IEditorCommonCtrl
     {
-        private EditorDbGrid _dbGrid;
-        private GridBindingOwner _gridOwner;
+        private readonly ControlBinding _binding = new ControlBinding();
 
         public string Table { get; set; }
         public string BindTableField { get; set; }
@@ -598,14 +553,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public EditorDbGrid DbGrid
         {
-            get { return _dbGrid; }
-            set
-            {
-                if (_gridOwner != null)
-                    _gridOwner.Detach();
-                _dbGrid = value;
-                _gridOwner = value == null ? null : new GridBindingOwner(value, this);
-            }
+            get { return _binding.DbGrid; }
+            set { _binding.SetGrid(value, this); }
         }
 
         internal string Unit { get; set; }
