@@ -1,7 +1,8 @@
 // Stand-in for LANNOLOR.Mike1D.CrossSectionModule (the 1D engine's cross-section library; no package registry serves
 // it): a factory that builds a closed (polygon) or open cross section from its profile points, and the processing
-// that computes, for equidistant levels, flow area, hydraulic radius, storage (surface) width, additional surface
-// area and resistance factor from the profile by plane geometry.
+// that computes, for equidistant levels, flow area, hydraulic radius and storage (surface) width from the profile by
+// plane geometry; additional surface area is 0 and resistance factor 1 (no storage beyond the profile, one resistance
+// for the whole section).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -194,6 +195,8 @@ namespace LANNOLOR.Mike1D.CrossSectionModule
                 ProcessedFlowAreas[i] = area;
                 ProcessedRadii[i] = perimeter > 0 ? area / perimeter : 0;
                 ProcessedStorageWidths[i] = width;
+                // No storage is given beyond the profile, and the resistance is one value for the whole section
+                // (ResistanceDistribution.Total, the only one offered): nothing to add, a relative factor of 1.
                 ProcessedAdditionalSurfaceAreas[i] = 0;
                 ProcessedResistanceFactors[i] = 1.0;
             }
@@ -367,18 +370,22 @@ namespace LANNOLOR.Mike1D.CrossSectionModule
             }
         }
 
+        /// <summary>Nothing to do: processing stops at the ring's highest point, so no level reaches the extension.</summary>
         public void SetTopExtension(TopExtensionType topExtension)
         {
         }
 
+        /// <summary>Nothing to do: the points given already describe the whole section (the full width).</summary>
         public void CrossSectionIsSymmetric()
         {
         }
 
+        /// <summary>Nothing to keep: the only distribution offered (Total) gives a resistance factor of 1.</summary>
         public void SetFlowResistance(FlowResistance flowResistance)
         {
         }
 
+        /// <summary>Nothing to keep: the only radius offered (OnlyLimiting) is the one computed, A/P.</summary>
         public void SetRadiusType(RadiusType radiusType)
         {
         }
@@ -398,6 +405,7 @@ namespace LANNOLOR.Mike1D.CrossSectionModule
             Current.RawPoints = copy;
         }
 
+        /// <summary>Nothing to keep: the default markers bound the whole profile, which is what is processed.</summary>
         public void SetDefaultMarkers()
         {
         }
