@@ -9,6 +9,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
+using Steema.TeeChart.Drawing;
 using Steema.TeeChart.Styles;
 using Exports = Steema.TeeChart.Export.Exports;
 
@@ -32,81 +33,81 @@ namespace Steema.TeeChart
         }
     }
 
-    /// <summary>Text shown above the chart (TChart.Text sets it).</summary>
-    public class Header
+    /// <summary>A part of the chart that can be hidden; a change redraws the chart.</summary>
+    public abstract class ChartPart : ChartObject
     {
-        private readonly TChart _chart;
-        private string[] _lines = new string[0];
         private bool _visible = true;
 
-        internal Header(TChart chart)
+        internal ChartPart(TChart chart)
+            : base(chart.Invalidate)
         {
-            _chart = chart;
+        }
+
+        public bool Visible
+        {
+            get { return _visible; }
+            set { _visible = value; Changed(); }
+        }
+    }
+
+    /// <summary>A chart part showing lines of text.</summary>
+    public abstract class ChartText : ChartPart
+    {
+        private string[] _lines = new string[0];
+
+        internal ChartText(TChart chart)
+            : base(chart)
+        {
+        }
+
+        public string[] Lines
+        {
+            get { return _lines; }
+            set { _lines = value ?? new string[0]; Changed(); }
+        }
+
+        /// <summary>The lines as one text, a line break between them.</summary>
+        protected string JoinedLines
+        {
+            get { return string.Join("\n", _lines); }
+            set { Lines = string.IsNullOrEmpty(value) ? new string[0] : value.Split('\n'); }
+        }
+    }
+
+    /// <summary>Text shown above the chart (TChart.Text sets it).</summary>
+    public class Header : ChartText
+    {
+        internal Header(TChart chart)
+            : base(chart)
+        {
         }
 
         public string Text
         {
-            get { return string.Join("\n", _lines); }
-            set { Lines = string.IsNullOrEmpty(value) ? new string[0] : value.Split('\n'); }
-        }
-
-        public string[] Lines
-        {
-            get { return _lines; }
-            set { _lines = value ?? new string[0]; _chart.Invalidate(); }
-        }
-
-        public bool Visible
-        {
-            get { return _visible; }
-            set { _visible = value; _chart.Invalidate(); }
+            get { return JoinedLines; }
+            set { JoinedLines = value; }
         }
     }
 
-    public class Legend
+    public class Legend : ChartPart
     {
-        private readonly TChart _chart;
-        private bool _visible = true;
-
         internal Legend(TChart chart)
+            : base(chart)
         {
-            _chart = chart;
-        }
-
-        public bool Visible
-        {
-            get { return _visible; }
-            set { _visible = value; _chart.Invalidate(); }
         }
     }
 
-    public class AxisTitle
+    public class AxisTitle : ChartText
     {
-        private readonly TChart _chart;
-        private string[] _lines = new string[0];
-        private bool _visible = true;
-
         internal AxisTitle(TChart chart)
+            : base(chart)
         {
-            _chart = chart;
         }
 
         public string Caption
         {
-            get { return string.Join("\n", _lines); }
-            set { Lines = string.IsNullOrEmpty(value) ? new string[0] : value.Split('\n'); }
-        }
-
-        public string[] Lines
-        {
-            get { return _lines; }
-            set { _lines = value ?? new string[0]; _chart.Invalidate(); }
-        }
-
-        public bool Visible
-        {
-            get { return _visible; }
-            set { _visible = value; _chart.Invalidate(); }
+            get { return JoinedLines; }
+            set { JoinedLines = value; }
         }
     }
 
