@@ -57,26 +57,26 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.SelectRow(master, 0);
                 Assert.Equal(new[] { "textBoxPumpID" }, VisibleStructureBoxes(master));
-                Assert.Equal(new[] { "Start/stop levels", "PID control", "Stop / close", "Start / open" }, Texts(controlType));
+                Assert.Equal(new[] { "Start/stop levels", "PID control", "Stop / close", "Start / open" }, Shell.Items(controlType));
 
                 var typeFilter = Shell.Find<ComboBox>(master, "comboBoxTypeFilter");
-                Assert.Equal(new[] { "(All)", "Pump", "Weir", "Orifice gate", "Orifice weir", "Valve" }, Texts(typeFilter));
-                Choose(typeFilter, "Weir");
+                Assert.Equal(new[] { "(All)", "Pump", "Weir", "Orifice gate", "Orifice weir", "Valve" }, Shell.Items(typeFilter));
+                Shell.Choose(typeFilter, "Weir");
                 Assert.Equal(new[] { "RTC_Weir" }, GridIds(master));
-                Choose(typeFilter, "(All)");
+                Shell.Choose(typeFilter, "(All)");
 
                 Shell.SelectRow(master, 1);
                 Assert.Equal(new[] { "textBoxWeirID" }, VisibleStructureBoxes(master));
-                Assert.Equal(new[] { "PID control", "Weir level", "Stop / close", "Start / open" }, Texts(controlType));
+                Assert.Equal(new[] { "PID control", "Weir level", "Stop / close", "Start / open" }, Shell.Items(controlType));
 
-                Choose(Shell.Find<EditorComboBox>(master, "cmbBoxStructureType"), "Valve");
+                Shell.Choose(Shell.Find<EditorComboBox>(master, "cmbBoxStructureType"), "Valve");
                 Assert.Equal(5, shell.Row("msm_RTC", "RTC_Weir")["StructureTypeNo"]);
                 Assert.Equal(new[] { "textBoxValveID" }, VisibleStructureBoxes(master));
-                Assert.Contains("Valve opening", Texts(controlType));
-                Assert.DoesNotContain("Weir level", Texts(controlType));
+                Assert.Contains("Valve opening", Shell.Items(controlType));
+                Assert.DoesNotContain("Weir level", Shell.Items(controlType));
 
                 string[] offered = null;
-                Answer<IDSelectionForm>(form =>
+                Shell.Answer<IDSelectionForm>(form =>
                 {
                     offered = form.IDs.ToArray();
                     ((Button)form.AcceptButton).PerformClick();
@@ -108,7 +108,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(shown("textBoxWeirLevel") && shown("btnEdit1"));
                 Assert.False(shown("textBoxPIDInput") || shown("btnEdit2"));
 
-                Choose(Shell.Find<EditorComboBox>(rules, "cmbBoxControlType"), "Stop / close");
+                Shell.Choose(Shell.Find<EditorComboBox>(rules, "cmbBoxControlType"), "Stop / close");
                 Assert.Equal(5, shell.Row("msm_RTCRule", "Rule_3")["ControlTypeNo"]);
                 Assert.False(shown("textBoxWeirLevel") || shown("btnEdit1") || shown("btnEdit2"));
             }
@@ -125,7 +125,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.SelectRow(master, 1);
 
                 string[] offered = null;
-                Answer<ExpressionEditorForm>(form =>
+                Shell.Answer<ExpressionEditorForm>(form =>
                 {
                     offered = All(form).OfType<ListBox>().Select(l => l.Items.Cast<object>().ToArray()).First(l => l.All(i => i is string)).Cast<string>().ToArray();
                     form.Expression = "S_Level > 10 and S_Flow < 0.2";
@@ -135,7 +135,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new[] { "S_Flow", "S_Level" }, offered);
                 Assert.Equal("S_Level > 10 and S_Flow < 0.2", shell.Row("msm_RTCRule", "Rule_2")["Condition"]);
 
-                Answer<IDSelectionForm>(form =>
+                Shell.Answer<IDSelectionForm>(form =>
                 {
                     form.Controls.OfType<TextBox>().Single().Text = "PID_2";
                     ((Button)form.AcceptButton).PerformClick();
@@ -173,21 +173,21 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var locationType = Shell.Find<EditorComboBox>(view, "cmbBoxLocationType");
                 Func<string, bool> shown = name => Shell.Find<Control>(view, name).Visible;
 
-                Assert.Equal(new[] { "Node", "Link" }, Texts(locationType));
+                Assert.Equal(new[] { "Node", "Link" }, Shell.Items(locationType));
                 Assert.Equal("Node", locationType.Text);
                 Assert.True(shown("textBoxNodeID") && !shown("textBoxLinkID") && !shown("textBoxChainage"));
                 Assert.False(Shell.Find<Control>(view, "textBoxComponent").Enabled);
 
                 Shell.SelectRow(view, 1);
-                Assert.Equal(new[] { "Link", "Weir", "Orifice", "Pump", "Valve" }, Texts(locationType));
+                Assert.Equal(new[] { "Link", "Weir", "Orifice", "Pump", "Valve" }, Shell.Items(locationType));
                 Assert.True(shown("textBoxLinkID") && shown("textBoxChainage") && !shown("textBoxNodeID"));
                 Assert.Equal("0 - 80.6m", Shell.Find<Label>(view, "labelChainageHint").Text);
 
-                Choose(locationType, "Pump");
+                Shell.Choose(locationType, "Pump");
                 Assert.Equal(5, shell.Row("msm_RTCSensor", "S_Flow")["LocationNo"]);
                 Assert.True(shown("textBoxPumpID") && !shown("textBoxLinkID") && !shown("textBoxChainage"));
                 string[] offered = null;
-                Answer<IDSelectionForm>(form =>
+                Shell.Answer<IDSelectionForm>(form =>
                 {
                     offered = form.IDs.ToArray();
                     ((Button)form.AcceptButton).PerformClick();
@@ -196,11 +196,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(Ids(shell, "msm_Pump"), offered);
                 Assert.Equal(offered[0], shell.Row("msm_RTCSensor", "S_Flow")["PumpLocationID"]);
 
-                Choose(sensorType, "Concentration");
-                Assert.Equal(new[] { "Node", "Link" }, Texts(locationType));
+                Shell.Choose(sensorType, "Concentration");
+                Assert.Equal(new[] { "Node", "Link" }, Shell.Items(locationType));
                 Assert.True(Shell.Find<Control>(view, "textBoxComponent").Enabled);
 
-                Choose(sensorType, "Time series");
+                Shell.Choose(sensorType, "Time series");
                 Assert.False(shown("cmbBoxLocationType") || shown("textBoxPumpID") || shown("textBoxLinkID"));
                 Assert.True(shown("textBoxTSFile") && shown("textBoxTSItem") && shown("btnTSEdit"));
             }
@@ -214,7 +214,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = shell.Open("SensorsEditorView");
                 ShowPage(view, "tabPageLocation");
-                Choose(Shell.Find<EditorComboBox>(view, "cmbBoxSensorType"), "Time series");
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cmbBoxSensorType"), "Time series");
 
                 AnswerSeriesDialog(file, 2);
                 Shell.Click(Shell.Find<Button>(view, "btnTSEdit"));
@@ -279,7 +279,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 PickOnMap(shell, "Pipe_2");
                 Assert.Equal("Pipe_2", shell.Row("m_Station", "Station_2")["LocationID"]);
 
-                Choose(Shell.Find<EditorComboBox>(view, "cbbLocationType"), "Weir");
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cbbLocationType"), "Weir");
                 Assert.Equal(4, shell.Row("m_Station", "Station_2")["LocationType"]);
                 Assert.Equal(Ids(shell, "msm_Weir"), BrowseIds(view, "btnLocationIdBrowser"));
             }
@@ -293,13 +293,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = shell.Open("StationEditorView");
                 var model = Shell.Find<EditorComboBox>(view, "cbbModel");
                 Assert.Equal("Sewer", model.Text);
-                Assert.DoesNotContain("Pressure", Texts(model));
+                Assert.DoesNotContain("Pressure", Shell.Items(model));
 
                 string muid = "Pressure";
                 shell.Host.Model["m_StatusCode"].InsertByCommand(ref muid, null, new Dictionary<string, object> { { "StatusCodeTypeNo", 3 }, { "Code", 5 } });
                 Shell.Pump();
 
-                Assert.Contains("Pressure", Texts(model));
+                Assert.Contains("Pressure", Shell.Items(model));
                 Assert.Equal("Sewer", model.Text);
             }
         }
@@ -320,17 +320,17 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new object[] { "m", "2020-01-01 00:00:00", "2020-01-01 01:00:00" }, new[] { grid[4, 0].Value, grid[5, 0].Value, grid[6, 0].Value });
 
                 AnswerSeriesDialog(null, 2);
-                ClickCell(grid, 2, 0);
+                Shell.ClickCell(grid, 2, 0);
                 Assert.Equal("Flow", shell.Row("m_Measurement", "Meas_1")["TSItemName"]);
                 Assert.Equal("m^3/s", grid[4, 0].Value);
 
-                ClickCell(grid, 7, 0);
+                Shell.ClickCell(grid, 7, 0);
                 var measurements = (Control)shell.Host.MdiWorkspace.SmartParts.Single(p => p.GetType().Name == "MeasurementsEditorView");
                 Assert.Equal("Meas_1", Shell.Find<TextBox>(measurements, "textBoxID").Text);
 
                 Shell.SelectRow(view, 1);
                 Assert.Equal("Meas_2", grid[0, 0].Value);
-                ClickCell(grid, 7, 1);
+                Shell.ClickCell(grid, 7, 1);
                 var added = shell.Table("m_Measurement").Rows.Cast<DataRow>().Single(r => !new[] { "Meas_1", "Meas_2" }.Contains((string)r["MUID"]));
                 Assert.Equal("Station_2", added["MeasurementStationID"]);
                 Assert.Equal(3, grid.RowCount);
@@ -353,12 +353,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.SelectRow(view, 1);
                 Assert.Equal("Meas_2", Shell.Find<TextBox>(view, "textBoxID").Text);
-                Assert.Equal(new[] { "Level", "Discharge" }, Texts(item));
+                Assert.Equal(new[] { "Level", "Discharge" }, Shell.Items(item));
                 Assert.Equal("Discharge", item.Text);
                 Assert.Equal("m^3/s", Shell.Find<TextBox>(view, "textBoxUnit").Text);
                 Assert.Equal("2020-01-01 01:00:00", Shell.Find<TextBox>(view, "textBoxEnd").Text);
 
-                Choose(item, "Level");
+                Shell.Choose(item, "Level");
                 Assert.Equal("Level", shell.Row("m_Measurement", "Meas_2")["TSItemName"]);
                 Assert.Equal("m", Shell.Find<TextBox>(view, "textBoxUnit").Text);
 
@@ -366,7 +366,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Click(Shell.Find<Button>(view, "btnTsBrowser"));
                 Assert.Equal(level, shell.Row("m_Measurement", "Meas_2")["TSFileName"]);
                 Assert.Equal("Flow", shell.Row("m_Measurement", "Meas_2")["TSItemName"]);
-                Assert.Equal(new[] { "Water level", "Flow" }, Texts(item));
+                Assert.Equal(new[] { "Water level", "Flow" }, Shell.Items(item));
             }
             File.Delete(level);
             File.Delete(flow);
@@ -409,7 +409,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         private static string[] BrowseIds(Control view, string button)
         {
             string[] offered = null;
-            Answer<IDSelectionForm>(form =>
+            Shell.Answer<IDSelectionForm>(form =>
             {
                 offered = form.IDs.ToArray();
                 ((Button)form.CancelButton).PerformClick();
@@ -429,7 +429,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         /// <summary>Answers the next time series dialog: types a file (unless null) and Enter, chooses an item (1-based), OK.</summary>
         private static void AnswerSeriesDialog(string file, int item)
         {
-            Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
+            Shell.Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(form =>
             {
                 if (file != null)
                 {
@@ -440,13 +440,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 All(form).OfType<ListView>().Single().Items[item - 1].Selected = true;
                 ((Button)form.AcceptButton).PerformClick();
             });
-        }
-
-        /// <summary>Clicks a button cell of a grid.</summary>
-        private static void ClickCell(DataGridView grid, int column, int row)
-        {
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
-            Shell.Pump();
         }
 
         private static void ShowPage(Control view, string page)
@@ -462,7 +455,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
         private static string[] GridIds(Control editor)
         {
-            var grid = Shell.Find<DataGridView>(Shell.Find<Control>(editor, "EditorDbGrid"), "dataGridView");
+            var grid = Shell.Grid(editor);
             return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].FormattedValue)).ToArray();
         }
 
@@ -470,34 +463,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             return new[] { "textBoxPumpID", "textBoxWeirID", "textBoxOrificeGateID", "textBoxOrificeWeirID", "textBoxValveID" }
                 .Where(n => Shell.Find<Control>(master, n).Visible).ToArray();
-        }
-
-        private static string[] Texts(ComboBox combo)
-        {
-            return combo.Items.Cast<object>().Select(combo.GetItemText).ToArray();
-        }
-
-        /// <summary>Chooses the item with this text, as the user does in the drop-down list.</summary>
-        private static void Choose(ComboBox combo, string text)
-        {
-            combo.SelectedIndex = Array.IndexOf(Texts(combo), text);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
-            Shell.Pump();
-        }
-
-        /// <summary>Answers the next modal dialog of this type (as the user would) once it is shown.</summary>
-        private static void Answer<TForm>(Action<TForm> answer) where TForm : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible);
-                if (form == null)
-                    return;
-                timer.Dispose();
-                answer(form);
-            };
-            timer.Start();
         }
     }
 }

@@ -23,28 +23,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
     /// <summary>Catchment hydrology, simulation, output and scenario editors.</summary>
     public class HydrologyEditorsTests
     {
-        private static void AssertTitle(Control view, string title)
-        {
-            var page = Assert.IsType<TabPage>(view.Parent);
-            Assert.Equal(title, page.Text);
-            Assert.False(string.IsNullOrEmpty(page.ToolTipText));
-        }
-
-        /// <summary>A click on a check box, as the user's.</summary>
-        private static void Toggle(CheckBox box)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            Shell.Pump();
-        }
-
-        /// <summary>Chooses the item with this text in a combo box, as the user does.</summary>
-        private static void Choose(ComboBox box, string text)
-        {
-            box.SelectedIndex = box.FindStringExact(text);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            Shell.Pump();
-        }
-
         private static bool PageEnabled(Control view, string page)
         {
             return Shell.Find<DevExpress.XtraTab.XtraTabPage>(view, page).PageEnabled;
@@ -57,24 +35,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 .Select(a => a.Subject + " " + a.Start.ToString("yyyy-MM-dd") + " " + a.End.ToString("yyyy-MM-dd")).ToArray();
         }
 
-        private static void ShowPage(Control view, string page)
-        {
-            var tab = Shell.Find<TabPage>(view, page);
-            ((TabControl)tab.Parent).SelectedTab = tab;
-            Shell.Pump();
-        }
-
         /// <summary>Types a text into a box whose view reads it when the box is left.</summary>
         private static void TypeAndLeave(TextBox box, string text)
         {
             box.Text = text;
             typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            Shell.Pump();
-        }
-
-        private static void Check(RadioButton button)
-        {
-            button.Checked = true;
             Shell.Pump();
         }
 
@@ -84,7 +49,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<CatParamModelAEditorView>(shell.Open("CatParamModelAEditorView"));
-                AssertTitle(view, "Model A parameters");
+                Shell.AssertTitle(view, "Model A parameters");
                 Shell.SelectRow(view, 1);
                 Assert.Equal("ParA_2", Shell.Find<TextBox>(view, "textBoxID").Text);
 
@@ -109,7 +74,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(curve.Enabled);
                 Assert.True(coeff.Enabled);
 
-                Check(Shell.Find<RadioButton>(view, "rdbCurve"));
+                Shell.Check(Shell.Find<RadioButton>(view, "rdbCurve"));
                 Assert.True(curve.Enabled);
                 Assert.Equal(1, Convert.ToInt32(shell.Row("msm_HParA", "ParA_2")["TAMethodNo"]));
             }
@@ -135,7 +100,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<CatParamModelBEditorView>(shell.Open("CatParamModelBEditoView"));
-                AssertTitle(view, "Model B parameters");
+                Shell.AssertTitle(view, "Model B parameters");
                 Shell.SelectRow(view, 1);
                 Assert.Equal("ParB_2", Shell.Find<TextBox>(view, "textBoxID").Text);
 
@@ -151,7 +116,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<CatParamModelCEditorView>(shell.Open("CatParamModelCEditorView"));
-                AssertTitle(view, "Model C parameters");
+                Shell.AssertTitle(view, "Model C parameters");
                 Shell.SelectRow(view, 1);
                 Assert.Equal("ParC_2", Shell.Find<TextBox>(view, "textBoxID").Text);
 
@@ -174,14 +139,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(lagTime.Enabled);
                 Assert.False(horton.Enabled);
 
-                Check(Shell.Find<RadioButton>(view, "rdbC2"));
+                Shell.Check(Shell.Find<RadioButton>(view, "rdbC2"));
                 Assert.False(timeConstant.Enabled);
                 Assert.True(lagTime.Enabled);
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbReductionFac").Enabled);
 
                 Shell.SelectRow(view, 1);
                 Assert.True(horton.Enabled);
-                Toggle(Shell.Find<CheckBox>(view, "checkBoxUseLocalManning"));
+                Shell.Toggle(Shell.Find<CheckBox>(view, "checkBoxUseLocalManning"));
                 Assert.False(horton.Enabled);
                 Assert.False(Shell.Find<Control>(view, "gbTimeConstant").Enabled);
                 Assert.Equal(0, Convert.ToInt32(shell.Row("msm_HParC", "ParC_2")["InfiltrNo"]));
@@ -194,7 +159,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<CatParamModelRDIEditorView>(shell.Open("CatParamModelRDIEditor"));
-                AssertTitle(view, "RDI parameters");
+                Shell.AssertTitle(view, "RDI parameters");
                 Shell.SelectRow(view, 1);
                 Assert.Equal("RDI_2", Shell.Find<TextBox>(view, "textBoxID").Text);
 
@@ -220,7 +185,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(coefficient.Enabled);
                 Assert.Equal("2", coefficient.Text);
 
-                Toggle(Shell.Find<CheckBox>(view, "chbSnowmeltNo"));
+                Shell.Toggle(Shell.Find<CheckBox>(view, "chbSnowmeltNo"));
                 Assert.False(coefficient.Enabled);
                 Assert.Equal(0, Convert.ToInt32(shell.Row("msm_HParRDII", "RDI_2")["SnowmeltNo"]));
             }
@@ -232,7 +197,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<LIDControlEditorView>(shell.Open("LIDControlEditorView"));
-                AssertTitle(view, "LID controls");
+                Shell.AssertTitle(view, "LID controls");
                 Shell.SelectRow(view, 1);
                 Assert.Equal("LID_Barrel", Shell.Find<TextBox>(view, "textBoxID").Text);
                 Assert.Equal("Rain Barrel", Shell.Find<ComboBox>(view, "cmbType").Text);
@@ -263,14 +228,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(Shell.Find<EditorTextBox>(view, "tbConS").Enabled);
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbCapFlow").Enabled);
 
-                Choose(Shell.Find<ComboBox>(view, "cmbType"), "Porous Pavement");
+                Shell.Choose(Shell.Find<ComboBox>(view, "cmbType"), "Porous Pavement");
                 Assert.Equal(2, Convert.ToInt32(shell.Row("msm_LIDcontrol", "LID_Barrel")["LIDTypeNo"]));
                 Assert.True(PageEnabled(view, "xtraTabPagePav"));
                 Assert.False(PageEnabled(view, "xtraTabPageDrainage"));
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbConS").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "tbDelay").Enabled);
 
-                Check(Shell.Find<RadioButton>(view, "rbPerArea"));
+                Shell.Check(Shell.Find<RadioButton>(view, "rbPerArea"));
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbCapArea").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "tbCapFlow").Enabled);
                 Assert.Equal(1, Convert.ToInt32(shell.Row("msm_LIDcontrol", "LID_Barrel")["DrainCapacityTypeNo"]));
@@ -283,7 +248,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<LIDUsageEditorView>(shell.Open("LIDUsageEditorView"));
-                AssertTitle(view, "LID usage");
+                Shell.AssertTitle(view, "LID usage");
                 Shell.SelectRow(view, 1);
                 Assert.Equal("LIDUse_2", Shell.Find<TextBox>(view, "textBoxID").Text);
                 Assert.Equal("LID_Barrel", Shell.Find<TextBox>(view, "txbLidID").Text);
@@ -314,14 +279,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(soil.Enabled);
                 Assert.True(storage.Enabled);
 
-                Check(Shell.Find<RadioButton>(view, "rdbArea"));
+                Shell.Check(Shell.Find<RadioButton>(view, "rdbArea"));
                 Assert.True(Shell.Find<Control>(view, "gbArea").Enabled);
                 Assert.Equal(1, Convert.ToInt32(shell.Row("msm_LIDusage", "LIDUse_2")["CollectingNo"]));
 
                 // the LID control's type changed in its own editor reaches this one
                 var controls = shell.Open("LIDControlEditorView");
                 Shell.SelectRow(controls, 1);
-                Choose(Shell.Find<ComboBox>(controls, "cmbType"), "Green Roof");
+                Shell.Choose(Shell.Find<ComboBox>(controls, "cmbType"), "Green Roof");
                 Assert.False(surface.Enabled);
                 Assert.True(soil.Enabled);
                 Assert.False(storage.Enabled);
@@ -334,7 +299,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<RunoffSimulationEditorView>(shell.Open("RunoffSimulationEditorView"));
-                AssertTitle(view, "Runoff simulations");
+                Shell.AssertTitle(view, "Runoff simulations");
                 Shell.SelectRow(view, 1);
                 Assert.Equal("RR_2", Shell.Find<TextBox>(view, "textBoxID").Text);
 
@@ -350,7 +315,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("RunoffSimulationEditorView");
-                ShowPage(view, "tabPageSimPeriod");
+                Shell.ShowTab(view, "tabPageSimPeriod");
                 Assert.Equal(new[] { "Boundaries 2024-01-01 2024-12-31", "Simulation period 2024-06-01 2024-06-02" }, Timeline(view));
                 var warning = Shell.Find<Label>(view, "labelWarning");
                 Assert.False(warning.Visible);
@@ -382,20 +347,20 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(Shell.Find<EditorTextBox>(view, "textBoxUHMTS").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "textBoxTSFRC").Enabled);
                 var catchments = shell.Open("CatchmentsEditorView");
-                Choose(Shell.Find<ComboBox>(catchments, "cmbBoxHydroModel"), "Unit hydrograph (UHM) and RDI");
+                Shell.Choose(Shell.Find<ComboBox>(catchments, "cmbBoxHydroModel"), "Unit hydrograph (UHM) and RDI");
                 Assert.True(Shell.Find<EditorTextBox>(view, "textBoxUHMTS").Enabled);
                 Assert.True(Shell.Find<EditorTextBox>(view, "textBoxTSFRC").Enabled);
 
                 var hotStart = Shell.Find<EditorTextBox>(view, "textBoxHotStart");
                 Assert.False(hotStart.Enabled);
-                Toggle(Shell.Find<CheckBox>(view, "checkBoxHotStart"));
+                Shell.Toggle(Shell.Find<CheckBox>(view, "checkBoxHotStart"));
                 Assert.True(hotStart.Enabled);
                 Assert.Equal(1, Convert.ToInt32(shell.Row("msm_RRProject", "RR_1")["RDIHotstartNo"]));
 
                 var folder = Shell.Find<EditorTextBox>(view, "textBoxFolderPath");
                 var file = Shell.Find<EditorTextBox>(view, "textBoxRRPath");
                 Assert.False(folder.Enabled || file.Enabled);
-                Check(Shell.Find<RadioButton>(view, "radioButtonDefaultNone"));
+                Shell.Check(Shell.Find<RadioButton>(view, "radioButtonDefaultNone"));
                 Assert.True(file.Enabled);
                 Assert.False(folder.Enabled);
                 Assert.Equal(3, Convert.ToInt32(shell.Row("msm_RRProject", "RR_1")["RROutputNo"]));
@@ -411,7 +376,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<HDSimulationEditorView>(shell.Open("HDSimulationEditorView"));
-                AssertTitle(view, "Network simulations");
+                Shell.AssertTitle(view, "Network simulations");
                 Shell.SelectRow(view, 1);
                 Assert.Equal("HD_2", Shell.Find<TextBox>(view, "textBoxID").Text);
 
@@ -427,7 +392,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("HDSimulationEditorView");
-                ShowPage(view, "tabPageSimPeriod");
+                Shell.ShowTab(view, "tabPageSimPeriod");
                 var warning = Shell.Find<Label>(view, "labelWarning");
                 Assert.False(warning.Visible);
 
@@ -454,7 +419,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(minStep.Enabled);
                 Assert.Equal("Min. storing frequency: 1", Shell.Find<Label>(view, "labelMinHDTS").Text);
 
-                Check(Shell.Find<RadioButton>(view, "radioButtonFixedTS"));
+                Shell.Check(Shell.Find<RadioButton>(view, "radioButtonFixedTS"));
                 Assert.True(fixedStep.Enabled);
                 Assert.False(minStep.Enabled);
                 Assert.Equal(1, Convert.ToInt32(shell.Row("msm_HDProject", "HD_1")["TimeStepType"]));
@@ -462,13 +427,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 var runoffFile = Shell.Find<EditorTextBox>(view, "textBoxRRResultFilename");
                 Assert.True(runoffFile.Enabled);
-                Toggle(Shell.Find<CheckBox>(view, "checkBoxUseRunoff"));
+                Shell.Toggle(Shell.Find<CheckBox>(view, "checkBoxUseRunoff"));
                 Assert.False(runoffFile.Enabled);
                 Assert.Equal(0, Convert.ToInt32(shell.Row("msm_HDProject", "HD_1")["CRFFileNo"]));
 
                 var selection = Shell.Find<EditorTextBox>(view, "txbUserOutputSelection");
                 Assert.True(selection.Enabled);
-                Toggle(Shell.Find<CheckBox>(view, "chbUserOutputSelection"));
+                Shell.Toggle(Shell.Find<CheckBox>(view, "chbUserOutputSelection"));
                 Assert.False(selection.Enabled);
 
                 Shell.SelectRow(view, 1);
@@ -483,13 +448,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("HDSimulationEditorView");
-                ShowPage(view, "tabPageHDOutput");
+                Shell.ShowTab(view, "tabPageHDOutput");
                 var summary = Shell.Find<ComboBox>(view, "cboSummary");
                 Assert.Equal(shell.Table("msm_HtmlSummary").Rows.Cast<DataRow>().Select(r => r["MUID"]), summary.Items.Cast<object>());
                 Assert.Equal("Summary_1", summary.Text);
 
                 Shell.SelectRow(view, 1);
-                Choose(summary, "Summary_2");
+                Shell.Choose(summary, "Summary_2");
                 Assert.Equal("Summary_2", shell.Row("msm_HDProject", "HD_2")["SummaryID"]);
 
                 Shell.Click(Shell.Find<Button>(view, "btnSummaryEdit"));
@@ -505,7 +470,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<UserOutputEditorView>(shell.Open("UserOutputEditorView"));
-                AssertTitle(view, "User-specified output");
+                Shell.AssertTitle(view, "User-specified output");
                 Shell.SelectRow(view, 1);
                 Assert.Equal("RS_2", Shell.Find<TextBox>(view, "textBoxID").Text);
 
@@ -569,7 +534,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Empty(nodes.Items);
                 Assert.Equal(2, shell.Table("msm_ResultSelectionQuantity").Select("ResultSelectionID = 'RS_1'").Length);
 
-                Toggle(Shell.Find<CheckBox>(view, "editorCheckBoxApplyQuantities"));
+                Shell.Toggle(Shell.Find<CheckBox>(view, "editorCheckBoxApplyQuantities"));
                 Assert.False(quantities.Enabled);
             }
         }
@@ -633,11 +598,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<HtmlSummaryEditorView>(shell.Open("HtmlSummaryEditorView"));
-                AssertTitle(view, "HTML summaries");
+                Shell.AssertTitle(view, "HTML summaries");
                 Shell.SelectRow(view, 1);
                 Assert.Equal("Summary_2", Shell.Find<TextBox>(view, "textBoxID").Text);
 
-                Toggle(Shell.Find<CheckBox>(view, "chkPump"));
+                Shell.Toggle(Shell.Find<CheckBox>(view, "chkPump"));
 
                 Assert.Equal(1, Convert.ToInt32(shell.Row("msm_HtmlSummary", "Summary_2")["SummaryPumpNo"]));
             }
@@ -659,7 +624,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.SelectRow(view, 1);
                 Assert.False(nodeSelection.Enabled);
                 Assert.True(linkSelection.Enabled);
-                Toggle(Shell.Find<CheckBox>(view, "chkNodeSelectionFile"));
+                Shell.Toggle(Shell.Find<CheckBox>(view, "chkNodeSelectionFile"));
                 Assert.True(nodeSelection.Enabled);
                 Assert.Equal(1, Convert.ToInt32(shell.Row("msm_HtmlSummary", "Summary_2")["NodeSelectionNo"]));
 
@@ -676,7 +641,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<ScenariosEditorView>(shell.Open("ScenarioEditorView"));
-                AssertTitle(view, "Scenarios");
+                Shell.AssertTitle(view, "Scenarios");
                 var manager = shell.Host.Model.DataSource.ScenarioManager;
                 var tree = Shell.Find<TreeView>(view, "treeViewAlternatives");
                 Assert.Equal(manager.AlternativeGroups.Select(g => g.Name), tree.Nodes.Cast<TreeNode>().Select(n => n.Text));

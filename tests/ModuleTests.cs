@@ -24,11 +24,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             Shell.Pump();
         }
 
-        private static string CurrentId(Control view)
-        {
-            return Shell.Find<TextBox>(view, "textBoxID").Text;
-        }
-
         [Fact]
         public void TheAccessorNamesTheEditorsOfATableAndLogsAnUnknownOne()
         {
@@ -48,7 +43,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = shell.Open("HeadlossEditor");
                 Shell.SelectRow(view, 0);
-                shell.Host.Model["msm_LossPar"].SetValueByCommand(CurrentId(view), "Coeff", 4.5);
+                shell.Host.Model["msm_LossPar"].SetValueByCommand(Shell.CurrentId(view), "Coeff", 4.5);
                 Shell.Pump();
                 Assert.Equal("4.5", Shell.Find<EditorTextBox>(view, "txbCoeff").Text);
             }
@@ -64,7 +59,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var other = (string)shell.Table("msm_LossPar").Rows[1]["MUID"];
                 shell.Host.Model.NotifyViewOperation(shell, "msm_LossPar", DbViewOperation.Select, new[] { other });
                 Shell.Pump();
-                Assert.Equal(other, CurrentId(view));
+                Assert.Equal(other, Shell.CurrentId(view));
             }
         }
 
@@ -81,7 +76,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Pump();
                 var rows = Shell.Find<DataGridView>(view, "dataGridView");
                 Assert.Equal(1, rows.RowCount);
-                Assert.Equal(weir, CurrentId(view));
+                Assert.Equal(weir, Shell.CurrentId(view));
             }
         }
 
@@ -94,7 +89,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Fire(shell, "topic://MouseModule/CsEditorViewsActive", new DataEventArgs<List<string>>(new List<string> { "MaterialsEditorView", muid }));
                 var view = shell.Host.MdiWorkspace.ActiveSmartPart as Control;
                 Assert.Same(shell.Host.Editors.GetViewFromName("MaterialsEditorView"), view);
-                Assert.Equal(muid, CurrentId(view));
+                Assert.Equal(muid, Shell.CurrentId(view));
             }
         }
 
@@ -130,7 +125,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.SelectRow(view, 1);
                 Shell.Type(box, "city");
-                Assert.Equal("city", shell.Row("msm_LossPar", CurrentId(view))["Owner"]);
+                Assert.Equal("city", shell.Row("msm_LossPar", Shell.CurrentId(view))["Owner"]);
 
                 shell.Host.Model.Reload(Host.SampleModelFile);
                 Shell.Pump();
@@ -153,7 +148,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var node = (string)shell.Table("msm_Node").Rows[1]["MUID"];
                 Fire(shell, "MapNodePickedup", new EventArgs<string>(node));
                 Assert.Equal(node, Shell.Find<TextBox>(view, "textBoxNodeID").Text);
-                Assert.Equal(node, shell.Row("msm_LoadPoint", CurrentId(view))["NodeID"]);
+                Assert.Equal(node, shell.Row("msm_LoadPoint", Shell.CurrentId(view))["NodeID"]);
             }
         }
 

@@ -21,7 +21,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("NodesEditorView");
-                AssertTitle(view, "Nodes", "Manholes, basins, outlets and junctions of the network");
+                Shell.AssertTitle(view, "Nodes", "Manholes, basins, outlets and junctions of the network");
 
                 Shell.SelectRow(view, 1);
                 Assert.Equal("MH_2", Shell.Find<TextBox>(view, "textBoxID").Text);
@@ -44,14 +44,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(diameter.Enabled);
                 Assert.False(basin.Enabled);
 
-                Choose(Shell.Find<ComboBox>(view, "cmbBoxNodeType"), "Basin");
+                Shell.Choose(Shell.Find<ComboBox>(view, "cmbBoxNodeType"), "Basin");
 
                 Assert.Equal(2, (int)shell.Row("msm_Node", "MH_1")["TypeNo"]);
                 Assert.False(diameter.Enabled);
                 Assert.True(basin.Enabled);
                 Assert.Equal(new[] { "Basin_geom" }, basin.Items.Cast<string>());
 
-                Choose(basin, "Basin_geom");
+                Shell.Choose(basin, "Basin_geom");
                 Shell.Click(Shell.Find<Button>(view, "btnEditGeom"));
 
                 Assert.Equal("Basin_geom", (string)shell.Row("msm_Node", "MH_1")["GeometryID"]);
@@ -75,10 +75,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(useCover.Checked);
                 Assert.Equal("Spilling", coverType.Text);
                 Assert.True(spill.Enabled);
-                Choose(coverType, "Sealed");
+                Shell.Choose(coverType, "Sealed");
                 Assert.Equal(2, (int)shell.Row("msm_Node", "Basin_1")["CoverTypeNo"]);
                 Assert.False(spill.Enabled);
-                Check(view, "checkBoxUseCover", false);
+                Shell.Check(view, "checkBoxUseCover", false);
                 Assert.Equal(1, (int)shell.Row("msm_Node", "Basin_1")["CoverTypeNo"]);
                 Assert.False(coverType.Enabled);
 
@@ -91,7 +91,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(local.Enabled);
                 Assert.True(Shell.Find<TextBox>(view, "textBoxHeadKm").Enabled);
                 Assert.False(Shell.Find<TextBox>(view, "textBoxHeadHLC").Enabled);
-                Check(view, "radioBtnHLC");
+                Shell.Check(view, "radioBtnHLC");
                 Assert.Equal(2, (int)shell.Row("msm_Node", "MH_1")["LossTypeNo"]);
                 Assert.True(Shell.Find<TextBox>(view, "textBoxHeadHLC").Enabled);
             }
@@ -103,7 +103,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("LinksEditorView");
-                AssertTitle(view, "Pipes and canals", "Pipes and canals connecting the nodes");
+                Shell.AssertTitle(view, "Pipes and canals", "Pipes and canals connecting the nodes");
 
                 Shell.SelectRow(view, 1);
                 Assert.Equal("Pipe_2", Shell.Find<TextBox>(view, "textBoxID").Text);
@@ -131,7 +131,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(diameter.Enabled);
                 Assert.False(crs.Enabled);
 
-                Choose(Shell.Find<ComboBox>(view, "cmbBoxLinkType"), "Natural Channel");
+                Shell.Choose(Shell.Find<ComboBox>(view, "cmbBoxLinkType"), "Natural Channel");
                 Assert.Equal(4, (int)shell.Row("msm_Link", "Pipe_1")["TypeNo"]);
                 Assert.False(diameter.Enabled);
                 Assert.False(upLevel.Enabled);
@@ -161,12 +161,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Reg_HQmax", functions.Text);
                 Assert.False(Shell.Find<TextBox>(view, "textBoxCtrlNodeB").Enabled);
 
-                Choose(Shell.Find<ComboBox>(view, "cmbBoxRegType"), "Function of level difference (dH)");
+                Shell.Choose(Shell.Find<ComboBox>(view, "cmbBoxRegType"), "Function of level difference (dH)");
                 Assert.Equal(2, (int)shell.Row("msm_Link", "Pipe_2")["RegulationTypeNo"]);
                 Assert.Empty(functions.Items);
                 Assert.True(Shell.Find<TextBox>(view, "textBoxCtrlNodeB").Enabled);
 
-                Check(view, "checkBoxUseFlowReg", false);
+                Shell.Check(view, "checkBoxUseFlowReg", false);
                 Assert.Equal(0, (int)shell.Row("msm_Link", "Pipe_2")["FlowRegNo"]);
                 Assert.False(functions.Enabled);
             }
@@ -180,7 +180,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = shell.Open("LinksEditorView");
                 Shell.SelectRow(view, 2);
                 string[] offered = null;
-                Answer<InMemIDSelectionForm>(form =>
+                Shell.Answer<InMemIDSelectionForm>(form =>
                 {
                     var list = form.Controls.OfType<ListView>().Single();
                     offered = list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
@@ -201,7 +201,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("CatchmentsEditorView");
-                AssertTitle(view, "Catchments", "Catchments and their hydrological model parameters");
+                Shell.AssertTitle(view, "Catchments", "Catchments and their hydrological model parameters");
 
                 Shell.SelectRow(view, 1);
                 Assert.Equal("Catch_2", Shell.Find<TextBox>(view, "textBoxID").Text);
@@ -225,7 +225,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(unused("tabPageKinematicWave"));
                 Assert.True(unused("tabPageRDI"));
 
-                Choose(Shell.Find<ComboBox>(view, "cmbBoxHydroModel"), "Kinematic wave (B) and RDI");
+                Shell.Choose(Shell.Find<ComboBox>(view, "cmbBoxHydroModel"), "Kinematic wave (B) and RDI");
                 Assert.Equal(4, (int)shell.Row("msm_Catchment", "Catch_1")["HydrologicalModelNo"]);
                 Assert.True(unused("tabPageTimeArea"));
                 Assert.False(unused("tabPageKinematicWave"));
@@ -237,18 +237,18 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var staticInfo = Shell.Find<Label>(view, "labelTAStatic");
                 Assert.True(staticInfo.Visible);
                 Assert.Contains("TA_curve", staticInfo.Text);
-                Check(view, "radioBtnUseLocalA");
+                Shell.Check(view, "radioBtnUseLocalA");
                 Assert.Equal(2, (int)shell.Row("msm_Catchment", "Catch_1")["ModelALocalNo"]);
                 Assert.False(staticInfo.Visible);
                 Assert.True(Shell.Find<TextBox>(view, "textBoxConcentrationTA").Visible);
                 Assert.False(Shell.Find<ComboBox>(view, "cmbBoxParAID").Enabled);
 
                 // Kinematic wave: local Manning numbers instead of the parameter set; RDI: its group by the check box.
-                Check(view, "checkBoxUseLocalManning");
+                Shell.Check(view, "checkBoxUseLocalManning");
                 Assert.True(Shell.Find<TextBox>(view, "textBoxMISteep").Enabled);
                 Assert.False(Shell.Find<ComboBox>(view, "cmbBoxParBID").Enabled);
                 Assert.False(Shell.Find<GroupBox>(view, "groupBoxRDIUseRDI").Enabled);
-                Check(view, "checkBoxUseRDI");
+                Shell.Check(view, "checkBoxUseRDI");
                 Assert.Equal(1, (int)shell.Row("msm_Catchment", "Catch_1")["RdiiNo"]);
                 Assert.True(Shell.Find<GroupBox>(view, "groupBoxRDIUseRDI").Enabled);
             }
@@ -270,7 +270,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 // The time-area curve is edited where the catchment's local time-area parameters are used.
                 shell.Host.MdiWorkspace.Activate(view);
-                Check(view, "radioBtnUseLocalA");
+                Shell.Check(view, "radioBtnUseLocalA");
                 Press(view, "btnTACurveEdit");
                 AssertJumpedTo(shell, "CurvesRelationsEditorView", "TA_curve");
             }
@@ -288,7 +288,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new object[] { "MH_1", "100", "100", "Edit" }, Enumerable.Range(0, 4).Select(c => grid[c, 0].Value));
 
                 // The last row's button adds a connection from this catchment.
-                ClickCell(grid, 3, 1);
+                Shell.ClickCell(grid, 3, 1);
                 var added = shell.Table("msm_CatchCon").Rows.Cast<DataRow>()
                                  .Where(r => r.RowState != DataRowState.Deleted && (string)r["CatchID"] == "Catch_1").ToList();
                 Assert.Equal(2, added.Count);
@@ -298,7 +298,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(3, grid.RowCount);
 
                 // An edit button shows that connection in the connections editor.
-                ClickCell(grid, 3, 0);
+                Shell.ClickCell(grid, 3, 0);
                 AssertJumpedTo(shell, "CatchmentConnectionsEditorView", "CatchCon_1");
             }
         }
@@ -309,7 +309,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("CatchmentConnectionsEditorView");
-                AssertTitle(view, "Catchment connections", "Connections of the catchments to the network");
+                Shell.AssertTitle(view, "Catchment connections", "Connections of the catchments to the network");
 
                 Shell.SelectRow(view, 1);
                 var catchment = Shell.Find<EditorTextBox>(view, "textBoxID");
@@ -335,7 +335,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(node.Enabled);
                 Assert.False(link.Enabled);
 
-                Check(view, "radioBtnLinkChainage");
+                Shell.Check(view, "radioBtnLinkChainage");
                 Assert.Equal(3, (int)shell.Row("msm_CatchCon", "CatchCon_1")["TypeNo"]);
                 Assert.False(node.Enabled);
                 Assert.True(link.Enabled);
@@ -344,7 +344,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var pe = Shell.Find<TextBox>(view, "textBoxFractionPE");
                 var rr = Shell.Find<TextBox>(view, "textBoxFractionRR");
                 Assert.True(pe.Enabled && rr.Enabled);
-                Choose(Shell.Find<ComboBox>(view, "cmbBoxNetType"), "Wastewater");
+                Shell.Choose(Shell.Find<ComboBox>(view, "cmbBoxNetType"), "Wastewater");
                 Assert.Equal(1, (int)shell.Row("msm_CatchCon", "CatchCon_1")["NetTypeNo"]);
                 Assert.True(pe.Enabled);
                 Assert.False(rr.Enabled);
@@ -357,13 +357,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("LoadPointsEditorView");
-                AssertTitle(view, "Load points", "Point loads connected to nodes or links");
+                Shell.AssertTitle(view, "Load points", "Point loads connected to nodes or links");
 
                 Shell.SelectRow(view, 1);
                 Assert.Equal("LP_2", Shell.Find<TextBox>(view, "textBoxID").Text);
                 Assert.Equal("Commercial", Shell.Find<ComboBox>(view, "cmbBoxLoadCategory").Text);
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxFlow"), "0.005");
-                Choose(Shell.Find<ComboBox>(view, "cmbBoxLoadCategory"), "Domestic");
+                Shell.Choose(Shell.Find<ComboBox>(view, "cmbBoxLoadCategory"), "Domestic");
 
                 Assert.Equal(0.005, (double)shell.Row("msm_LoadPoint", "LP_2")["LoadFlow"]);
                 Assert.Equal(5, (int)shell.Row("msm_LoadPoint", "LP_2")["LoadCategoryNo"]);
@@ -383,7 +383,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Press(view, "SelectInMapBtn");
                 AssertViewOperation(located, "msm_Link", "Pipe_1");
 
-                Check(view, "radioBtnNode");
+                Shell.Check(view, "radioBtnNode");
                 Assert.Equal(1, (int)shell.Row("msm_LoadPoint", "LP_2")["LoadConnectionTypeNo"]);
                 Assert.False(Shell.Find<TextBox>(view, "textBoxLinkID").Enabled);
                 Assert.False(Shell.Find<TextBox>(view, "textBoxStartChainage").Enabled);
@@ -401,7 +401,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("HdBoundaryConditionEditorView");
-                AssertTitle(view, "Network loads", "Boundary conditions and loads of the network");
+                Shell.AssertTitle(view, "Network loads", "Boundary conditions and loads of the network");
 
                 Shell.SelectRow(view, 2);
                 Assert.Equal("BC_Outlet", Shell.Find<TextBox>(view, "textBoxID").Text);
@@ -428,7 +428,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.True(enabled("txbTempoTimeFile") && enabled("txbTempoTimeTsId"));
 
                 // A result file: no constant value and no time series ID.
-                Choose(Shell.Find<ComboBox>(view, "cbbType"), "Result file");
+                Shell.Choose(Shell.Find<ComboBox>(view, "cbbType"), "Result file");
                 Assert.Equal(11, (int)shell.Row("msm_BBoundary", "BC_Rain")["TypeNo"]);
                 Assert.False(enabled("rdbTempoConstant") || enabled("rdBtnConnTypeAll") || enabled("rdBtnConnTypeIndividual"));
                 Assert.True(enabled("txbTempoTimeFile"));
@@ -437,17 +437,17 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 // Link inflow, individual: the link ID box replaces the node's; cyclic enables its pattern.
                 Shell.SelectRow(view, 1);
                 Assert.True(Shell.Find<Control>(view, "txbConnTypeIndividualNode").Visible);
-                Choose(Shell.Find<ComboBox>(view, "cbbType"), "Link inflow");
+                Shell.Choose(Shell.Find<ComboBox>(view, "cbbType"), "Link inflow");
                 Assert.True(Shell.Find<Control>(view, "txbConnTypeIndividualLink").Visible);
                 Assert.False(Shell.Find<Control>(view, "txbConnTypeIndividualNode").Visible);
                 Assert.True(enabled("txbConnTypeIndividualLink"));
                 Assert.True(enabled("txbTempoCyclicPattern"));
-                Check(view, "rdbTempoConstant");
+                Shell.Check(view, "rdbTempoConstant");
                 Assert.Equal(1, (int)shell.Row("msm_BBoundary", "BC_Inflow")["VariationNo"]);
                 Assert.False(enabled("txbTempoCyclicPattern"));
                 Assert.True(enabled("txbTempoConstant"));
                 Assert.False(enabled("txbTempoConstantFrom"));
-                Check(view, "chbTempoConstantGradual");
+                Shell.Check(view, "chbTempoConstantGradual");
                 Assert.True(enabled("txbTempoConstantFrom"));
             }
         }
@@ -466,7 +466,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                     shell.Host.Project.ProjectFilePath = Path.Combine(folder, "model.mupp");
                     var view = shell.Open("HdBoundaryConditionEditorView");
                     Shell.SelectRow(view, 0);
-                    Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(dialog =>
+                    Shell.Answer<LANNOLOR.Generic.DfsSelection.GUI.SelectDfsFileDialog>(dialog =>
                     {
                         dialog.FileName = file;
                         dialog.ItemNumbers = new[] { 2 };
@@ -497,7 +497,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(start.Enabled);
                 Assert.Equal(new DateTime(2024, 1, 1), start.Value.Date);
 
-                Check(view, "chbValidityInterval");
+                Shell.Check(view, "chbValidityInterval");
                 Assert.Equal(1, (int)shell.Row("msm_BBoundary", "BC_Inflow")["ValidityIntervalNo"]);
                 Assert.True(start.Enabled);
                 start.Value = new DateTime(2024, 3, 1);
@@ -519,7 +519,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.SelectRow(view, 1);
                 string question = null;
-                Answer<Form>(box =>
+                Shell.Answer<Form>(box =>
                 {
                     question = box.Text;
                     box.DialogResult = DialogResult.Yes;
@@ -539,9 +539,9 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("TopographyEditorView");
-                AssertTitle(view, "Topography", "Natural channel topographies");
+                Shell.AssertTitle(view, "Topography", "Natural channel topographies");
                 Shell.SelectRow(view, 1, "topographyMasterEditor");
-                Assert.Equal(1, Shell.Find<DataGridView>(Shell.Find<Control>(view, "topographySecondEditor"), "dataGridView").RowCount);
+                Assert.Equal(1, Shell.Grid(view, "topographySecondEditor").RowCount);
                 var chainage = Shell.Find<EditorTextBox>(view, "txbChainage");
                 Assert.Equal("40", chainage.Text);
                 Shell.Type(chainage, "45");
@@ -572,13 +572,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             }
         }
 
-        private static void AssertTitle(Control view, string title, string description)
-        {
-            var page = Assert.IsAssignableFrom<TabPage>(view.Parent);
-            Assert.Equal(title, page.Text);
-            Assert.Equal(description, page.ToolTipText);
-        }
-
         private static void AssertJumpedTo(Shell shell, string viewName, string muid)
         {
             Shell.Pump();
@@ -586,12 +579,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             Assert.Same(shell.Host.Editors.GetViewFromName(viewName), active);
             Assert.Contains(active.Controls.Find("dataGridView", true).Cast<DataGridView>(),
                             grid => grid.CurrentRow != null && grid.CurrentRow.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, muid)));
-        }
-
-        private static void ClickCell(DataGridView grid, int column, int row)
-        {
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
-            Shell.Pump();
         }
 
         /// <summary>Records what is published on a topic of the host.</summary>
@@ -631,41 +618,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             }
             Shell.Pump();
             Shell.Click(found);
-        }
-
-        /// <summary>Chooses the item shown with this text, as the user does.</summary>
-        private static void Choose(ComboBox box, string text)
-        {
-            box.SelectedIndex = box.Items.Cast<object>().Select(box.GetItemText).ToList().IndexOf(text);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            Shell.Pump();
-        }
-
-        /// <summary>Acts on the next dialog of type T as soon as it shows (the dialog closes when the action sets its DialogResult).</summary>
-        private static void Answer<T>(Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
-                if (form == null)
-                    return;
-                timer.Stop();
-                timer.Dispose();
-                act(form);
-            };
-            timer.Start();
-        }
-
-        /// <summary>Sets a check box or a radio button, as a click on it does.</summary>
-        private static void Check(Control view, string name, bool on = true)
-        {
-            var box = Shell.Find<ButtonBase>(view, name);
-            if (box is RadioButton)
-                ((RadioButton)box).Checked = on;
-            else
-                ((CheckBox)box).Checked = on;
-            Shell.Pump();
         }
     }
 }

@@ -12,88 +12,20 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
     /// <summary>Diurnal patterns, cyclic profiles, calendars, special days and the long term statistics editors.</summary>
     public class ProfileEditorsTests
     {
-        private static void AssertTitle(Control view, string title)
-        {
-            var page = Assert.IsType<TabPage>(view.Parent);
-            Assert.Equal(title, page.Text);
-            Assert.False(string.IsNullOrEmpty(page.ToolTipText));
-        }
-
-        private static string CurrentId(Control view)
-        {
-            return view.Controls.Find("textBoxID", true).First().Text;
-        }
-
-        private static int GridRows(Control editor)
-        {
-            var grid = Shell.Find<DataGridView>(Shell.Find<Control>(editor, "EditorDbGrid"), "dataGridView");
-            return grid.Rows.Cast<DataGridViewRow>().Count(r => r.Cells["MUID"].Value != null);
-        }
-
-        private static T Presenter<T>(Control view)
-        {
-            return (T)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
-        }
-
-        /// <summary>A click on a check box, as the user's.</summary>
-        private static void Toggle(CheckBox box)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            Shell.Pump();
-        }
-
-        /// <summary>Chooses the item with this text in a combo box, as the user does.</summary>
-        private static void Choose(ComboBox box, string text)
-        {
-            box.SelectedIndex = box.FindStringExact(text);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            Shell.Pump();
-        }
-
-        private static void Check(RadioButton button)
-        {
-            button.Checked = true;
-            Shell.Pump();
-        }
-
-        /// <summary>Types a value into a cell of an editor's grid and leaves the cell, as the user does.</summary>
-        private static void TypeInCell(Control editor, int row, string column, string text)
-        {
-            var grid = Shell.Find<DataGridView>(Shell.Find<Control>(editor, "EditorDbGrid"), "dataGridView");
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = text;
-            grid.EndEdit();
-            Shell.Pump();
-        }
-
-        /// <summary>Presses the Delete key in an editor's grid.</summary>
-        private static void PressDelete(Control editor)
-        {
-            var grid = Shell.Find<DataGridView>(Shell.Find<Control>(editor, "EditorDbGrid"), "dataGridView");
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
-            Shell.Pump();
-        }
-
-        private static string[] Items(ComboBox box)
-        {
-            return box.Items.Cast<object>().Select(box.GetItemText).ToArray();
-        }
-
         [Fact]
         public void DiurnalPatternPlotsTheCurrentPatternAndItsMeanDeviation()
         {
             using (var shell = new Shell())
             {
                 var view = shell.Open("DiurnalPatternEditorView");
-                AssertTitle(view, "Diurnal patterns");
+                Shell.AssertTitle(view, "Diurnal patterns");
                 var second = Shell.Find<Control>(view, "diurnalPatternsSecondEditor");
-                var data = Presenter<DiurnalPatternEditorViewPresenter>(view).TsData;
+                var data = Shell.Presenter<DiurnalPatternEditorViewPresenter>(view).TsData;
 
                 var master = Shell.Find<Control>(view, "diurnalPatternsMasterEditor");
                 Shell.SelectRow(master, 1);
-                Assert.Equal("Industry_DP", CurrentId(master));
-                Assert.Equal(4, GridRows(second));
+                Assert.Equal("Industry_DP", Shell.CurrentId(master));
+                Assert.Equal(4, Shell.DataRows(Shell.Grid(second)));
                 Assert.Equal(new[] { 0.2, 1.6, 1.6, 0.6 }, data.YValues);
                 Assert.Equal(8.0, TimeSpan.FromDays(data.XValues[1] - System.Math.Floor(data.XValues[1])).TotalHours, 6);
                 Assert.Equal("0", Shell.Find<TextBox>(view, "txbDelta").Text);
@@ -116,21 +48,21 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var profiles = Presenter<CyclicProfilesEditorViewPresenter>(shell.Open("CyclicProfilesEditorView")).TsData;
+                var profiles = Shell.Presenter<CyclicProfilesEditorViewPresenter>(shell.Open("CyclicProfilesEditorView")).TsData;
                 var before = profiles.YValues.ToArray();
                 var view = shell.Open("DiurnalPatternEditorView");
                 var second = Shell.Find<Control>(view, "diurnalPatternsSecondEditor");
                 Assert.Equal("0", Shell.Find<TextBox>(view, "txbDelta").Text);
 
-                TypeInCell(second, 4, "Time", "2000-01-01 21:00");
+                Shell.TypeInCell(Shell.Grid(second), 4, "Time", "2000-01-01 21:00");
                 Assert.NotEqual(before, profiles.YValues); // the cyclic profile using the pattern heard of the insert and is drawn again
-                TypeInCell(second, 4, "DPValue", "2");
+                Shell.TypeInCell(Shell.Grid(second), 4, "DPValue", "2");
 
                 var added = shell.Table("ms_DPPatternD").Select("PatternId = 'Domestic_DP' AND Sqn = 5").Single();
                 Assert.Equal(2.0, (double)added["DPValue"]);
                 Assert.Equal((0.2).ToString(), Shell.Find<TextBox>(view, "txbDelta").Text);
 
-                PressDelete(second);
+                Shell.PressDelete(Shell.Grid(second));
                 Assert.Equal(4, shell.Table("ms_DPPatternD").Select("PatternId = 'Domestic_DP'").Length);
                 Assert.Equal("0", Shell.Find<TextBox>(view, "txbDelta").Text);
             }
@@ -142,16 +74,16 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("CyclicProfilesEditorView");
-                AssertTitle(view, "Cyclic profiles");
+                Shell.AssertTitle(view, "Cyclic profiles");
                 var second = Shell.Find<Control>(view, "cyclicProfilesSecondEditor");
                 Shell.SelectRow(second, 1);
-                Assert.Equal("ProfD_2", CurrentId(second));
+                Assert.Equal("ProfD_2", Shell.CurrentId(second));
                 var calendar = Shell.Find<EditorComboBox>(view, "cmbBoxCalendar");
-                Assert.Equal(new[] { "Workdays", "Weekend" }, Items(calendar));
+                Assert.Equal(new[] { "Workdays", "Weekend" }, Shell.Items(calendar));
                 Assert.Equal("Weekend", calendar.Text);
 
-                Choose(calendar, "Workdays");
-                Choose(Shell.Find<EditorComboBox>(view, "cmbBoxDiurnalPattern"), "Industry_DP");
+                Shell.Choose(calendar, "Workdays");
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cmbBoxDiurnalPattern"), "Industry_DP");
 
                 Assert.Equal("Workdays", shell.Row("ms_DPProfileD", "ProfD_2")["ScheduleID"]);
                 Assert.Equal("Industry_DP", shell.Row("ms_DPProfileD", "ProfD_2")["PatternID"]);
@@ -170,12 +102,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var master = Shell.Find<Control>(shell.Open("DiurnalPatternEditorView"), "diurnalPatternsMasterEditor");
                 Shell.Click(Shell.Find<Button>(master, "btnInsert"));
                 Assert.Equal("", Shell.Find<TextBox>(master, "txbDelta").Text); // a new pattern has no multipliers yet
-                Assert.Contains(CurrentId(master), Items(patterns));
+                Assert.Contains(Shell.CurrentId(master), Shell.Items(patterns));
                 Assert.Equal(3, patterns.Items.Count);
 
                 var schedule = shell.Open("DPScheduleEditorView");
                 Shell.Click(Shell.Find<Button>(schedule, "btnInsert"));
-                Assert.Contains(CurrentId(schedule), Items(calendars));
+                Assert.Contains(Shell.CurrentId(schedule), Shell.Items(calendars));
                 Assert.Equal(3, calendars.Items.Count);
             }
         }
@@ -186,7 +118,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("CyclicProfilesEditorView");
-                var data = Presenter<CyclicProfilesEditorViewPresenter>(view).TsData;
+                var data = Shell.Presenter<CyclicProfilesEditorViewPresenter>(view).TsData;
                 Shell.Find<DateTimePicker>(view, "startDateTimePicker").Value = new DateTime(2024, 1, 1); // a Monday
                 Shell.Find<ComboBox>(view, "cmbBoxDuration").SelectedIndex = 0; // a week
                 Shell.Pump();
@@ -207,22 +139,22 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("DPScheduleEditorView");
-                AssertTitle(view, "Calendars");
+                Shell.AssertTitle(view, "Calendars");
                 Shell.SelectRow(view, 1);
-                Assert.Equal("Weekend", CurrentId(view));
+                Assert.Equal("Weekend", Shell.CurrentId(view));
                 var saturday = Shell.Find<EditorCheckBox>(view, "chbWeek6");
                 Assert.True(saturday.Checked);
                 Assert.True(saturday.Enabled);
                 Assert.False(Shell.Find<EditorCheckBox>(view, "chbMonth7").Enabled);
 
-                Toggle(saturday);
+                Shell.Toggle(saturday);
                 Assert.Equal(0, Convert.ToInt32(shell.Row("ms_DPSchedule", "Weekend")["WeekDay6"]));
 
-                Toggle(Shell.Find<EditorCheckBox>(view, "chbMonths"));
+                Shell.Toggle(Shell.Find<EditorCheckBox>(view, "chbMonths"));
                 Assert.Equal(1, Convert.ToInt32(shell.Row("ms_DPSchedule", "Weekend")["MonthsNo"]));
                 Assert.True(Shell.Find<EditorCheckBox>(view, "chbMonth7").Enabled);
 
-                Toggle(Shell.Find<EditorCheckBox>(view, "chbWeek"));
+                Shell.Toggle(Shell.Find<EditorCheckBox>(view, "chbWeek"));
                 Assert.Equal(0, Convert.ToInt32(shell.Row("ms_DPSchedule", "Weekend")["DaysNo"]));
                 Assert.False(saturday.Enabled);
             }
@@ -234,15 +166,15 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("DPSpecialDayEditorView");
-                AssertTitle(view, "Special days");
+                Shell.AssertTitle(view, "Special days");
                 Shell.SelectRow(view, 1);
-                Assert.Equal("Election_day", CurrentId(view));
+                Assert.Equal("Election_day", Shell.CurrentId(view));
                 Assert.True(Shell.Find<RadioButton>(view, "rdbUnique").Checked);
                 var useAs = Shell.Find<EditorComboBox>(view, "cbbUseAs");
                 Assert.Equal("Saturday", useAs.Text);
 
-                Check(Shell.Find<RadioButton>(view, "rdbEveryYear"));
-                Choose(useAs, "Monday");
+                Shell.Check(Shell.Find<RadioButton>(view, "rdbEveryYear"));
+                Shell.Choose(useAs, "Monday");
                 Shell.Find<DateTimePicker>(view, "dtpDPDate").Value = new DateTime(2024, 6, 2);
                 Shell.Pump();
 
@@ -259,10 +191,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("LTSResultEditorView");
-                AssertTitle(view, "LTS local results");
+                Shell.AssertTitle(view, "LTS local results");
                 Assert.Equal("Network", Shell.Find<DevExpress.XtraTab.XtraTabPage>(view, "tabPageNetwork").Text);
                 Shell.SelectRow(view, 1);
-                Assert.Equal("LTSLoc_2", CurrentId(view));
+                Assert.Equal("LTSLoc_2", Shell.CurrentId(view));
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbLimit"), "0.2");
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbMaxH"), "1800");
@@ -280,17 +212,17 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = shell.Open("LTSResultEditorView");
                 var results = Shell.Find<EditorComboBox>(view, "cbbResultType");
                 var location = Shell.Find<EditorTextBox>(view, "txbLocation");
-                Assert.Equal(new[] { "Water level", "Flooding volume" }, Items(results));
+                Assert.Equal(new[] { "Water level", "Flooding volume" }, Shell.Items(results));
                 Assert.False(Shell.Find<EditorComboBox>(view, "cbbSaveType").Enabled);
                 Assert.False(location.Enabled);
 
                 Shell.SelectRow(view, 1);
-                Assert.Equal(new[] { "Discharge", "Velocity", "Filling" }, Items(results));
+                Assert.Equal(new[] { "Discharge", "Velocity", "Filling" }, Shell.Items(results));
                 Assert.Equal("Discharge", results.Text);
                 Assert.True(Shell.Find<EditorComboBox>(view, "cbbSaveType").Enabled);
                 Assert.True(location.Enabled);
 
-                Choose(Shell.Find<EditorComboBox>(view, "cbbLocationType"), "All");
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cbbLocationType"), "All");
                 Assert.Equal(1, Convert.ToInt32(shell.Row("msm_LTSResultLocal", "LTSLoc_2")["StatLocationNo"]));
                 Assert.False(location.Enabled);
             }
@@ -302,9 +234,9 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("LTSJobEditorView");
-                AssertTitle(view, "LTS job start");
+                Shell.AssertTitle(view, "LTS job start");
                 Shell.SelectRow(view, 1);
-                Assert.Equal("JobStart_2", CurrentId(view));
+                Assert.Equal("JobStart_2", Shell.CurrentId(view));
                 Assert.Equal("Water level", Shell.Find<EditorComboBox>(view, "cbbType").Text);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbThreshold"), "12");
@@ -329,9 +261,9 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Basin_1", location.Text);
 
                 var type = Shell.Find<EditorComboBox>(view, "cbbTypeLocation");
-                Choose(type, "All");
+                Shell.Choose(type, "All");
                 Assert.False(location.Enabled);
-                Choose(type, "List");
+                Shell.Choose(type, "List");
                 Assert.True(location.Enabled);
                 Assert.Equal(2, Convert.ToInt32(shell.Row("msm_LTSJobStart", "JobStart_2")["LocationNo"]));
             }
@@ -343,17 +275,17 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("LTSInitEditorView");
-                AssertTitle(view, "LTS initial conditions");
+                Shell.AssertTitle(view, "LTS initial conditions");
                 Assert.False(Shell.Find<Control>(view, "groupBoxID").Enabled);
                 Assert.False(Shell.Find<Button>(view, "btnInsert").Enabled);
 
-                Check(Shell.Find<RadioButton>(view, "rdbHotstart"));
+                Shell.Check(Shell.Find<RadioButton>(view, "rdbHotstart"));
                 Assert.Equal(2, Convert.ToInt32(shell.Row("msm_LTSInito", "LTSIniO_1")["InitCondNo"]));
                 Assert.True(Shell.Find<Control>(view, "groupBoxID").Enabled);
                 Assert.True(Shell.Find<Button>(view, "btnInsert").Enabled);
 
                 Shell.SelectRow(view, 1);
-                Assert.Equal("LTSIni_2", CurrentId(view));
+                Assert.Equal("LTSIni_2", Shell.CurrentId(view));
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbTo"), "6");
                 Assert.Equal(6.0, (double)shell.Row("msm_LTSInit", "LTSIni_2")["InitTo"]);
             }
@@ -365,20 +297,20 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("LTSRunSEditorView");
-                AssertTitle(view, "LTS single conditions");
+                Shell.AssertTitle(view, "LTS single conditions");
                 var locationType = Shell.Find<EditorComboBox>(view, "cmbLocationType");
                 var location = Shell.Find<EditorTextBox>(view, "txLocation");
                 Assert.False(locationType.Enabled);
                 Assert.False(location.Enabled);
 
                 Shell.SelectRow(view, 1);
-                Assert.Equal("RunS_2", CurrentId(view));
+                Assert.Equal("RunS_2", Shell.CurrentId(view));
                 Assert.True(locationType.Enabled);
                 Assert.True(location.Enabled);
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txThreshold"), "0.05");
                 Assert.Equal(0.05, (double)shell.Row("msm_LTSRunS", "RunS_2")["StopValue"]);
 
-                Choose(Shell.Find<EditorComboBox>(view, "cmbType"), "Water level");
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cmbType"), "Water level");
                 Assert.Equal(3, Convert.ToInt32(shell.Row("msm_LTSRunS", "RunS_2")["ConditionNo"]));
                 Assert.False(locationType.Enabled);
             }
@@ -390,9 +322,9 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("LTSRunMEditorView");
-                AssertTitle(view, "LTS multiple conditions");
+                Shell.AssertTitle(view, "LTS multiple conditions");
                 Shell.SelectRow(view, 1);
-                Assert.Equal("RunM_2", CurrentId(view));
+                Assert.Equal("RunM_2", Shell.CurrentId(view));
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txCondition2"), "RunS_1");
                 Assert.Equal("RunS_1", shell.Row("msm_LTSRunM", "RunM_2")["Condition2ID"]);
             }

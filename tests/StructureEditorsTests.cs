@@ -33,37 +33,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             Shell.Pump();
         }
 
-        /// <summary>The rows of a grid that show rows of its table (not the new-row line).</summary>
-        private static int DataRows(DataGridView grid)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Count(r => r.Cells["MUID"].Value != null);
-        }
-
-        /// <summary>Types a value into a cell of a grid and leaves the cell, as the user does.</summary>
-        private static void TypeInCell(DataGridView grid, int row, string column, string text)
-        {
-            grid.CurrentCell = grid.Rows[row].Cells[column];
-            grid.BeginEdit(true);
-            grid.EditingControl.Text = text;
-            grid.EndEdit();
-            Shell.Pump();
-        }
-
-        /// <summary>Presses the Delete key in a grid.</summary>
-        private static void PressDelete(DataGridView grid)
-        {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
-            Shell.Pump();
-        }
-
-        /// <summary>Brings a tab page to the front, so that its buttons can be clicked.</summary>
-        private static void ShowTab(Control view, string page)
-        {
-            var tab = Find<TabPage>(view, page);
-            ((TabControl)tab.Parent).SelectedTab = tab;
-            Shell.Pump();
-        }
-
         /// <summary>Opens a control's context menu, as a right click on it does.</summary>
         private static void RightClick(Control control)
         {
@@ -79,21 +48,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             return Convert.ToString(member == null ? item : member.GetValue(item));
         }
 
-        private static string[] Items(ComboBox box)
-        {
-            return box.Items.Cast<object>().Select(i => box.GetItemText(i)).ToArray();
-        }
-
-        private static T Presenter<T>(Control view)
-        {
-            return (T)view.GetType().GetField("_presenter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control
-        {
-            return Shell.Find<T>(root, name);
-        }
-
         [Fact]
         public void HeadlossEditorEditsTheCurrentLossParameterRow()
         {
@@ -101,10 +55,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = Assert.IsType<HeadlossEditorView>(Open(shell, "HeadlossEditor", "Head loss"));
                 Shell.SelectRow(view, 1);
-                var muid = Find<TextBox>(view, "textBoxID").Text;
+                var muid = Shell.Find<TextBox>(view, "textBoxID").Text;
                 Assert.Equal(shell.Table("msm_LossPar").Rows[1]["MUID"], muid);
 
-                Shell.Type(Find<EditorTextBox>(view, "txbCoeff"), "2.75");
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbCoeff"), "2.75");
 
                 Assert.Equal(2.75, (double)shell.Row("msm_LossPar", muid)["Coeff"]);
             }
@@ -116,10 +70,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("HeadlossEditor");
-                var method = Find<EditorComboBox>(view, "cbbMethod");
-                var coeff = Find<EditorTextBox>(view, "txbCoeff");
-                var coeffChoice = Find<EditorComboBox>(view, "cbbCoeff");
-                var area = Find<EditorComboBox>(view, "CbbArea");
+                var method = Shell.Find<EditorComboBox>(view, "cbbMethod");
+                var coeff = Shell.Find<EditorTextBox>(view, "txbCoeff");
+                var coeffChoice = Shell.Find<EditorComboBox>(view, "cbbCoeff");
+                var area = Shell.Find<EditorComboBox>(view, "CbbArea");
                 Func<bool[]> enabled = () => new[] { coeff.Enabled, coeffChoice.Enabled, area.Enabled };
 
                 Assert.Equal(new[] { true, true, true }, enabled());
@@ -140,10 +94,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = Open(shell, "WeirsEditorView", "Weirs");
                 Shell.SelectRow(view, 1);
-                Assert.Equal("Weir_2", Find<TextBox>(view, "textBoxID").Text);
-                Assert.Equal("MH_2", Find<TextBox>(view, "textBoxFromNode").Text);
+                Assert.Equal("Weir_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("MH_2", Shell.Find<TextBox>(view, "textBoxFromNode").Text);
 
-                Shell.Type(Find<EditorTextBox>(view, "textBoxCrestLevel"), "11.6");
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxCrestLevel"), "11.6");
 
                 Assert.Equal(11.6, (double)shell.Row("msm_Weir", "Weir_2")["CrestLevel"]);
             }
@@ -155,22 +109,22 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("WeirsEditorView");
-                var method = Find<EditorComboBox>(view, "cmbBoxCompMethod");
-                var qh = Find<EditorComboBox>(view, "cmbBoxQHTable");
-                var crest = Find<EditorComboBox>(view, "cmbBoxCrestGeom");
-                var width = Find<EditorTextBox>(view, "textBoxCrestWidth");
-                var coeff = Find<EditorTextBox>(view, "textBoxDischargeCoeff");
-                var toNode = Find<TextBox>(view, "textBoxToNode");
+                var method = Shell.Find<EditorComboBox>(view, "cmbBoxCompMethod");
+                var qh = Shell.Find<EditorComboBox>(view, "cmbBoxQHTable");
+                var crest = Shell.Find<EditorComboBox>(view, "cmbBoxCrestGeom");
+                var width = Shell.Find<EditorTextBox>(view, "textBoxCrestWidth");
+                var coeff = Shell.Find<EditorTextBox>(view, "textBoxDischargeCoeff");
+                var toNode = Shell.Find<TextBox>(view, "textBoxToNode");
                 Func<bool[]> enabled = () => new[] { width.Enabled, coeff.Enabled, qh.Enabled, crest.Enabled, toNode.Enabled };
 
                 Assert.Equal(new[] { true, true, false, false, true }, enabled());
                 Choose(method, 3);
                 Assert.Equal(3, shell.Row("msm_Weir", "Weir_1")["TypeNo"]);
                 Assert.Equal(new[] { false, false, true, false, false }, enabled());
-                Assert.Equal(new[] { "QH_outlet", "QH_weir" }, Items(qh));
+                Assert.Equal(new[] { "QH_outlet", "QH_weir" }, Shell.Items(qh));
                 Choose(method, 4);
                 Assert.Equal(new[] { false, true, false, true, true }, enabled());
-                Assert.Equal(new[] { "CRS_Box", "CRS_Trapez" }, Items(crest));
+                Assert.Equal(new[] { "CRS_Box", "CRS_Trapez" }, Shell.Items(crest));
                 Choose(crest, "CRS_Trapez");
                 Assert.Equal("CRS_Trapez", shell.Row("msm_Weir", "Weir_1")["WeirCrestID"]);
             }
@@ -182,19 +136,19 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("WeirsEditorView");
-                ShowTab(view, "tabPageRegulation");
-                Shell.Click(Find<Button>(view, "btnEditRTC"));
+                Shell.ShowTab(view, "tabPageRegulation");
+                Shell.Click(Shell.Find<Button>(view, "btnEditRTC"));
 
                 var controls = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
-                Assert.Equal("RTC_Weir", Find<TextBox>(controls.MasterEditor, "textBoxID").Text);
+                Assert.Equal("RTC_Weir", Shell.Find<TextBox>(controls.MasterEditor, "textBoxID").Text);
 
                 shell.Host.MdiWorkspace.Show(view);
                 Shell.SelectRow(view, 1);
-                ShowTab(view, "tabPageGeometry");
-                Shell.Click(Find<Button>(view, "btnQHEdit"));
+                Shell.ShowTab(view, "tabPageGeometry");
+                Shell.Click(Shell.Find<Button>(view, "btnQHEdit"));
 
                 var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
-                Assert.Equal("QH_weir", Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
+                Assert.Equal("QH_weir", Shell.Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
             }
         }
 
@@ -205,10 +159,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = Open(shell, "PumpsEditorView", "Pumps");
                 Shell.SelectRow(view, 1);
-                Assert.Equal("Pump_2", Find<TextBox>(view, "textBoxID").Text);
-                Assert.Equal("MH_2", Find<TextBox>(view, "textBoxToNode").Text);
+                Assert.Equal("Pump_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("MH_2", Shell.Find<TextBox>(view, "textBoxToNode").Text);
 
-                Shell.Type(Find<EditorTextBox>(view, "textBoxStopLevel"), "9.2");
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxStopLevel"), "9.2");
 
                 Assert.Equal(9.2, (double)shell.Row("msm_Pump", "Pump_2")["StopLevel"]);
             }
@@ -220,19 +174,19 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("PumpsEditorView");
-                var type = Find<EditorComboBox>(view, "cmbBoxPumpType");
-                var qmax = Find<EditorComboBox>(view, "cmbBoxQMaxSetID");
-                var duty = Find<EditorTextBox>(view, "textBoxDutyPoint");
+                var type = Shell.Find<EditorComboBox>(view, "cmbBoxPumpType");
+                var qmax = Shell.Find<EditorComboBox>(view, "cmbBoxQMaxSetID");
+                var duty = Shell.Find<EditorTextBox>(view, "textBoxDutyPoint");
 
                 Assert.Equal(new[] { false, true }, new[] { duty.Enabled, qmax.Enabled });
-                Assert.Equal(new[] { "Pump_QH" }, Items(qmax));
+                Assert.Equal(new[] { "Pump_QH" }, Shell.Items(qmax));
                 Assert.Equal("Pump_QH", qmax.SelectedItem);
                 Choose(type, 2);
                 Assert.Equal(2, shell.Row("msm_Pump", "Pump_1")["CapTypeNo"]);
-                Assert.Equal(new[] { "Pump_QdH" }, Items(qmax));
+                Assert.Equal(new[] { "Pump_QdH" }, Shell.Items(qmax));
                 Choose(type, 3);
                 Assert.Equal(new[] { true, false }, new[] { duty.Enabled, qmax.Enabled });
-                Assert.Equal(new[] { "Pump_QH", "Pump_QdH" }, Items(qmax));
+                Assert.Equal(new[] { "Pump_QH", "Pump_QdH" }, Shell.Items(qmax));
             }
         }
 
@@ -242,23 +196,23 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("PumpsEditorView");
-                ShowTab(view, "tabPageRegulation");
-                var qmin = Find<EditorComboBox>(view, "cmbBoxQMinSetID");
-                var wetWell = Find<EditorTextBox>(view, "textBoxWetWellSetPoint2");
+                Shell.ShowTab(view, "tabPageRegulation");
+                var qmin = Shell.Find<EditorComboBox>(view, "cmbBoxQMinSetID");
+                var wetWell = Shell.Find<EditorTextBox>(view, "textBoxWetWellSetPoint2");
 
-                Assert.True(Find<GroupBox>(view, "groupBoxRTC").Enabled);
-                Assert.False(Find<GroupBox>(view, "groupBoxVariableSpeed").Enabled);
+                Assert.True(Shell.Find<GroupBox>(view, "groupBoxRTC").Enabled);
+                Assert.False(Shell.Find<GroupBox>(view, "groupBoxVariableSpeed").Enabled);
                 Assert.Equal(new[] { false, false }, new[] { qmin.Enabled, wetWell.Enabled });
-                Check(view, "radiobtnVariableSpeed");
+                Shell.Check(view, "radiobtnVariableSpeed");
                 Assert.Equal(2, shell.Row("msm_Pump", "Pump_1")["SpeedNo"]);
                 Assert.Equal(new[] { true, true }, new[] { qmin.Enabled, wetWell.Enabled });
-                Check(view, "radioBtnControlVS");
+                Shell.Check(view, "radioBtnControlVS");
                 Assert.Equal(2, shell.Row("msm_Pump", "Pump_1")["ControlTypeNo"]);
-                Assert.True(Find<GroupBox>(view, "groupBoxVariableSpeed").Enabled);
-                Assert.False(Find<GroupBox>(view, "groupBoxRTC").Enabled);
-                Check(view, "checkBoxUseRegulation", false);
+                Assert.True(Shell.Find<GroupBox>(view, "groupBoxVariableSpeed").Enabled);
+                Assert.False(Shell.Find<GroupBox>(view, "groupBoxRTC").Enabled);
+                Shell.Check(view, "checkBoxUseRegulation", false);
                 Assert.Equal(0, shell.Row("msm_Pump", "Pump_1")["RegNo"]);
-                Assert.False(Find<GroupBox>(view, "groupBoxUseRegulation").Enabled);
+                Assert.False(Shell.Find<GroupBox>(view, "groupBoxUseRegulation").Enabled);
             }
         }
 
@@ -268,12 +222,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("PumpsEditorView");
-                ShowTab(view, "tabPageCapacity");
+                Shell.ShowTab(view, "tabPageCapacity");
 
-                Shell.Click(Find<Button>(view, "btnEditQMax"));
+                Shell.Click(Shell.Find<Button>(view, "btnEditQMax"));
 
                 var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
-                Assert.Equal("Pump_QH", Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
+                Assert.Equal("Pump_QH", Shell.Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
             }
         }
 
@@ -284,12 +238,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = Open(shell, "ValvesEditorView", "Valves");
                 Shell.SelectRow(view, 1);
-                Assert.Equal("Valve_2", Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Valve_2", Shell.Find<TextBox>(view, "textBoxID").Text);
 
-                Shell.Type(Find<EditorTextBox>(view, "textBoxDiameter"), "0.5");
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxDiameter"), "0.5");
 
                 Assert.Equal(0.5, (double)shell.Row("msm_Valve", "Valve_2")["Diameter"]);
-                Assert.Equal(string.Format("({0:F2})", 0.19635), Find<Label>(view, "labelAreaCalculated").Text);
+                Assert.Equal(string.Format("({0:F2})", 0.19635), Shell.Find<Label>(view, "labelAreaCalculated").Text);
             }
         }
 
@@ -299,12 +253,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("ValvesEditorView");
-                Assert.Equal(new[] { "Valve_K" }, Items(Find<EditorComboBox>(view, "cmbBoxRatingCurve")));
+                Assert.Equal(new[] { "Valve_K" }, Shell.Items(Shell.Find<EditorComboBox>(view, "cmbBoxRatingCurve")));
 
-                Shell.Click(Find<Button>(view, "editorButtonRatingCurve"));
+                Shell.Click(Shell.Find<Button>(view, "editorButtonRatingCurve"));
 
                 var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
-                Assert.Equal("Valve_K", Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
+                Assert.Equal("Valve_K", Shell.Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
             }
         }
 
@@ -314,16 +268,16 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("ValvesEditorView");
-                ShowTab(view, "tabPageRegulation");
-                var rtc = Find<EditorCheckBox>(view, "checkBoxUseRTC");
+                Shell.ShowTab(view, "tabPageRegulation");
+                var rtc = Shell.Find<EditorCheckBox>(view, "checkBoxUseRTC");
                 Assert.True(rtc.Checked);
-                Assert.True(Find<GroupBox>(view, "groupBoxRTC").Enabled);
+                Assert.True(Shell.Find<GroupBox>(view, "groupBoxRTC").Enabled);
 
-                Check(view, "checkBoxUseRTC", false);
+                Shell.Check(view, "checkBoxUseRTC", false);
 
                 Assert.Equal(0, shell.Row("msm_Valve", "Valve_1")["ControlTypeNo"]);
-                Assert.False(Find<GroupBox>(view, "groupBoxRTC").Enabled);
-                Assert.False(Find<Button>(view, "editorButtonRTC").Enabled);
+                Assert.False(Shell.Find<GroupBox>(view, "groupBoxRTC").Enabled);
+                Assert.False(Shell.Find<Button>(view, "editorButtonRTC").Enabled);
             }
         }
 
@@ -334,9 +288,9 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = Open(shell, "OrificesEditorView", "Orifices");
                 Shell.SelectRow(view, 1);
-                Assert.Equal("Orifice_2", Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Orifice_2", Shell.Find<TextBox>(view, "textBoxID").Text);
 
-                Shell.Type(Find<EditorTextBox>(view, "textBoxWidth"), "0.9");
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxWidth"), "0.9");
 
                 Assert.Equal(0.9, (double)shell.Row("msm_Orifice", "Orifice_2")["Width"]);
             }
@@ -348,9 +302,9 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("OrificesEditorView");
-                var type = Find<EditorComboBox>(view, "comboBoxType");
-                var crs = Find<EditorComboBox>(view, "comboBoxCRS");
-                Func<bool[]> enabled = () => new[] { Find<TextBox>(view, "textBoxDiameter").Enabled, Find<TextBox>(view, "textBoxWidth").Enabled, Find<TextBox>(view, "textBoxHeight").Enabled, crs.Enabled };
+                var type = Shell.Find<EditorComboBox>(view, "comboBoxType");
+                var crs = Shell.Find<EditorComboBox>(view, "comboBoxCRS");
+                Func<bool[]> enabled = () => new[] { Shell.Find<TextBox>(view, "textBoxDiameter").Enabled, Shell.Find<TextBox>(view, "textBoxWidth").Enabled, Shell.Find<TextBox>(view, "textBoxHeight").Enabled, crs.Enabled };
 
                 Assert.Equal(new[] { true, false, false, false }, enabled());
                 Choose(type, 2);
@@ -358,14 +312,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new[] { false, true, true, false }, enabled());
                 Choose(type, 3);
                 Assert.Equal(new[] { false, false, false, true }, enabled());
-                Assert.Equal(new[] { "CRS_Box", "CRS_Trapez" }, Items(crs));
+                Assert.Equal(new[] { "CRS_Box", "CRS_Trapez" }, Shell.Items(crs));
                 Choose(crs, "CRS_Trapez");
                 Assert.Equal("CRS_Trapez", shell.Row("msm_Orifice", "Orifice_1")["CrsID"]);
 
-                Shell.Click(Find<Button>(view, "buttonEditCRS"));
+                Shell.Click(Shell.Find<Button>(view, "buttonEditCRS"));
 
                 var crsEditor = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
-                Assert.Equal("CRS_Trapez", Find<TextBox>(crsEditor.MasterEditor, "textBoxID").Text);
+                Assert.Equal("CRS_Trapez", Shell.Find<TextBox>(crsEditor.MasterEditor, "textBoxID").Text);
             }
         }
 
@@ -376,10 +330,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = (DBEditorDoubleGridBase)Open(shell, "CRSEditorView", "Cross sections");
                 Shell.SelectRow(view.MasterEditor, 1);
-                var points = Find<DataGridView>(Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid"), "dataGridView");
-                Assert.Equal(4, DataRows(points));
+                var points = Shell.Grid(view.SecondEditor);
+                Assert.Equal(4, Shell.DataRows(points));
                 Assert.Equal(new[] { "X", "Z" }, new[] { points.Columns["HX"].HeaderText, points.Columns["WZ"].HeaderText });
-                var chart = Find<TChart>(view.SecondEditor, "tChartRawData");
+                var chart = Shell.Find<TChart>(view.SecondEditor, "tChartRawData");
                 Assert.Equal("CRS_Trapez", chart.Text);
                 var profile = chart.Series.Cast<object>().OfType<Steema.TeeChart.Styles.Line>().Single(l => l.Count == 4);
                 points.Rows[2].Cells["WZ"].Value = "0.5";
@@ -387,15 +341,15 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(0.5, (double)shell.Row("ms_CRSD", "CRSD_5")["WZ"]);
                 Assert.Equal(0.5, profile.YValues[2]);
 
-                Shell.Type(Find<EditorTextBox>(view.SecondEditor, "extBoxDescription"), "Trapezoid");
+                Shell.Type(Shell.Find<EditorTextBox>(view.SecondEditor, "extBoxDescription"), "Trapezoid");
                 Assert.Equal("Trapezoid", shell.Row("ms_CRS", "CRS_Trapez")["Description"]);
 
-                Choose(Find<EditorComboBox>(view.SecondEditor, "cmbBoxCrsType"), 2);
+                Choose(Shell.Find<EditorComboBox>(view.SecondEditor, "cmbBoxCrsType"), 2);
                 Assert.Equal(2, shell.Row("ms_CRS", "CRS_Trapez")["TypeNo"]);
                 Assert.Equal(new[] { "Hight", "Width" }, new[] { points.Columns["HX"].HeaderText, points.Columns["WZ"].HeaderText });
-                Assert.True(Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid").Enabled);
-                Choose(Find<EditorComboBox>(view.SecondEditor, "cmbBoxCrsType"), 6);
-                Assert.False(Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid").Enabled);
+                Assert.True(Shell.Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid").Enabled);
+                Choose(Shell.Find<EditorComboBox>(view.SecondEditor, "cmbBoxCrsType"), 6);
+                Assert.False(Shell.Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid").Enabled);
             }
         }
 
@@ -406,19 +360,19 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = (DBEditorDoubleGridBase)shell.Open("CRSEditorView");
                 Shell.SelectRow(view.MasterEditor, 1);
-                var points = Find<DataGridView>(Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid"), "dataGridView");
-                var chart = Find<TChart>(view.SecondEditor, "tChartRawData");
+                var points = Shell.Grid(view.SecondEditor);
+                var chart = Shell.Find<TChart>(view.SecondEditor, "tChartRawData");
 
-                TypeInCell(points, 4, "HX", "12");
-                TypeInCell(points, 4, "WZ", "3");
+                Shell.TypeInCell(points, 4, "HX", "12");
+                Shell.TypeInCell(points, 4, "WZ", "3");
 
                 var added = shell.Table("ms_CRSD").Select("CrsId = 'CRS_Trapez' AND Sqn = 5").Single();
                 Assert.Equal(new[] { 12.0, 3.0 }, new[] { (double)added["HX"], (double)added["WZ"] });
                 Assert.Contains(chart.Series.Cast<object>().OfType<Steema.TeeChart.Styles.Line>(), l => l.Count == 5 && l.XValues[4] == 12.0);
 
-                PressDelete(points);
+                Shell.PressDelete(points);
                 Assert.Equal(4, shell.Table("ms_CRSD").Select("CrsId = 'CRS_Trapez'").Length);
-                Assert.Equal(4, DataRows(points));
+                Assert.Equal(4, Shell.DataRows(points));
             }
         }
 
@@ -428,11 +382,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = (DBEditorDoubleGridBase)shell.Open("CRSEditorView");
-                ShowTab(view.SecondEditor, "tabPageProcessedData");
-                var processed = Find<DataGridView>(Find<Control>(view.SecondEditor, "processedDbGrid"), "dataGridView");
+                Shell.ShowTab(view.SecondEditor, "tabPageProcessedData");
+                var processed = Shell.Grid(view.SecondEditor, "processedDbGrid");
                 Assert.Equal(0, processed.RowCount);
 
-                Shell.Click(Find<Button>(view.SecondEditor, "btnRecompute"));
+                Shell.Click(Shell.Find<Button>(view.SecondEditor, "btnRecompute"));
 
                 var rows = shell.Table("ms_ProcessedCRSD").Select("CrsId = 'CRS_Box'", "Sqn");
                 Assert.Equal(50, rows.Length);
@@ -449,7 +403,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = (DBEditorDoubleGridBase)shell.Open("CRSEditorView");
-                var chart = Find<TChart>(view.SecondEditor, "tChartRawData");
+                var chart = Shell.Find<TChart>(view.SecondEditor, "tChartRawData");
                 var menu = chart.ContextMenuStrip;
                 Action<string> pick = item =>
                 {
@@ -483,11 +437,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = (DBEditorDoubleGridBase)shell.Open("CurvesRelationsEditorView");
-                var data = Presenter<CurvesRelationsEditorViewPresenter>(view).TsData;
-                var values = Find<DataGridView>(view.SecondEditor, "dataGridView");
-                Assert.Equal("Pump_QH", Find<TextBox>(view.MasterEditor, "textBoxID").Text);
+                var data = Shell.Presenter<CurvesRelationsEditorViewPresenter>(view).TsData;
+                var values = Shell.Find<DataGridView>(view.SecondEditor, "dataGridView");
+                Assert.Equal("Pump_QH", Shell.Find<TextBox>(view.MasterEditor, "textBoxID").Text);
 
-                TypeInCell(values, 3, "Value1", "5");
+                Shell.TypeInCell(values, 3, "Value1", "5");
 
                 var added = shell.Table("ms_TabD").Select("TabID = 'Pump_QH' AND Value1 = 5").Single();
                 Assert.Equal(4, Convert.ToInt32(added["Sqn"]));
@@ -495,7 +449,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new[] { 0.0, 2.0, 4.0, 5.0 }, data.XValues);
 
                 Shell.SelectRow(view.SecondEditor, 1);
-                PressDelete(values);
+                Shell.PressDelete(values);
                 Assert.Empty(shell.Table("ms_TabD").Select("MUID = 'TabD_2'"));
                 Assert.Equal(new[] { 0.0, 4.0, 5.0 }, data.XValues);
             }
@@ -508,18 +462,18 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = (DBEditorDoubleGridBase)Open(shell, "CurvesRelationsEditorView", "Curves and relations");
                 Shell.SelectRow(view.MasterEditor, 3);
-                Assert.Equal("QH_weir", Find<TextBox>(view.MasterEditor, "textBoxID").Text);
-                var values = Find<DataGridView>(view.SecondEditor, "dataGridView");
-                Assert.Equal(3, DataRows(values));
+                Assert.Equal("QH_weir", Shell.Find<TextBox>(view.MasterEditor, "textBoxID").Text);
+                var values = Shell.Find<DataGridView>(view.SecondEditor, "dataGridView");
+                Assert.Equal(3, Shell.DataRows(values));
                 Assert.Equal("QH_weir", values.Rows[2].Cells["TabID"].Value);
 
-                Shell.Type(Find<EditorTextBox>(view.MasterEditor, "textBoxDescription"), "Weir rating");
+                Shell.Type(Shell.Find<EditorTextBox>(view.MasterEditor, "textBoxDescription"), "Weir rating");
                 Assert.Equal("Weir rating", shell.Row("ms_Tab", "QH_weir")["Description"]);
 
                 values.Rows[2].Cells["Value2"].Value = "1.2";
                 Shell.Pump();
                 Assert.Equal(1.2, (double)shell.Row("ms_TabD", "TabD_12")["Value2"]);
-                var data = Presenter<CurvesRelationsEditorViewPresenter>(view).TsData;
+                var data = Shell.Presenter<CurvesRelationsEditorViewPresenter>(view).TsData;
                 Assert.Equal(new[] { 0.0, 0.3, 1.2 }, data.YValues);
             }
         }
@@ -530,8 +484,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = (DBEditorDoubleGridBase)shell.Open("CurvesRelationsEditorView");
-                var data = Presenter<CurvesRelationsEditorViewPresenter>(view).TsData;
-                var values = Find<DataGridView>(view.SecondEditor, "dataGridView");
+                var data = Shell.Presenter<CurvesRelationsEditorViewPresenter>(view).TsData;
+                var values = Shell.Find<DataGridView>(view.SecondEditor, "dataGridView");
                 Func<string, string> header = field => values.Columns[field].Visible ? values.Columns[field].HeaderText : null;
                 Shell.SelectRow(view.MasterEditor, 8);
 
@@ -543,7 +497,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                     new object[] { new DataGridViewCellMouseEventArgs(values.Columns["Value3"].Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
                 Assert.Equal(new[] { 100.0, 150.0, 220.0 }, data.YValues);
 
-                Choose(Find<EditorComboBox>(view.MasterEditor, "cmbBoxType"), 11);
+                Choose(Shell.Find<EditorComboBox>(view.MasterEditor, "cmbBoxType"), 11);
 
                 Assert.Equal(11, shell.Row("ms_Tab", "Basin_geom")["TypeNo"]);
                 Assert.Equal(new[] { "t/T [%]", "a/A [%]", null, null }, new[] { header("Value1"), header("Value2"), header("Value3"), header("DerivedValue") });
@@ -557,10 +511,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = Open(shell, "MaterialsEditorView", "Materials");
                 Shell.SelectRow(view, 1);
-                Assert.Equal("Plastic", Find<TextBox>(view, "textBoxID").Text);
-                Assert.Equal("140", Find<EditorTextBox>(view, "txbHw").Text);
+                Assert.Equal("Plastic", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("140", Shell.Find<EditorTextBox>(view, "txbHw").Text);
 
-                Shell.Type(Find<EditorTextBox>(view, "txbManning"), "90");
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbManning"), "90");
 
                 Assert.Equal(90.0, (double)shell.Row("ms_Material", "Plastic")["Manning"]);
             }
@@ -573,9 +527,9 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = Open(shell, "CurbInletEditor", "Curb inlets");
                 Shell.SelectRow(view, 1);
-                Assert.Equal("Inlet_2", Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Inlet_2", Shell.Find<TextBox>(view, "textBoxID").Text);
 
-                Shell.Type(Find<EditorTextBox>(view, "txbFreeboard"), "2");
+                Shell.Type(Shell.Find<EditorTextBox>(view, "txbFreeboard"), "2");
 
                 Assert.Equal(2.0, (double)shell.Row("msm_CurbInlet", "Inlet_2")["Freeboard"]);
             }
@@ -587,24 +541,24 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("CurbInletEditor");
-                var dq = Find<EditorComboBox>(view, "cbbDq");
-                var capture = Find<EditorComboBox>(view, "cbbQq");
+                var dq = Shell.Find<EditorComboBox>(view, "cbbDq");
+                var capture = Shell.Find<EditorComboBox>(view, "cbbQq");
                 Assert.Equal(new[] { true, false }, new[] { dq.Enabled, capture.Enabled });
-                Assert.Equal(new[] { "DQ_inlet" }, Items(dq));
+                Assert.Equal(new[] { "DQ_inlet" }, Shell.Items(dq));
                 Assert.Equal("DQ_inlet", dq.Text);
 
-                Choose(Find<EditorComboBox>(view, "cbbType"), 2);
+                Choose(Shell.Find<EditorComboBox>(view, "cbbType"), 2);
                 Assert.Equal(2, shell.Row("msm_CurbInlet", "Inlet_1")["TypeNo"]);
                 Assert.Equal(new[] { false, true }, new[] { dq.Enabled, capture.Enabled });
-                Assert.Equal(new[] { "Capture_1", "Capture_2" }, Items(capture));
+                Assert.Equal(new[] { "Capture_1", "Capture_2" }, Shell.Items(capture));
 
-                Assert.False(Find<TextBox>(view, "txbSlope").Enabled);
-                Check(view, "chbSlopeNo");
+                Assert.False(Shell.Find<TextBox>(view, "txbSlope").Enabled);
+                Shell.Check(view, "chbSlopeNo");
                 Assert.Equal(1, shell.Row("msm_CurbInlet", "Inlet_1")["SlopeNo"]);
-                Assert.True(Find<TextBox>(view, "txbSlope").Enabled);
-                Assert.False(Find<TextBox>(view, "txbBlockage").Enabled);
-                Check(view, "chbBlockageNo");
-                Assert.True(Find<TextBox>(view, "txbBlockage").Enabled);
+                Assert.True(Shell.Find<TextBox>(view, "txbSlope").Enabled);
+                Assert.False(Shell.Find<TextBox>(view, "txbBlockage").Enabled);
+                Shell.Check(view, "chbBlockageNo");
+                Assert.True(Shell.Find<TextBox>(view, "txbBlockage").Enabled);
             }
         }
 
@@ -615,16 +569,16 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = shell.Open("CurbInletEditor");
                 Shell.SelectRow(view, 1);
-                ShowTab(view, "tabHydraulic");
+                Shell.ShowTab(view, "tabHydraulic");
                 string muid = "Capture_3";
                 shell.Host.Model["msm_OnGrade"].InsertByCommand(ref muid, null, null);
                 Shell.Pump();
-                Assert.Equal(new[] { "Capture_1", "Capture_2", "Capture_3" }, Items(Find<EditorComboBox>(view, "cbbQq")));
+                Assert.Equal(new[] { "Capture_1", "Capture_2", "Capture_3" }, Shell.Items(Shell.Find<EditorComboBox>(view, "cbbQq")));
 
-                Shell.Click(Find<Button>(view, "btnQq"));
+                Shell.Click(Shell.Find<Button>(view, "btnQq"));
 
                 var captures = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
-                Assert.Equal("Capture_1", Find<TextBox>(captures.MasterEditor, "textBoxID").Text);
+                Assert.Equal("Capture_1", Shell.Find<TextBox>(captures.MasterEditor, "textBoxID").Text);
             }
         }
 
@@ -634,16 +588,16 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = (DBEditorDoubleGridBase)shell.Open("OnGradeCapturesEditorView");
-                var data = Presenter<OnGradeCaptureEditorViewPresenter>(view).TsData;
-                var points = Find<DataGridView>(view.SecondEditor, "dataGridView");
+                var data = Shell.Presenter<OnGradeCaptureEditorViewPresenter>(view).TsData;
+                var points = Shell.Find<DataGridView>(view.SecondEditor, "dataGridView");
 
-                TypeInCell(points, 3, "ApproachFlow", "0.2");
+                Shell.TypeInCell(points, 3, "ApproachFlow", "0.2");
 
                 Assert.Equal(0.2, (double)shell.Table("msm_OnGradeD").Select("OnGradeID = 'Capture_1' AND Sqn = 4").Single()["ApproachFlow"]);
                 Assert.Equal(new[] { 0.0, 0.05, 0.1, 0.2 }, data.XValues);
 
                 Shell.SelectRow(view.SecondEditor, 0);
-                PressDelete(points);
+                Shell.PressDelete(points);
                 Assert.Empty(shell.Table("msm_OnGradeD").Select("MUID = 'CaptD_1'"));
                 Assert.Equal(new[] { 0.05, 0.1, 0.2 }, data.XValues);
             }
@@ -655,30 +609,19 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = (DBEditorDoubleGridBase)Open(shell, "OnGradeCapturesEditorView", "On-grade captures");
-                var data = Presenter<OnGradeCaptureEditorViewPresenter>(view).TsData;
-                var points = Find<DataGridView>(view.SecondEditor, "dataGridView");
+                var data = Shell.Presenter<OnGradeCaptureEditorViewPresenter>(view).TsData;
+                var points = Shell.Find<DataGridView>(view.SecondEditor, "dataGridView");
                 Shell.SelectRow(view.MasterEditor, 1);
-                Assert.Equal(3, DataRows(points));
+                Assert.Equal(3, Shell.DataRows(points));
                 Assert.Equal("Capture_2", points.Rows[0].Cells["OnGradeID"].Value);
                 Assert.Equal(new[] { 0.0, 0.05, 0.1 }, data.XValues);
                 Assert.Equal(new[] { 0.0, 0.03, 0.05 }, data.YValues);
 
-                Shell.Type(Find<EditorTextBox>(view.MasterEditor, "textBoxID"), "Capture_B");
+                Shell.Type(Shell.Find<EditorTextBox>(view.MasterEditor, "textBoxID"), "Capture_B");
 
                 Assert.Equal(1, shell.Table("msm_OnGrade").Select("MUID = 'Capture_B'").Length);
-                Assert.Equal(3, DataRows(points));
+                Assert.Equal(3, Shell.DataRows(points));
             }
-        }
-
-        /// <summary>Sets a check box or a radio button, as a click on it does.</summary>
-        private static void Check(Control view, string name, bool on = true)
-        {
-            var box = Shell.Find<ButtonBase>(view, name);
-            if (box is RadioButton)
-                ((RadioButton)box).Checked = on;
-            else
-                ((CheckBox)box).Checked = on;
-            Shell.Pump();
         }
     }
 }

@@ -25,30 +25,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             return ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title;
         }
 
-        private static DataGridView Grid(Control view)
-        {
-            return Shell.Find<DataGridView>(Shell.Find<Control>(view, "EditorDbGrid"), "dataGridView");
-        }
-
-        /// <summary>Chooses the item shown with this text, as a user does.</summary>
-        private static void Choose(ComboBox box, string text)
-        {
-            box.SelectedIndex = box.FindStringExact(text);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            Shell.Pump();
-        }
-
-        private static void Check(RadioButton button)
-        {
-            button.Checked = true;
-            Shell.Pump();
-        }
-
-        private static string[] Items(ComboBox box)
-        {
-            return box.Items.Cast<object>().Select(box.GetItemText).ToArray();
-        }
-
         [Fact]
         public void ADComponentEditorEditsTheCurrentComponent()
         {
@@ -61,7 +37,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Sediment fraction", Shell.Find<EditorComboBox>(view, "cbbType").Text);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbDecay"), "0.5");
-                Choose(Shell.Find<EditorComboBox>(view, "cbbType"), "Dissolved");
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cbbType"), "Dissolved");
 
                 Assert.Equal(0.5, (double)shell.Row("msm_ADComponent", "SS")["DecayConst"]);
                 Assert.Equal(1, (int)shell.Row("msm_ADComponent", "SS")["TypeNo"]);
@@ -87,7 +63,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbIni"), "7");
                 Assert.Equal(7.0, (double)shell.Row("msm_ADComponentIni", "Ini_2")["InitCondLocalValue"]);
 
-                Check(Shell.Find<EditorRadioButton>(view, "rdbConnTypeList"));
+                Shell.Check(Shell.Find<EditorRadioButton>(view, "rdbConnTypeList"));
                 Assert.Equal("3", Convert.ToString(shell.Row("msm_ADComponentIni", "Ini_2")["ConnectionTypeNo"]));
                 Assert.False(manhole.Enabled);
                 Assert.True(list.Enabled);
@@ -109,7 +85,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbDispersionFactorG"), "3");
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbDispersionFactorL"), "4");
-                Check(Shell.Find<EditorRadioButton>(view, "rdbPipe"));
+                Shell.Check(Shell.Find<EditorRadioButton>(view, "rdbPipe"));
 
                 Assert.Equal(3.0, (double)shell.Row("msm_ADDispersion", "Disp_Global")["DispFactor"]);
                 Assert.Equal(4.0, (double)shell.Row("msm_ADDispersionLocal", "Disp_2")["DispFactor"]);
@@ -127,12 +103,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = shell.Open("WaterQualityPropertiesEditor");
                 Assert.Equal("Water quality boundaries", Title(view));
                 Assert.Equal("BC_Rain", Shell.Find<TextBox>(view, "textBoxBoundaryConditionSelected").Text);
-                Assert.Equal(1, Grid(view).RowCount);
+                Assert.Equal(1, Shell.Grid(view).RowCount);
                 Assert.Equal("WQ_2", Shell.Find<TextBox>(view, "textBoxID").Text);
                 Assert.True(Shell.Find<EditorTextBox>(view, "txbSt").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbAd").Enabled);
 
-                Choose(Shell.Find<EditorComboBox>(view, "cbbType"), "AD component concentration");
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cbbType"), "AD component concentration");
                 Assert.Equal(1, (int)shell.Row("msm_WQBoundaryProperties", "WQ_2")["WQBoundaryTypeNo"]);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbSt").Enabled);
                 Assert.True(Shell.Find<EditorTextBox>(view, "txbAd").Enabled);
@@ -143,18 +119,18 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.Click(Shell.Find<Button>(view, "btnInsert"));
                 Assert.Equal(2, shell.Table("msm_WQBoundaryProperties").Select("BoundaryID = 'BC_Rain'").Length);
-                Assert.Equal(2, Grid(view).RowCount);
+                Assert.Equal(2, Shell.Grid(view).RowCount);
 
                 var boundaries = (LANNOLOR.Amelia.DbEditorCommon.EditorBase.DBEditorBase)shell.Open("HdBoundaryConditionEditorView");
                 boundaries.SyncOperationFired("msm_BBoundary", LANNOLOR.Amelia.Infrastructure.Interface.Enum.DbViewOperation.Select, new System.Collections.Generic.List<string> { "BC_Inflow" });
                 Shell.Pump();
                 Assert.Equal("BC_Inflow", Shell.Find<TextBox>(view, "textBoxBoundaryConditionSelected").Text);
-                Assert.Equal(1, Grid(view).RowCount);
+                Assert.Equal(1, Shell.Grid(view).RowCount);
                 Assert.Equal("WQ_1", Shell.Find<TextBox>(view, "textBoxID").Text);
 
                 Shell.Find<CheckBox>(view, "CheckboxApplyBCSelector").CheckState = CheckState.Unchecked;
                 Shell.Pump();
-                Assert.Equal(3, Grid(view).RowCount);
+                Assert.Equal(3, Shell.Grid(view).RowCount);
             }
         }
 
@@ -178,14 +154,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(1, Convert.ToInt32(shell.Row("msm_WQBoundaryProperties", "WQ_2")["StartupNo"]));
                 Assert.True(from.Enabled);
 
-                Check(Shell.Find<EditorRadioButton>(view, "rdbTempoCyclic"));
+                Shell.Check(Shell.Find<EditorRadioButton>(view, "rdbTempoCyclic"));
                 Assert.Equal(2, Convert.ToInt32(shell.Row("msm_WQBoundaryProperties", "WQ_2")["VariationNo"]));
                 Assert.False(constant.Enabled);
                 Assert.False(from.Enabled);
                 Assert.True(cyclic.Enabled);
                 Assert.False(file.Enabled);
 
-                Check(Shell.Find<EditorRadioButton>(view, "rdbTempoTime"));
+                Shell.Check(Shell.Find<EditorRadioButton>(view, "rdbTempoTime"));
                 Assert.Equal(3, Convert.ToInt32(shell.Row("msm_WQBoundaryProperties", "WQ_2")["VariationNo"]));
                 Assert.False(cyclic.Enabled);
                 Assert.True(file.Enabled);
@@ -205,7 +181,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbSRCDataset").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbK").Enabled);
 
-                Choose(Shell.Find<EditorComboBox>(view, "cbbMethod"), "Build-up and wash-off");
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cbbMethod"), "Build-up and wash-off");
                 Assert.Equal(3, (int)shell.Row("msm_SWQPollutant", "Poll_2")["MethodNo"]);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbSRCConc").Enabled);
                 Assert.True(Shell.Find<EditorTextBox>(view, "txbK").Enabled);
@@ -260,7 +236,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(Shell.Find<EditorTextBox>(view, "tbNodeID").Visible);
                 Assert.False(Shell.Find<EditorTextBox>(view, "tbList").Enabled);
 
-                Check(Shell.Find<EditorRadioButton>(view, "rbList"));
+                Shell.Check(Shell.Find<EditorRadioButton>(view, "rbList"));
                 Assert.Equal("2", Convert.ToString(shell.Row("msm_ECOLABTemplate", "Tmpl_2")["ConnectionTypeNo"]));
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbList").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "tbLinkID").Enabled);
@@ -276,7 +252,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = shell.Open("ECOLABCoeffEditorView");
                 Assert.Equal("ECO Lab coefficients", Title(view));
                 var coefficient = Shell.Find<EditorComboBox>(view, "cbbCoeffId");
-                Assert.Equal(new[] { "K1", "THETA", "KDO" }, Items(coefficient));
+                Assert.Equal(new[] { "K1", "THETA", "KDO" }, Shell.Items(coefficient));
                 Assert.Equal("K1", coefficient.Text);
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbValue"), "0.3");
                 Assert.Equal(0.3, (double)shell.Row("msm_ECOLABCoeff", "Coef_1")["Value"]);
@@ -284,7 +260,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Click(Shell.Find<Button>(view, "btnInsertAll"));
                 var coeffs = shell.Table("msm_ECOLABCoeff").Select("ECOLABTemplateID = 'Tmpl_1'").Select(r => (string)r["CoeffID"]).ToArray();
                 Assert.Equal(new[] { "K1", "THETA", "KDO" }, coeffs);
-                Assert.Equal(3, Grid(view).RowCount);
+                Assert.Equal(3, Shell.Grid(view).RowCount);
             }
         }
 
@@ -296,13 +272,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
                 var view = shell.Open("ECOLABForcingEditorView");
                 Assert.Equal("ECO Lab forcings", Title(view));
-                Assert.Equal(new[] { "TEMP" }, Items(Shell.Find<EditorComboBox>(view, "cbbForcingId")));
+                Assert.Equal(new[] { "TEMP" }, Shell.Items(Shell.Find<EditorComboBox>(view, "cbbForcingId")));
                 Assert.True(Shell.Find<GroupBox>(view, "gbConstant").Enabled);
                 Assert.False(Shell.Find<GroupBox>(view, "gbTimeseries").Enabled);
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbConstantValue"), "14");
                 Assert.Equal(14.0, (double)shell.Row("msm_ECOLABForcing", "Forc_1")["Value"]);
 
-                Check(Shell.Find<EditorRadioButton>(view, "rdbTypeTs"));
+                Shell.Check(Shell.Find<EditorRadioButton>(view, "rdbTypeTs"));
                 Assert.Equal(Convert.ToString(shell.Row("msm_ECOLABForcing", "Forc_2")["TSTypeNo"]), Convert.ToString(shell.Row("msm_ECOLABForcing", "Forc_1")["TSTypeNo"]));
                 Assert.False(Shell.Find<GroupBox>(view, "gbConstant").Enabled);
                 Assert.True(Shell.Find<GroupBox>(view, "gbTimeseries").Enabled);
@@ -318,9 +294,9 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = shell.Open("ECOLABComponentEditorView");
                 Assert.Equal("ECO Lab components", Title(view));
                 var state = Shell.Find<EditorComboBox>(view, "cmbECOLABState");
-                Assert.Equal(new[] { "BOD", "DO" }, Items(state));
+                Assert.Equal(new[] { "BOD", "DO" }, Shell.Items(state));
                 Assert.Equal("BOD", state.Text);
-                Assert.Equal(new[] { "BOD", "SS" }, Items(Shell.Find<EditorComboBox>(view, "cmbADComponent")));
+                Assert.Equal(new[] { "BOD", "SS" }, Shell.Items(Shell.Find<EditorComboBox>(view, "cmbADComponent")));
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbConFactor").Enabled);
                 Shell.Type(Shell.Find<EditorTextBox>(view, "tbConFactor"), "2");
                 Assert.Equal(2.0, Convert.ToDouble(shell.Row("msm_ECOLABComponent", "EComp_1")["ConversionFactor"]));
@@ -338,17 +314,17 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = Assert.IsType<StatusCodeEditorView>(shell.Open("StatusCodeEditor"));
                 Assert.Equal("Status codes", Title(view));
-                Assert.Equal(shell.Table("m_StatusCode").Rows.Count, Grid(view).RowCount);
+                Assert.Equal(shell.Table("m_StatusCode").Rows.Count, Shell.Grid(view).RowCount);
 
                 view.SetStatusCodeTypeNoFilter(3);
                 Shell.Pump();
-                Assert.Equal(2, Grid(view).RowCount);
+                Assert.Equal(2, Shell.Grid(view).RowCount);
                 Shell.Click(Shell.Find<Button>(view, "btnInsert"));
-                Assert.Equal(3, Grid(view).RowCount);
+                Assert.Equal(3, Shell.Grid(view).RowCount);
                 var added = shell.Table("m_StatusCode").Rows.Cast<System.Data.DataRow>().Last();
                 Assert.Equal(3, Convert.ToInt32(added["StatusCodeTypeNo"]));
 
-                var grid = Grid(view);
+                var grid = Shell.Grid(view);
                 grid.CurrentCell = grid.Rows[0].Cells["Description"];
                 grid.BeginEdit(false);
                 grid.EditingControl.Text = "Combined sewer";
@@ -371,10 +347,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var loads = shell.Open("LoadPointsEditorView");
                 var category = Shell.Find<EditorStatusCodeComboBox>(loads, "cmbBoxLoadCategory");
-                Assert.Equal(new[] { "Domestic", "Commercial" }, Items(category));
+                Assert.Equal(new[] { "Domestic", "Commercial" }, Shell.Items(category));
 
                 var codes = shell.Open("StatusCodeEditor");
-                var grid = Grid(codes);
+                var grid = Shell.Grid(codes);
                 grid.CurrentCell = grid.Rows[0].Cells["StatusCodeTypeNo"];
                 grid.BeginEdit(false);
                 grid.EditingControl.Text = "4";
@@ -382,7 +358,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Pump();
 
                 Assert.Equal(4, Convert.ToInt32(shell.Row("m_StatusCode", "Residential")["StatusCodeTypeNo"]));
-                Assert.Equal(new[] { "Residential", "Domestic", "Commercial" }, Items(category));
+                Assert.Equal(new[] { "Residential", "Domestic", "Commercial" }, Shell.Items(category));
             }
         }
     }
