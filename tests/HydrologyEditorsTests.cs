@@ -23,6 +23,17 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
     /// <summary>Catchment hydrology, simulation, output and scenario editors.</summary>
     public class HydrologyEditorsTests
     {
+        /// <summary>Opens an editor of this type, checks its title and makes its second row (with this ID) current.</summary>
+        private static Control OpenAtSecondRow(Shell shell, Type type, string viewName, string title, string id)
+        {
+            var view = shell.Open(viewName);
+            Assert.IsType(type, view);
+            Shell.AssertTitle(view, title);
+            Shell.SelectRow(view, 1);
+            Assert.Equal(id, Shell.CurrentId(view));
+            return view;
+        }
+
         private static bool PageEnabled(Control view, string page)
         {
             return Shell.Find<DevExpress.XtraTab.XtraTabPage>(view, page).PageEnabled;
@@ -33,6 +44,25 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             return Shell.Find<DevExpress.XtraScheduler.SchedulerControl>(view, "schedulerControl").Storage.Appointments.Items
                 .Select(a => a.Subject + " " + a.Start.ToString("yyyy-MM-dd") + " " + a.End.ToString("yyyy-MM-dd")).ToArray();
+        }
+
+        /// <summary>Opens a simulation editor on its period page, whose warning is hidden for the first simulation.</summary>
+        private static Control OpenPeriod(Shell shell, string viewName)
+        {
+            var view = shell.Open(viewName);
+            Shell.ShowTab(view, "tabPageSimPeriod");
+            Assert.False(Shell.Find<Label>(view, "labelWarning").Visible);
+            return view;
+        }
+
+        /// <summary>Aligns the current simulation's period, which the warning shows outside the boundaries, to the boundaries' year.</summary>
+        private static void AlignPeriod(Control view)
+        {
+            var warning = Shell.Find<Label>(view, "labelWarning");
+            Assert.True(warning.Visible);
+            Shell.Click(Shell.Find<Button>(view, "buttonAlignPeriod"));
+            Assert.Equal("365", Shell.Find<TextBox>(view, "textBoxDay").Text);
+            Assert.False(warning.Visible);
         }
 
         /// <summary>Types a text into a box whose view reads it when the box is left.</summary>
@@ -48,10 +78,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Assert.IsType<CatParamModelAEditorView>(shell.Open("CatParamModelAEditorView"));
-                Shell.AssertTitle(view, "Model A parameters");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("ParA_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = OpenAtSecondRow(shell, typeof(CatParamModelAEditorView), "CatParamModelAEditorView", "Model A parameters", "ParA_2");
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txConcentration"), "480");
 
@@ -99,10 +126,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Assert.IsType<CatParamModelBEditorView>(shell.Open("CatParamModelBEditoView"));
-                Shell.AssertTitle(view, "Model B parameters");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("ParB_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = OpenAtSecondRow(shell, typeof(CatParamModelBEditorView), "CatParamModelBEditoView", "Model B parameters", "ParB_2");
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "tbManFlat"), "55");
 
@@ -115,10 +139,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Assert.IsType<CatParamModelCEditorView>(shell.Open("CatParamModelCEditorView"));
-                Shell.AssertTitle(view, "Model C parameters");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("ParC_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = OpenAtSecondRow(shell, typeof(CatParamModelCEditorView), "CatParamModelCEditorView", "Model C parameters", "ParC_2");
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txInitLoss"), "2.5");
 
@@ -158,10 +179,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Assert.IsType<CatParamModelRDIEditorView>(shell.Open("CatParamModelRDIEditor"));
-                Shell.AssertTitle(view, "RDI parameters");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("RDI_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = OpenAtSecondRow(shell, typeof(CatParamModelRDIEditorView), "CatParamModelRDIEditor", "RDI parameters", "RDI_2");
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbLmax"), "150");
 
@@ -196,10 +214,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Assert.IsType<LIDControlEditorView>(shell.Open("LIDControlEditorView"));
-                Shell.AssertTitle(view, "LID controls");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("LID_Barrel", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = OpenAtSecondRow(shell, typeof(LIDControlEditorView), "LIDControlEditorView", "LID controls", "LID_Barrel");
                 Assert.Equal("Rain Barrel", Shell.Find<ComboBox>(view, "cmbType").Text);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "tbSurfaceRoughness"), "0.2");
@@ -247,10 +262,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Assert.IsType<LIDUsageEditorView>(shell.Open("LIDUsageEditorView"));
-                Shell.AssertTitle(view, "LID usage");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("LIDUse_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = OpenAtSecondRow(shell, typeof(LIDUsageEditorView), "LIDUsageEditorView", "LID usage", "LIDUse_2");
                 Assert.Equal("LID_Barrel", Shell.Find<TextBox>(view, "txbLidID").Text);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbReplicateNumber"), "12");
@@ -293,19 +305,18 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             }
         }
 
-        [Fact]
-        public void RunoffSimulationEditorEditsTheCurrentSimulation()
+        [Theory]
+        [InlineData(typeof(RunoffSimulationEditorView), "RunoffSimulationEditorView", "Runoff simulations", "msm_RRProject", "RR_2", "Year run")]
+        [InlineData(typeof(HDSimulationEditorView), "HDSimulationEditorView", "Network simulations", "msm_HDProject", "HD_2", "Winter run")]
+        public void SimulationEditorEditsTheCurrentSimulation(Type type, string viewName, string title, string table, string id, string description)
         {
             using (var shell = new Shell())
             {
-                var view = Assert.IsType<RunoffSimulationEditorView>(shell.Open("RunoffSimulationEditorView"));
-                Shell.AssertTitle(view, "Runoff simulations");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("RR_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = OpenAtSecondRow(shell, type, viewName, title, id);
 
-                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxDescription"), "Year run");
+                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxDescription"), description);
 
-                Assert.Equal("Year run", shell.Row("msm_RRProject", "RR_2")["Description"]);
+                Assert.Equal(description, shell.Row(table, id)["Description"]);
             }
         }
 
@@ -314,24 +325,18 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("RunoffSimulationEditorView");
-                Shell.ShowTab(view, "tabPageSimPeriod");
+                var view = OpenPeriod(shell, "RunoffSimulationEditorView");
                 Assert.Equal(new[] { "Boundaries 2024-01-01 2024-12-31", "Simulation period 2024-06-01 2024-06-02" }, Timeline(view));
-                var warning = Shell.Find<Label>(view, "labelWarning");
-                Assert.False(warning.Visible);
 
                 Shell.Type(Shell.Find<TextBox>(view, "textBoxDay"), "3");
                 Assert.Equal(new DateTime(2024, 6, 4), shell.Row("msm_RRProject", "RR_1")["ComputationEnd"]);
 
                 Shell.SelectRow(view, 1);
-                Assert.True(warning.Visible);
                 Assert.Equal("396", Shell.Find<TextBox>(view, "textBoxDay").Text);
 
-                Shell.Click(Shell.Find<Button>(view, "buttonAlignPeriod"));
+                AlignPeriod(view);
                 Assert.Equal(new DateTime(2024, 12, 31), shell.Row("msm_RRProject", "RR_2")["ComputationEnd"]);
-                Assert.Equal("365", Shell.Find<TextBox>(view, "textBoxDay").Text);
                 Assert.Contains("Simulation period 2024-01-01 2024-12-31", Timeline(view));
-                Assert.False(warning.Visible);
             }
         }
 
@@ -371,39 +376,16 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
-        public void HdSimulationEditorEditsTheCurrentSimulation()
-        {
-            using (var shell = new Shell())
-            {
-                var view = Assert.IsType<HDSimulationEditorView>(shell.Open("HDSimulationEditorView"));
-                Shell.AssertTitle(view, "Network simulations");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("HD_2", Shell.Find<TextBox>(view, "textBoxID").Text);
-
-                Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxDescription"), "Winter run");
-
-                Assert.Equal("Winter run", shell.Row("msm_HDProject", "HD_2")["Description"]);
-            }
-        }
-
-        [Fact]
         public void HdSimulationPeriodIsAlignedToTheBoundaries()
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("HDSimulationEditorView");
-                Shell.ShowTab(view, "tabPageSimPeriod");
-                var warning = Shell.Find<Label>(view, "labelWarning");
-                Assert.False(warning.Visible);
-
+                var view = OpenPeriod(shell, "HDSimulationEditorView");
                 Shell.SelectRow(view, 1);
                 Assert.Equal(new[] { "Boundaries 2024-01-01 2024-12-31", "Simulation Period 2023-12-01 2024-12-31" }, Timeline(view));
-                Assert.True(warning.Visible);
 
-                Shell.Click(Shell.Find<Button>(view, "buttonAlignPeriod"));
+                AlignPeriod(view);
                 Assert.Equal(new DateTime(2024, 1, 1), shell.Row("msm_HDProject", "HD_2")["ComputationBegin"]);
-                Assert.Equal("365", Shell.Find<TextBox>(view, "textBoxDay").Text);
-                Assert.False(warning.Visible);
             }
         }
 
@@ -469,10 +451,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Assert.IsType<UserOutputEditorView>(shell.Open("UserOutputEditorView"));
-                Shell.AssertTitle(view, "User-specified output");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("RS_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = OpenAtSecondRow(shell, typeof(UserOutputEditorView), "UserOutputEditorView", "User-specified output", "RS_2");
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxSaveMinute"), "15");
 
@@ -597,10 +576,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Assert.IsType<HtmlSummaryEditorView>(shell.Open("HtmlSummaryEditorView"));
-                Shell.AssertTitle(view, "HTML summaries");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Summary_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = OpenAtSecondRow(shell, typeof(HtmlSummaryEditorView), "HtmlSummaryEditorView", "HTML summaries", "Summary_2");
 
                 Shell.Toggle(Shell.Find<CheckBox>(view, "chkPump"));
 
