@@ -28,17 +28,17 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var rules = Shell.Find<Control>(view, "controlsSecondEditor");
 
                 Shell.SelectRow(master, 1);
-                Assert.Equal("RTC_Weir", Shell.Find<TextBox>(master, "textBoxID").Text);
+                Assert.Equal("RTC_Weir", Shell.CurrentId(master));
                 Assert.Equal(new[] { "Rule_2", "Rule_3" }, GridIds(rules));
                 Shell.SelectRow(rules, 1);
-                Assert.Equal("Rule_3", Shell.Find<TextBox>(rules, "textBoxID").Text);
+                Assert.Equal("Rule_3", Shell.CurrentId(rules));
 
                 Shell.Type(Shell.Find<EditorTextBox>(rules, "textBoxCondition"), "S_Flow > 0.4");
 
                 Assert.Equal("S_Flow > 0.4", shell.Row("msm_RTCRule", "Rule_3")["Condition"]);
 
                 Shell.Click(Shell.Find<Button>(rules, "btnInsert"));
-                var added = Shell.Find<TextBox>(rules, "textBoxID").Text;
+                var added = Shell.CurrentId(rules);
                 Assert.Equal("RTC_Weir", shell.Row("msm_RTCRule", added)["RTCMUID"]);
                 Assert.Equal(3, GridIds(rules).Length);
             }
@@ -150,10 +150,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("SensorsEditorView");
-                Assert.Equal("Sensors", ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title);
-                Shell.SelectRow(view, 1);
-                Assert.Equal("S_Flow", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = shell.Open("SensorsEditorView", 1, "S_Flow");
+                Assert.Equal("Sensors", Shell.Title(view));
                 Assert.Equal("Pipe_1", Shell.Find<TextBox>(view, "textBoxLinkID").Text);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxChainage"), "55");
@@ -230,10 +228,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("PIDParametersEditorView");
-                Assert.Equal("PID parameters", ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title);
-                Shell.SelectRow(view, 1);
-                Assert.Equal("PID_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = shell.Open("PIDParametersEditorView", 1, "PID_2");
+                Assert.Equal("PID parameters", Shell.Title(view));
                 Assert.Equal("0.3", Shell.Find<TextBox>(view, "textBoxAlpha2").Text);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxAlpha2"), "0.25");
@@ -246,10 +242,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("StationEditorView");
-                Assert.Equal("Measurement stations", ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title);
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Station_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = shell.Open("StationEditorView", 1, "Station_2");
+                Assert.Equal("Measurement stations", Shell.Title(view));
                 Assert.Equal("Pipe_1", Shell.Find<TextBox>(view, "txbLocationID").Text);
                 Assert.Equal("9.8", Shell.Find<TextBox>(view, "txbBottomLevel").Text);
 
@@ -326,7 +320,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.ClickCell(grid, 7, 0);
                 var measurements = (Control)shell.Host.MdiWorkspace.SmartParts.Single(p => p.GetType().Name == "MeasurementsEditorView");
-                Assert.Equal("Meas_1", Shell.Find<TextBox>(measurements, "textBoxID").Text);
+                Assert.Equal("Meas_1", Shell.CurrentId(measurements));
 
                 Shell.SelectRow(view, 1);
                 Assert.Equal("Meas_2", grid[0, 0].Value);
@@ -348,11 +342,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 shell.Row("m_Measurement", "Meas_1")["TSFileName"] = level;
                 shell.Row("m_Measurement", "Meas_2")["TSFileName"] = flow;
                 var view = shell.Open("MeasurementEditorView");
-                Assert.Equal("Measurements", ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title);
+                Assert.Equal("Measurements", Shell.Title(view));
                 var item = Shell.Find<EditorComboBox>(view, "cbbItemName");
 
                 Shell.SelectRow(view, 1);
-                Assert.Equal("Meas_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("Meas_2", Shell.CurrentId(view));
                 Assert.Equal(new[] { "Level", "Discharge" }, Shell.Items(item));
                 Assert.Equal("Discharge", item.Text);
                 Assert.Equal("m^3/s", Shell.Find<TextBox>(view, "textBoxUnit").Text);

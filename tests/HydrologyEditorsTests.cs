@@ -26,11 +26,9 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         /// <summary>Opens an editor of this type, checks its title and makes its second row (with this ID) current.</summary>
         private static Control OpenAtSecondRow(Shell shell, Type type, string viewName, string title, string id)
         {
-            var view = shell.Open(viewName);
+            var view = shell.Open(viewName, 1, id);
             Assert.IsType(type, view);
             Shell.AssertTitle(view, title);
-            Shell.SelectRow(view, 1);
-            Assert.Equal(id, Shell.CurrentId(view));
             return view;
         }
 
@@ -442,7 +440,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Click(Shell.Find<Button>(view, "btnSummaryEdit"));
                 var summaries = (Control)shell.Host.MdiWorkspace.ActiveSmartPart;
                 Assert.IsType<HtmlSummaryEditorView>(summaries);
-                Assert.Equal("Summary_2", Shell.Find<TextBox>(summaries, "textBoxID").Text);
+                Assert.Equal("Summary_2", Shell.CurrentId(summaries));
             }
         }
 
@@ -605,7 +603,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(1, Convert.ToInt32(shell.Row("msm_HtmlSummary", "Summary_2")["NodeSelectionNo"]));
 
                 Shell.Click(Shell.Find<Button>(view, "btnInsert"));
-                var added = Shell.Find<TextBox>(view, "textBoxID").Text;
+                var added = Shell.CurrentId(view);
                 Assert.Equal(3, shell.Table("msm_HtmlSummary").Select().Length);
                 Assert.Contains(added, Shell.Find<ComboBox>(simulations, "cboSummary").Items.Cast<string>());
             }

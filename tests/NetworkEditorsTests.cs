@@ -20,11 +20,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("NodesEditorView");
+                var view = shell.Open("NodesEditorView", 1, "MH_2");
                 Shell.AssertTitle(view, "Nodes", "Manholes, basins, outlets and junctions of the network");
-
-                Shell.SelectRow(view, 1);
-                Assert.Equal("MH_2", Shell.Find<TextBox>(view, "textBoxID").Text);
                 Assert.Equal("1080", Shell.Find<TextBox>(view, "textBoxX").Text);
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxGroundLevel"), "13.4");
 
@@ -102,11 +99,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("LinksEditorView");
+                var view = shell.Open("LinksEditorView", 1, "Pipe_2");
                 Shell.AssertTitle(view, "Pipes and canals", "Pipes and canals connecting the nodes");
-
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Pipe_2", Shell.Find<TextBox>(view, "textBoxID").Text);
                 Assert.Equal("MH_2", Shell.Find<TextBox>(view, "textBoxFromNode").Text);
                 Assert.Equal("Basin_1", Shell.Find<TextBox>(view, "textBoxToNode").Text);
                 Assert.Equal("Plastic", Shell.Find<ComboBox>(view, "cmbBoxMaterials").Text);
@@ -200,11 +194,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("CatchmentsEditorView");
+                var view = shell.Open("CatchmentsEditorView", 1, "Catch_2");
                 Shell.AssertTitle(view, "Catchments", "Catchments and their hydrological model parameters");
-
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Catch_2", Shell.Find<TextBox>(view, "textBoxID").Text);
                 Assert.Equal("ParB_1", Shell.Find<ComboBox>(view, "cmbBoxParBID").Text);
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxArea"), "3.1");
 
@@ -356,11 +347,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("LoadPointsEditorView");
+                var view = shell.Open("LoadPointsEditorView", 1, "LP_2");
                 Shell.AssertTitle(view, "Load points", "Point loads connected to nodes or links");
-
-                Shell.SelectRow(view, 1);
-                Assert.Equal("LP_2", Shell.Find<TextBox>(view, "textBoxID").Text);
                 Assert.Equal("Commercial", Shell.Find<ComboBox>(view, "cmbBoxLoadCategory").Text);
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxFlow"), "0.005");
                 Shell.Choose(Shell.Find<ComboBox>(view, "cmbBoxLoadCategory"), "Domestic");
@@ -400,11 +388,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("HdBoundaryConditionEditorView");
+                var view = shell.Open("HdBoundaryConditionEditorView", 2, "BC_Outlet");
                 Shell.AssertTitle(view, "Network loads", "Boundary conditions and loads of the network");
-
-                Shell.SelectRow(view, 2);
-                Assert.Equal("BC_Outlet", Shell.Find<TextBox>(view, "textBoxID").Text);
                 Assert.Equal("Outlet water level", Shell.Find<ComboBox>(view, "cbbType").Text);
                 Assert.Equal("Out_1", Shell.Find<TextBox>(view, "txbConnTypeIndividualNode").Text);
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbTempoConstant"), "8.6");

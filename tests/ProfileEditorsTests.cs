@@ -138,10 +138,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("DPScheduleEditorView");
+                var view = shell.Open("DPScheduleEditorView", 1, "Weekend");
                 Shell.AssertTitle(view, "Calendars");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Weekend", Shell.CurrentId(view));
                 var saturday = Shell.Find<EditorCheckBox>(view, "chbWeek6");
                 Assert.True(saturday.Checked);
                 Assert.True(saturday.Enabled);
@@ -165,10 +163,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("DPSpecialDayEditorView");
+                var view = shell.Open("DPSpecialDayEditorView", 1, "Election_day");
                 Shell.AssertTitle(view, "Special days");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Election_day", Shell.CurrentId(view));
                 Assert.True(Shell.Find<RadioButton>(view, "rdbUnique").Checked);
                 var useAs = Shell.Find<EditorComboBox>(view, "cbbUseAs");
                 Assert.Equal("Saturday", useAs.Text);
@@ -233,10 +229,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("LTSJobEditorView");
+                var view = shell.Open("LTSJobEditorView", 1, "JobStart_2");
                 Shell.AssertTitle(view, "LTS job start");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("JobStart_2", Shell.CurrentId(view));
                 Assert.Equal("Water level", Shell.Find<EditorComboBox>(view, "cbbType").Text);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbThreshold"), "12");
@@ -321,10 +315,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("LTSRunMEditorView");
+                var view = shell.Open("LTSRunMEditorView", 1, "RunM_2");
                 Shell.AssertTitle(view, "LTS multiple conditions");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("RunM_2", Shell.CurrentId(view));
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txCondition2"), "RunS_1");
                 Assert.Equal("RunS_1", shell.Row("msm_LTSRunM", "RunM_2")["Condition2ID"]);
             }

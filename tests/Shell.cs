@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.CSEditors.Example;
+using Microsoft.Practices.CompositeUI.SmartParts;
 using Xunit;
 
 namespace LANNOLOR.Amelia.CSEditors.Tests
@@ -39,6 +40,15 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             var view = Host.Open(viewName);
             Pump();
+            return view;
+        }
+
+        /// <summary>Opens an editor and makes its grid's row with this index current, checking that the editor shows this ID.</summary>
+        public Control Open(string viewName, int row, string id)
+        {
+            var view = Open(viewName);
+            SelectRow(view, row);
+            Assert.Equal(id, CurrentId(view));
             return view;
         }
 
@@ -92,6 +102,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         public static string CurrentId(Control view)
         {
             return Find<TextBox>(view, "textBoxID").Text;
+        }
+
+        /// <summary>The title of the view's smart part info.</summary>
+        public static string Title(Control view)
+        {
+            return ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title;
         }
 
         /// <summary>Checks that the workspace shows the view on a tab with this title and a description (this one, if given).</summary>

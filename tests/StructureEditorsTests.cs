@@ -16,10 +16,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
     /// <summary>The structure, cross section and curve editors: weirs, pumps, valves, orifices, curb inlets, on-grade captures, head loss, materials, cross sections, curves.</summary>
     public class StructureEditorsTests
     {
-        /// <summary>Opens an editor and checks that the workspace shows it under its table's display name.</summary>
-        private static Control Open(Shell shell, string viewName, string title)
+        /// <summary>Opens an editor (at the grid's row with this index and ID, if given) and checks that the workspace shows it under its table's display name.</summary>
+        private static Control Open(Shell shell, string viewName, string title, int row = 0, string id = null)
         {
-            var view = shell.Open(viewName);
+            var view = id == null ? shell.Open(viewName) : shell.Open(viewName, row, id);
             Assert.Same(view, shell.Host.MdiWorkspace.ActiveSmartPart);
             Assert.Equal(title, shell.Host.MdiWorkspace.SelectedTab.Text);
             return view;
@@ -55,7 +55,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = Assert.IsType<HeadlossEditorView>(Open(shell, "HeadlossEditor", "Head loss"));
                 Shell.SelectRow(view, 1);
-                var muid = Shell.Find<TextBox>(view, "textBoxID").Text;
+                var muid = Shell.CurrentId(view);
                 Assert.Equal(shell.Table("msm_LossPar").Rows[1]["MUID"], muid);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbCoeff"), "2.75");
@@ -92,9 +92,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Open(shell, "WeirsEditorView", "Weirs");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Weir_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = Open(shell, "WeirsEditorView", "Weirs", 1, "Weir_2");
                 Assert.Equal("MH_2", Shell.Find<TextBox>(view, "textBoxFromNode").Text);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxCrestLevel"), "11.6");
@@ -140,7 +138,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Click(Shell.Find<Button>(view, "btnEditRTC"));
 
                 var controls = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
-                Assert.Equal("RTC_Weir", Shell.Find<TextBox>(controls.MasterEditor, "textBoxID").Text);
+                Assert.Equal("RTC_Weir", Shell.CurrentId(controls.MasterEditor));
 
                 shell.Host.MdiWorkspace.Show(view);
                 Shell.SelectRow(view, 1);
@@ -148,7 +146,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Click(Shell.Find<Button>(view, "btnQHEdit"));
 
                 var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
-                Assert.Equal("QH_weir", Shell.Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
+                Assert.Equal("QH_weir", Shell.CurrentId(curves.MasterEditor));
             }
         }
 
@@ -157,9 +155,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Open(shell, "PumpsEditorView", "Pumps");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Pump_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = Open(shell, "PumpsEditorView", "Pumps", 1, "Pump_2");
                 Assert.Equal("MH_2", Shell.Find<TextBox>(view, "textBoxToNode").Text);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxStopLevel"), "9.2");
@@ -227,7 +223,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Click(Shell.Find<Button>(view, "btnEditQMax"));
 
                 var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
-                Assert.Equal("Pump_QH", Shell.Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
+                Assert.Equal("Pump_QH", Shell.CurrentId(curves.MasterEditor));
             }
         }
 
@@ -236,9 +232,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Open(shell, "ValvesEditorView", "Valves");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Valve_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = Open(shell, "ValvesEditorView", "Valves", 1, "Valve_2");
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxDiameter"), "0.5");
 
@@ -258,7 +252,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Click(Shell.Find<Button>(view, "editorButtonRatingCurve"));
 
                 var curves = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
-                Assert.Equal("Valve_K", Shell.Find<TextBox>(curves.MasterEditor, "textBoxID").Text);
+                Assert.Equal("Valve_K", Shell.CurrentId(curves.MasterEditor));
             }
         }
 
@@ -286,9 +280,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Open(shell, "OrificesEditorView", "Orifices");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Orifice_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = Open(shell, "OrificesEditorView", "Orifices", 1, "Orifice_2");
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "textBoxWidth"), "0.9");
 
@@ -319,7 +311,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Click(Shell.Find<Button>(view, "buttonEditCRS"));
 
                 var crsEditor = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
-                Assert.Equal("CRS_Trapez", Shell.Find<TextBox>(crsEditor.MasterEditor, "textBoxID").Text);
+                Assert.Equal("CRS_Trapez", Shell.CurrentId(crsEditor.MasterEditor));
             }
         }
 
@@ -439,7 +431,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = (DBEditorDoubleGridBase)shell.Open("CurvesRelationsEditorView");
                 var data = Shell.Presenter<CurvesRelationsEditorViewPresenter>(view).TsData;
                 var values = Shell.Find<DataGridView>(view.SecondEditor, "dataGridView");
-                Assert.Equal("Pump_QH", Shell.Find<TextBox>(view.MasterEditor, "textBoxID").Text);
+                Assert.Equal("Pump_QH", Shell.CurrentId(view.MasterEditor));
 
                 Shell.TypeInCell(values, 3, "Value1", "5");
 
@@ -462,7 +454,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = (DBEditorDoubleGridBase)Open(shell, "CurvesRelationsEditorView", "Curves and relations");
                 Shell.SelectRow(view.MasterEditor, 3);
-                Assert.Equal("QH_weir", Shell.Find<TextBox>(view.MasterEditor, "textBoxID").Text);
+                Assert.Equal("QH_weir", Shell.CurrentId(view.MasterEditor));
                 var values = Shell.Find<DataGridView>(view.SecondEditor, "dataGridView");
                 Assert.Equal(3, Shell.DataRows(values));
                 Assert.Equal("QH_weir", values.Rows[2].Cells["TabID"].Value);
@@ -509,9 +501,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Open(shell, "MaterialsEditorView", "Materials");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Plastic", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = Open(shell, "MaterialsEditorView", "Materials", 1, "Plastic");
                 Assert.Equal("140", Shell.Find<EditorTextBox>(view, "txbHw").Text);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbManning"), "90");
@@ -525,9 +515,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = Open(shell, "CurbInletEditor", "Curb inlets");
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Inlet_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = Open(shell, "CurbInletEditor", "Curb inlets", 1, "Inlet_2");
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbFreeboard"), "2");
 
@@ -578,7 +566,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Click(Shell.Find<Button>(view, "btnQq"));
 
                 var captures = Assert.IsAssignableFrom<DBEditorDoubleGridBase>(shell.Host.MdiWorkspace.ActiveSmartPart);
-                Assert.Equal("Capture_1", Shell.Find<TextBox>(captures.MasterEditor, "textBoxID").Text);
+                Assert.Equal("Capture_1", Shell.CurrentId(captures.MasterEditor));
             }
         }
 

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.CSEditors.EditorViews.StatusCodeEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
-using Microsoft.Practices.CompositeUI.SmartParts;
 using Xunit;
 
 namespace LANNOLOR.Amelia.CSEditors.Tests
@@ -20,20 +19,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             File.Delete(_template);
         }
 
-        private static string Title(Control view)
-        {
-            return ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title;
-        }
-
         [Fact]
         public void ADComponentEditorEditsTheCurrentComponent()
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("ADComponentEditorView");
-                Assert.Equal("AD components", Title(view));
-                Shell.SelectRow(view, 1);
-                Assert.Equal("SS", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = shell.Open("ADComponentEditorView", 1, "SS");
+                Assert.Equal("AD components", Shell.Title(view));
                 Assert.Equal("Sediment fraction", Shell.Find<EditorComboBox>(view, "cbbType").Text);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbDecay"), "0.5");
@@ -50,7 +42,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("ADComponentIniEditorView");
-                Assert.Equal("AD initial conditions", Title(view));
+                Assert.Equal("AD initial conditions", Shell.Title(view));
                 var manhole = Shell.Find<EditorTextBox>(view, "txbManhole");
                 var list = Shell.Find<EditorTextBox>(view, "txbConnTypeList");
                 Assert.True(Shell.Find<EditorRadioButton>(view, "rdbConnTypeAll").Checked);
@@ -76,7 +68,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("ADDispersionEditorView");
-                Assert.Equal("AD local dispersion", Title(view));
+                Assert.Equal("AD local dispersion", Shell.Title(view));
                 Assert.True(Shell.Find<EditorRadioButton>(view, "rdbPipe").Checked);
                 Shell.SelectRow(view, 1);
                 Assert.True(Shell.Find<EditorRadioButton>(view, "rdbList").Checked);
@@ -101,10 +93,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("WaterQualityPropertiesEditor");
-                Assert.Equal("Water quality boundaries", Title(view));
+                Assert.Equal("Water quality boundaries", Shell.Title(view));
                 Assert.Equal("BC_Rain", Shell.Find<TextBox>(view, "textBoxBoundaryConditionSelected").Text);
                 Assert.Equal(1, Shell.Grid(view).RowCount);
-                Assert.Equal("WQ_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("WQ_2", Shell.CurrentId(view));
                 Assert.True(Shell.Find<EditorTextBox>(view, "txbSt").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbAd").Enabled);
 
@@ -126,7 +118,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Pump();
                 Assert.Equal("BC_Inflow", Shell.Find<TextBox>(view, "textBoxBoundaryConditionSelected").Text);
                 Assert.Equal(1, Shell.Grid(view).RowCount);
-                Assert.Equal("WQ_1", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal("WQ_1", Shell.CurrentId(view));
 
                 Shell.Find<CheckBox>(view, "CheckboxApplyBCSelector").CheckState = CheckState.Unchecked;
                 Shell.Pump();
@@ -173,10 +165,8 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("SWQPollutantEditorView");
-                Assert.Equal("Surface runoff pollutants", Title(view));
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Poll_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = shell.Open("SWQPollutantEditorView", 1, "Poll_2");
+                Assert.Equal("Surface runoff pollutants", Shell.Title(view));
                 Assert.True(Shell.Find<EditorTextBox>(view, "txbSRCConc").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbSRCDataset").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbK").Enabled);
@@ -219,7 +209,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("ECOLABTemplateEditorView");
-                Assert.Equal("ECO Lab templates", Title(view));
+                Assert.Equal("ECO Lab templates", Shell.Title(view));
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txTemplateFile"), _template);
                 Assert.Equal(_template, shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"]);
                 Assert.Equal("2", Shell.Find<TextBox>(view, "tbStateVars").Text);
@@ -250,7 +240,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
                 var view = shell.Open("ECOLABCoeffEditorView");
-                Assert.Equal("ECO Lab coefficients", Title(view));
+                Assert.Equal("ECO Lab coefficients", Shell.Title(view));
                 var coefficient = Shell.Find<EditorComboBox>(view, "cbbCoeffId");
                 Assert.Equal(new[] { "K1", "THETA", "KDO" }, Shell.Items(coefficient));
                 Assert.Equal("K1", coefficient.Text);
@@ -271,7 +261,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
                 var view = shell.Open("ECOLABForcingEditorView");
-                Assert.Equal("ECO Lab forcings", Title(view));
+                Assert.Equal("ECO Lab forcings", Shell.Title(view));
                 Assert.Equal(new[] { "TEMP" }, Shell.Items(Shell.Find<EditorComboBox>(view, "cbbForcingId")));
                 Assert.True(Shell.Find<GroupBox>(view, "gbConstant").Enabled);
                 Assert.False(Shell.Find<GroupBox>(view, "gbTimeseries").Enabled);
@@ -292,7 +282,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
                 var view = shell.Open("ECOLABComponentEditorView");
-                Assert.Equal("ECO Lab components", Title(view));
+                Assert.Equal("ECO Lab components", Shell.Title(view));
                 var state = Shell.Find<EditorComboBox>(view, "cmbECOLABState");
                 Assert.Equal(new[] { "BOD", "DO" }, Shell.Items(state));
                 Assert.Equal("BOD", state.Text);
@@ -313,7 +303,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<StatusCodeEditorView>(shell.Open("StatusCodeEditor"));
-                Assert.Equal("Status codes", Title(view));
+                Assert.Equal("Status codes", Shell.Title(view));
                 Assert.Equal(shell.Table("m_StatusCode").Rows.Count, Shell.Grid(view).RowCount);
 
                 view.SetStatusCodeTypeNoFilter(3);
