@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CyclicProfilesEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.DiurnalPatternEditor;
@@ -51,18 +50,18 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var profiles = Shell.Presenter<CyclicProfilesEditorViewPresenter>(shell.Open("CyclicProfilesEditorView")).TsData;
                 var before = profiles.YValues.ToArray();
                 var view = shell.Open("DiurnalPatternEditorView");
-                var second = Shell.Find<Control>(view, "diurnalPatternsSecondEditor");
+                var values = Shell.Grid(Shell.Find<Control>(view, "diurnalPatternsSecondEditor"));
                 Assert.Equal("0", Shell.Find<TextBox>(view, "txbDelta").Text);
 
-                Shell.TypeInCell(Shell.Grid(second), 4, "Time", "2000-01-01 21:00");
+                Shell.TypeInCell(values, 4, "Time", "2000-01-01 21:00");
                 Assert.NotEqual(before, profiles.YValues); // the cyclic profile using the pattern heard of the insert and is drawn again
-                Shell.TypeInCell(Shell.Grid(second), 4, "DPValue", "2");
+                Shell.TypeInCell(values, 4, "DPValue", "2");
 
                 var added = shell.Table("ms_DPPatternD").Select("PatternId = 'Domestic_DP' AND Sqn = 5").Single();
                 Assert.Equal(2.0, (double)added["DPValue"]);
                 Assert.Equal((0.2).ToString(), Shell.Find<TextBox>(view, "txbDelta").Text);
 
-                Shell.PressDelete(Shell.Grid(second));
+                Shell.PressDelete(values);
                 Assert.Equal(4, shell.Table("ms_DPPatternD").Select("PatternId = 'Domestic_DP'").Length);
                 Assert.Equal("0", Shell.Find<TextBox>(view, "txbDelta").Text);
             }

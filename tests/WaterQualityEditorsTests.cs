@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.CSEditors.EditorViews.StatusCodeEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
@@ -233,14 +232,21 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             }
         }
 
+        /// <summary>Opens an ECO Lab editor, with template Tmpl_1 reading the test's template file, and checks its title.</summary>
+        private Control OpenOnTemplate(Shell shell, string viewName, string title)
+        {
+            shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
+            var view = shell.Open(viewName);
+            Assert.Equal(title, Shell.Title(view));
+            return view;
+        }
+
         [Fact]
         public void ECOLABCoefficientsListAndInsertTheTemplatesConstants()
         {
             using (var shell = new Shell())
             {
-                shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
-                var view = shell.Open("ECOLABCoeffEditorView");
-                Assert.Equal("ECO Lab coefficients", Shell.Title(view));
+                var view = OpenOnTemplate(shell, "ECOLABCoeffEditorView", "ECO Lab coefficients");
                 var coefficient = Shell.Find<EditorComboBox>(view, "cbbCoeffId");
                 Assert.Equal(new[] { "K1", "THETA", "KDO" }, Shell.Items(coefficient));
                 Assert.Equal("K1", coefficient.Text);
@@ -259,9 +265,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
-                var view = shell.Open("ECOLABForcingEditorView");
-                Assert.Equal("ECO Lab forcings", Shell.Title(view));
+                var view = OpenOnTemplate(shell, "ECOLABForcingEditorView", "ECO Lab forcings");
                 Assert.Equal(new[] { "TEMP" }, Shell.Items(Shell.Find<EditorComboBox>(view, "cbbForcingId")));
                 Assert.True(Shell.Find<GroupBox>(view, "gbConstant").Enabled);
                 Assert.False(Shell.Find<GroupBox>(view, "gbTimeseries").Enabled);
@@ -280,9 +284,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
-                var view = shell.Open("ECOLABComponentEditorView");
-                Assert.Equal("ECO Lab components", Shell.Title(view));
+                var view = OpenOnTemplate(shell, "ECOLABComponentEditorView", "ECO Lab components");
                 var state = Shell.Find<EditorComboBox>(view, "cmbECOLABState");
                 Assert.Equal(new[] { "BOD", "DO" }, Shell.Items(state));
                 Assert.Equal("BOD", state.Text);
