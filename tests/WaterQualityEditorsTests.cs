@@ -1,11 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.CSEditors.EditorViews.StatusCodeEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
-using Microsoft.Practices.CompositeUI.SmartParts;
 using Xunit;
 
 namespace LANNOLOR.Amelia.CSEditors.Tests
@@ -20,48 +18,17 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             File.Delete(_template);
         }
 
-        private static string Title(Control view)
-        {
-            return ((ISmartPartInfoProvider)view).GetSmartPartInfo(typeof(SmartPartInfo)).Title;
-        }
-
-        private static DataGridView Grid(Control view)
-        {
-            return Shell.Find<DataGridView>(Shell.Find<Control>(view, "EditorDbGrid"), "dataGridView");
-        }
-
-        /// <summary>Chooses the item shown with this text, as a user does.</summary>
-        private static void Choose(ComboBox box, string text)
-        {
-            box.SelectedIndex = box.FindStringExact(text);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            Shell.Pump();
-        }
-
-        private static void Check(RadioButton button)
-        {
-            button.Checked = true;
-            Shell.Pump();
-        }
-
-        private static string[] Items(ComboBox box)
-        {
-            return box.Items.Cast<object>().Select(box.GetItemText).ToArray();
-        }
-
         [Fact]
         public void ADComponentEditorEditsTheCurrentComponent()
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("ADComponentEditorView");
-                Assert.Equal("AD components", Title(view));
-                Shell.SelectRow(view, 1);
-                Assert.Equal("SS", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = shell.Open("ADComponentEditorView", 1, "SS");
+                Assert.Equal("AD components", Shell.Title(view));
                 Assert.Equal("Sediment fraction", Shell.Find<EditorComboBox>(view, "cbbType").Text);
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbDecay"), "0.5");
-                Choose(Shell.Find<EditorComboBox>(view, "cbbType"), "Dissolved");
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cbbType"), "Dissolved");
 
                 Assert.Equal(0.5, (double)shell.Row("msm_ADComponent", "SS")["DecayConst"]);
                 Assert.Equal(1, (int)shell.Row("msm_ADComponent", "SS")["TypeNo"]);
@@ -74,7 +41,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("ADComponentIniEditorView");
-                Assert.Equal("AD initial conditions", Title(view));
+                Assert.Equal("AD initial conditions", Shell.Title(view));
                 var manhole = Shell.Find<EditorTextBox>(view, "txbManhole");
                 var list = Shell.Find<EditorTextBox>(view, "txbConnTypeList");
                 Assert.True(Shell.Find<EditorRadioButton>(view, "rdbConnTypeAll").Checked);
@@ -87,7 +54,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbIni"), "7");
                 Assert.Equal(7.0, (double)shell.Row("msm_ADComponentIni", "Ini_2")["InitCondLocalValue"]);
 
-                Check(Shell.Find<EditorRadioButton>(view, "rdbConnTypeList"));
+                Shell.Check(Shell.Find<EditorRadioButton>(view, "rdbConnTypeList"));
                 Assert.Equal("3", Convert.ToString(shell.Row("msm_ADComponentIni", "Ini_2")["ConnectionTypeNo"]));
                 Assert.False(manhole.Enabled);
                 Assert.True(list.Enabled);
@@ -100,7 +67,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("ADDispersionEditorView");
-                Assert.Equal("AD local dispersion", Title(view));
+                Assert.Equal("AD local dispersion", Shell.Title(view));
                 Assert.True(Shell.Find<EditorRadioButton>(view, "rdbPipe").Checked);
                 Shell.SelectRow(view, 1);
                 Assert.True(Shell.Find<EditorRadioButton>(view, "rdbList").Checked);
@@ -109,7 +76,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbDispersionFactorG"), "3");
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbDispersionFactorL"), "4");
-                Check(Shell.Find<EditorRadioButton>(view, "rdbPipe"));
+                Shell.Check(Shell.Find<EditorRadioButton>(view, "rdbPipe"));
 
                 Assert.Equal(3.0, (double)shell.Row("msm_ADDispersion", "Disp_Global")["DispFactor"]);
                 Assert.Equal(4.0, (double)shell.Row("msm_ADDispersionLocal", "Disp_2")["DispFactor"]);
@@ -125,14 +92,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("WaterQualityPropertiesEditor");
-                Assert.Equal("Water quality boundaries", Title(view));
+                Assert.Equal("Water quality boundaries", Shell.Title(view));
                 Assert.Equal("BC_Rain", Shell.Find<TextBox>(view, "textBoxBoundaryConditionSelected").Text);
-                Assert.Equal(1, Grid(view).RowCount);
-                Assert.Equal("WQ_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal(1, Shell.Grid(view).RowCount);
+                Assert.Equal("WQ_2", Shell.CurrentId(view));
                 Assert.True(Shell.Find<EditorTextBox>(view, "txbSt").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbAd").Enabled);
 
-                Choose(Shell.Find<EditorComboBox>(view, "cbbType"), "AD component concentration");
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cbbType"), "AD component concentration");
                 Assert.Equal(1, (int)shell.Row("msm_WQBoundaryProperties", "WQ_2")["WQBoundaryTypeNo"]);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbSt").Enabled);
                 Assert.True(Shell.Find<EditorTextBox>(view, "txbAd").Enabled);
@@ -143,18 +110,18 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Shell.Click(Shell.Find<Button>(view, "btnInsert"));
                 Assert.Equal(2, shell.Table("msm_WQBoundaryProperties").Select("BoundaryID = 'BC_Rain'").Length);
-                Assert.Equal(2, Grid(view).RowCount);
+                Assert.Equal(2, Shell.Grid(view).RowCount);
 
                 var boundaries = (LANNOLOR.Amelia.DbEditorCommon.EditorBase.DBEditorBase)shell.Open("HdBoundaryConditionEditorView");
                 boundaries.SyncOperationFired("msm_BBoundary", LANNOLOR.Amelia.Infrastructure.Interface.Enum.DbViewOperation.Select, new System.Collections.Generic.List<string> { "BC_Inflow" });
                 Shell.Pump();
                 Assert.Equal("BC_Inflow", Shell.Find<TextBox>(view, "textBoxBoundaryConditionSelected").Text);
-                Assert.Equal(1, Grid(view).RowCount);
-                Assert.Equal("WQ_1", Shell.Find<TextBox>(view, "textBoxID").Text);
+                Assert.Equal(1, Shell.Grid(view).RowCount);
+                Assert.Equal("WQ_1", Shell.CurrentId(view));
 
                 Shell.Find<CheckBox>(view, "CheckboxApplyBCSelector").CheckState = CheckState.Unchecked;
                 Shell.Pump();
-                Assert.Equal(3, Grid(view).RowCount);
+                Assert.Equal(3, Shell.Grid(view).RowCount);
             }
         }
 
@@ -178,14 +145,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(1, Convert.ToInt32(shell.Row("msm_WQBoundaryProperties", "WQ_2")["StartupNo"]));
                 Assert.True(from.Enabled);
 
-                Check(Shell.Find<EditorRadioButton>(view, "rdbTempoCyclic"));
+                Shell.Check(Shell.Find<EditorRadioButton>(view, "rdbTempoCyclic"));
                 Assert.Equal(2, Convert.ToInt32(shell.Row("msm_WQBoundaryProperties", "WQ_2")["VariationNo"]));
                 Assert.False(constant.Enabled);
                 Assert.False(from.Enabled);
                 Assert.True(cyclic.Enabled);
                 Assert.False(file.Enabled);
 
-                Check(Shell.Find<EditorRadioButton>(view, "rdbTempoTime"));
+                Shell.Check(Shell.Find<EditorRadioButton>(view, "rdbTempoTime"));
                 Assert.Equal(3, Convert.ToInt32(shell.Row("msm_WQBoundaryProperties", "WQ_2")["VariationNo"]));
                 Assert.False(cyclic.Enabled);
                 Assert.True(file.Enabled);
@@ -197,15 +164,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var view = shell.Open("SWQPollutantEditorView");
-                Assert.Equal("Surface runoff pollutants", Title(view));
-                Shell.SelectRow(view, 1);
-                Assert.Equal("Poll_2", Shell.Find<TextBox>(view, "textBoxID").Text);
+                var view = shell.Open("SWQPollutantEditorView", 1, "Poll_2");
+                Assert.Equal("Surface runoff pollutants", Shell.Title(view));
                 Assert.True(Shell.Find<EditorTextBox>(view, "txbSRCConc").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbSRCDataset").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbK").Enabled);
 
-                Choose(Shell.Find<EditorComboBox>(view, "cbbMethod"), "Build-up and wash-off");
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cbbMethod"), "Build-up and wash-off");
                 Assert.Equal(3, (int)shell.Row("msm_SWQPollutant", "Poll_2")["MethodNo"]);
                 Assert.False(Shell.Find<EditorTextBox>(view, "txbSRCConc").Enabled);
                 Assert.True(Shell.Find<EditorTextBox>(view, "txbK").Enabled);
@@ -243,7 +208,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("ECOLABTemplateEditorView");
-                Assert.Equal("ECO Lab templates", Title(view));
+                Assert.Equal("ECO Lab templates", Shell.Title(view));
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txTemplateFile"), _template);
                 Assert.Equal(_template, shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"]);
                 Assert.Equal("2", Shell.Find<TextBox>(view, "tbStateVars").Text);
@@ -260,11 +225,20 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(Shell.Find<EditorTextBox>(view, "tbNodeID").Visible);
                 Assert.False(Shell.Find<EditorTextBox>(view, "tbList").Enabled);
 
-                Check(Shell.Find<EditorRadioButton>(view, "rbList"));
+                Shell.Check(Shell.Find<EditorRadioButton>(view, "rbList"));
                 Assert.Equal("2", Convert.ToString(shell.Row("msm_ECOLABTemplate", "Tmpl_2")["ConnectionTypeNo"]));
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbList").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "tbLinkID").Enabled);
             }
+        }
+
+        /// <summary>Opens an ECO Lab editor, with template Tmpl_1 reading the test's template file, and checks its title.</summary>
+        private Control OpenOnTemplate(Shell shell, string viewName, string title)
+        {
+            shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
+            var view = shell.Open(viewName);
+            Assert.Equal(title, Shell.Title(view));
+            return view;
         }
 
         [Fact]
@@ -272,11 +246,9 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
-                var view = shell.Open("ECOLABCoeffEditorView");
-                Assert.Equal("ECO Lab coefficients", Title(view));
+                var view = OpenOnTemplate(shell, "ECOLABCoeffEditorView", "ECO Lab coefficients");
                 var coefficient = Shell.Find<EditorComboBox>(view, "cbbCoeffId");
-                Assert.Equal(new[] { "K1", "THETA", "KDO" }, Items(coefficient));
+                Assert.Equal(new[] { "K1", "THETA", "KDO" }, Shell.Items(coefficient));
                 Assert.Equal("K1", coefficient.Text);
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbValue"), "0.3");
                 Assert.Equal(0.3, (double)shell.Row("msm_ECOLABCoeff", "Coef_1")["Value"]);
@@ -284,7 +256,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Click(Shell.Find<Button>(view, "btnInsertAll"));
                 var coeffs = shell.Table("msm_ECOLABCoeff").Select("ECOLABTemplateID = 'Tmpl_1'").Select(r => (string)r["CoeffID"]).ToArray();
                 Assert.Equal(new[] { "K1", "THETA", "KDO" }, coeffs);
-                Assert.Equal(3, Grid(view).RowCount);
+                Assert.Equal(3, Shell.Grid(view).RowCount);
             }
         }
 
@@ -293,16 +265,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
-                var view = shell.Open("ECOLABForcingEditorView");
-                Assert.Equal("ECO Lab forcings", Title(view));
-                Assert.Equal(new[] { "TEMP" }, Items(Shell.Find<EditorComboBox>(view, "cbbForcingId")));
+                var view = OpenOnTemplate(shell, "ECOLABForcingEditorView", "ECO Lab forcings");
+                Assert.Equal(new[] { "TEMP" }, Shell.Items(Shell.Find<EditorComboBox>(view, "cbbForcingId")));
                 Assert.True(Shell.Find<GroupBox>(view, "gbConstant").Enabled);
                 Assert.False(Shell.Find<GroupBox>(view, "gbTimeseries").Enabled);
                 Shell.Type(Shell.Find<EditorTextBox>(view, "txbConstantValue"), "14");
                 Assert.Equal(14.0, (double)shell.Row("msm_ECOLABForcing", "Forc_1")["Value"]);
 
-                Check(Shell.Find<EditorRadioButton>(view, "rdbTypeTs"));
+                Shell.Check(Shell.Find<EditorRadioButton>(view, "rdbTypeTs"));
                 Assert.Equal(Convert.ToString(shell.Row("msm_ECOLABForcing", "Forc_2")["TSTypeNo"]), Convert.ToString(shell.Row("msm_ECOLABForcing", "Forc_1")["TSTypeNo"]));
                 Assert.False(Shell.Find<GroupBox>(view, "gbConstant").Enabled);
                 Assert.True(Shell.Find<GroupBox>(view, "gbTimeseries").Enabled);
@@ -314,13 +284,11 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                shell.Row("msm_ECOLABTemplate", "Tmpl_1")["TemplateFilename"] = _template;
-                var view = shell.Open("ECOLABComponentEditorView");
-                Assert.Equal("ECO Lab components", Title(view));
+                var view = OpenOnTemplate(shell, "ECOLABComponentEditorView", "ECO Lab components");
                 var state = Shell.Find<EditorComboBox>(view, "cmbECOLABState");
-                Assert.Equal(new[] { "BOD", "DO" }, Items(state));
+                Assert.Equal(new[] { "BOD", "DO" }, Shell.Items(state));
                 Assert.Equal("BOD", state.Text);
-                Assert.Equal(new[] { "BOD", "SS" }, Items(Shell.Find<EditorComboBox>(view, "cmbADComponent")));
+                Assert.Equal(new[] { "BOD", "SS" }, Shell.Items(Shell.Find<EditorComboBox>(view, "cmbADComponent")));
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbConFactor").Enabled);
                 Shell.Type(Shell.Find<EditorTextBox>(view, "tbConFactor"), "2");
                 Assert.Equal(2.0, Convert.ToDouble(shell.Row("msm_ECOLABComponent", "EComp_1")["ConversionFactor"]));
@@ -337,18 +305,18 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = Assert.IsType<StatusCodeEditorView>(shell.Open("StatusCodeEditor"));
-                Assert.Equal("Status codes", Title(view));
-                Assert.Equal(shell.Table("m_StatusCode").Rows.Count, Grid(view).RowCount);
+                Assert.Equal("Status codes", Shell.Title(view));
+                Assert.Equal(shell.Table("m_StatusCode").Rows.Count, Shell.Grid(view).RowCount);
 
                 view.SetStatusCodeTypeNoFilter(3);
                 Shell.Pump();
-                Assert.Equal(2, Grid(view).RowCount);
+                Assert.Equal(2, Shell.Grid(view).RowCount);
                 Shell.Click(Shell.Find<Button>(view, "btnInsert"));
-                Assert.Equal(3, Grid(view).RowCount);
+                Assert.Equal(3, Shell.Grid(view).RowCount);
                 var added = shell.Table("m_StatusCode").Rows.Cast<System.Data.DataRow>().Last();
                 Assert.Equal(3, Convert.ToInt32(added["StatusCodeTypeNo"]));
 
-                var grid = Grid(view);
+                var grid = Shell.Grid(view);
                 grid.CurrentCell = grid.Rows[0].Cells["Description"];
                 grid.BeginEdit(false);
                 grid.EditingControl.Text = "Combined sewer";
@@ -371,10 +339,10 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var loads = shell.Open("LoadPointsEditorView");
                 var category = Shell.Find<EditorStatusCodeComboBox>(loads, "cmbBoxLoadCategory");
-                Assert.Equal(new[] { "Domestic", "Commercial" }, Items(category));
+                Assert.Equal(new[] { "Domestic", "Commercial" }, Shell.Items(category));
 
                 var codes = shell.Open("StatusCodeEditor");
-                var grid = Grid(codes);
+                var grid = Shell.Grid(codes);
                 grid.CurrentCell = grid.Rows[0].Cells["StatusCodeTypeNo"];
                 grid.BeginEdit(false);
                 grid.EditingControl.Text = "4";
@@ -382,7 +350,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Pump();
 
                 Assert.Equal(4, Convert.ToInt32(shell.Row("m_StatusCode", "Residential")["StatusCodeTypeNo"]));
-                Assert.Equal(new[] { "Residential", "Domestic", "Commercial" }, Items(category));
+                Assert.Equal(new[] { "Residential", "Domestic", "Commercial" }, Shell.Items(category));
             }
         }
     }
