@@ -3,7 +3,9 @@ using System.Linq;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.CSEditors.EditorViews.HeadlossEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.StatusCodeEditor;
+using LANNOLOR.Amelia.DataModule.Interface.DataType;
 using LANNOLOR.Amelia.DataModule.Interface.EventArgs;
+using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using LANNOLOR.Amelia.CSEditors.Example;
 using LANNOLOR.Amelia.Infrastructure.Interface;
@@ -57,8 +59,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var view = shell.Open("HeadlossEditor");
                 Shell.SelectRow(view, 0);
                 var other = (string)shell.Table("msm_LossPar").Rows[1]["MUID"];
-                shell.Host.Model.NotifyViewOperation(shell, "msm_LossPar", DbViewOperation.Select, new[] { other });
-                Shell.Pump();
+                Fire(shell, "DbViewOperationNotification", new DbViewOpEventArgs("msm_LossPar", DbViewOperation.Select, new[] { other }));
                 Assert.Equal(other, Shell.CurrentId(view));
             }
         }
@@ -70,13 +71,17 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = shell.Open("WeirsEditorView");
                 Shell.Find<CheckBox>(view, "checkBoxShowErrors").Checked = true;
-                var weir = (string)shell.Table("msm_Weir").Rows[0]["MUID"];
-                shell.Row("msm_Weir", weir)["_FromNodeID"] = "NoSuchNode";
-                shell.Host.Model.ValidateTables();
-                Shell.Pump();
                 var rows = Shell.Find<DataGridView>(view, "dataGridView");
+                var weirs = shell.Table("msm_Weir").Rows;
+                weirs[1].RowError = "node NoSuchNode does not exist";
+                Fire(shell, "DataTablesValidationCompleted", new EventArgs<IEnumerable<IMUTable>>(shell.Host.Model.Tables.ToList()));
                 Assert.Equal(1, rows.RowCount);
-                Assert.Equal(weir, Shell.CurrentId(view));
+                Assert.Equal(weirs[1]["MUID"], Shell.CurrentId(view));
+
+                weirs[0].RowError = "Crest level has no value";
+                Fire(shell, "DataTablesValidationUpdated", new EventArgs<List<TableValidationInfo>>(
+                    new List<TableValidationInfo> { new TableValidationInfo(shell.Host.Model["msm_Weir"], new[] { (string)weirs[0]["MUID"] }) }));
+                Assert.Equal(2, rows.RowCount);
             }
         }
 
@@ -118,8 +123,9 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = shell.Open("HeadlossEditor");
                 var other = shell.Open("MaterialsEditorView");
-                shell.Host.Model.AddUserDefinedColumn("msm_LossPar", "Owner", "Owner", typeof(string));
-                Shell.Pump();
+                shell.Table("msm_LossPar").Columns.Add("Owner", typeof(string));
+                Fire(shell, "AddUserDefinedColumnUI", new EventArgs<IEnumerable<UserDefinedColumnData>>(
+                    new[] { new UserDefinedColumnData("msm_LossPar", "Owner", "Owner", typeof(string)) }));
                 var box = Shell.Find<EditorTextBox>(view, "userDefined_Owner");
                 Assert.Empty(other.Controls.Find("userDefined_Owner", true));
 
@@ -127,8 +133,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Type(box, "city");
                 Assert.Equal("city", shell.Row("msm_LossPar", Shell.CurrentId(view))["Owner"]);
 
-                shell.Host.Model.Reload(Host.SampleModelFile);
-                Shell.Pump();
+                Fire(shell, "DataBaseChanging", new DbChangeEventArgs(Host.SampleModelFile));
                 Assert.Empty(view.Controls.Find("userDefined_Owner", true));
             }
         }

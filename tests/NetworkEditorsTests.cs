@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraTab;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using LANNOLOR.Amelia.DbEditorCommon.Forms;
+using Microsoft.Practices.CompositeUI.EventBroker;
 using Xunit;
 
 namespace LANNOLOR.Amelia.CSEditors.Tests
@@ -363,7 +364,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             using (var shell = new Shell())
             {
                 var view = shell.Open("LoadPointsEditorView");
-                var located = Record(shell, "DbViewOperationNotification");
+                var located = shell.Host.RootWorkItem.Items.AddNew<Recorder>().Events;
                 Shell.SelectRow(view, 1);
                 Assert.True(Shell.Find<TextBox>(view, "textBoxLinkID").Enabled);
                 Assert.False(Shell.Find<TextBox>(view, "textBoxNodeID").Enabled);
@@ -565,14 +566,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                             grid => grid.CurrentRow != null && grid.CurrentRow.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, muid)));
         }
 
-        /// <summary>Records what is published on a topic of the host.</summary>
-        private static List<EventArgs> Record(Shell shell, string topic)
-        {
-            var recorder = new Recorder();
-            shell.Host.RootWorkItem.EventTopics[topic].AddSubscription(recorder, "On", shell.Host.RootWorkItem, Microsoft.Practices.CompositeUI.EventBroker.ThreadOption.Publisher);
-            return recorder.Events;
-        }
-
         private static void AssertViewOperation(List<EventArgs> events, string table, string muid)
         {
             var op = Assert.IsType<DataModule.Interface.EventArgs.DbViewOpEventArgs>(events.Last());
@@ -580,10 +573,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             Assert.Equal(new[] { muid }, op.Muids);
         }
 
+        /// <summary>Records the view operations (e.g. a location in the map) published to the host, subscribed as the shell's map is.</summary>
         private sealed class Recorder
         {
             public List<EventArgs> Events { get; } = new List<EventArgs>();
 
+            [EventSubscription("DbViewOperationNotification", ThreadOption.Publisher)]
             public void On(object sender, EventArgs e)
             {
                 Events.Add(e);

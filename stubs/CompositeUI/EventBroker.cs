@@ -98,15 +98,6 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
                 ExceptionDispatchInfo.Capture(first).Throw();
         }
 
-        public void AddSubscription(object subscriber, string handlerMethodName, WorkItem workItem, ThreadOption threadOption)
-        {
-            var method = subscriber.GetType().GetMethod(handlerMethodName,
-                BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-            if (method == null)
-                throw new ArgumentException("No method " + handlerMethodName + " on " + subscriber.GetType().FullName);
-            AddSubscription(subscriber, method, workItem, threadOption);
-        }
-
         public void AddSubscription(object subscriber, MethodInfo handler, WorkItem workItem, ThreadOption threadOption)
         {
             if (handler.GetParameters().Length != 2)

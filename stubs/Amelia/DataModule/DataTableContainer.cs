@@ -14,7 +14,7 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 namespace LANNOLOR.Amelia.DataModule
 {
     /// <summary>The model database: every table of the model file, with transactions and change publication.</summary>
-    public partial class DataTableContainer : IDataTableContainer, IDataSource
+    public class DataTableContainer : IDataTableContainer, IDataSource
     {
         private readonly Dictionary<string, MUTable> _tables = new Dictionary<string, MUTable>(StringComparer.OrdinalIgnoreCase);
         private readonly List<DbTableAction> _pending = new List<DbTableAction>();

@@ -135,12 +135,7 @@ namespace LANNOLOR.Amelia.Infrastructure.Interface.Service
     public static class ShellEventTopics
     {
         public const string DbTableSynchronizing = "DbTableSynchronizing";
-        public const string DbViewOperationNotification = "DbViewOperationNotification";
-        public const string DataTablesValidationUpdated = "DataTablesValidationUpdated";
-        public const string DataTablesValidationCompleted = "DataTablesValidationCompleted";
-        public const string DataBaseChanging = "DataBaseChanging";
         public const string DataBaseScenarioUpdate = "DataBaseScenarioUpdate";
-        public const string AddUserDefinedColumnUI = "AddUserDefinedColumnUI";
     }
 }
 
