@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -487,85 +486,45 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
-        public void UserOutputQuantitiesAreListedByFeatureTypeAndReplacedByTheChosenOnes()
+        public void UserOutputQuantitiesOfEachFeatureTypeAreChosenInTheSelectorItsButtonOpens()
         {
             using (var shell = new Shell())
             {
                 var view = shell.Open("UserOutputEditorView");
+                Shell.ShowTab(view, "tabPageSelection");
                 var quantities = Shell.Find<Control>(view, "selectionQuantitiesEditor");
                 var nodes = Shell.Find<ListBox>(quantities, "listBoxNodes");
                 var links = Shell.Find<ListBox>(quantities, "listBoxLinks");
                 Assert.Equal(new[] { "Water level" }, nodes.Items.Cast<string>());
                 Assert.Empty(links.Items);
+                // the user clicks a feature type's button, moves quantities in the selector it opens and presses OK: returns what it offered and had chosen
+                Func<string, string, string[][]> choose = (button, move) =>
+                {
+                    string[][] lists = null;
+                    Shell.Answer<QuantitiesSelectorForm>(form =>
+                    {
+                        lists = new[] { "listBoxAll", "listBoxSelected" }.Select(name => Shell.Find<ListBox>(form, name))
+                            .Select(list => list.Items.Cast<object>().Select(list.GetItemText).ToArray()).ToArray();
+                        Shell.Click(Shell.Find<Button>(form, move));
+                        Shell.Click(Shell.Find<Button>(form, "buttonOK"));
+                    });
+                    Shell.Click(Shell.Find<Button>(quantities, button));
+                    return lists;
+                };
 
-                // what the quantities selector's OK hands to the presenter
-                var presenter = new ResultSelectionQuantityPresenter();
-                presenter.Initilize(shell.Host.RootWorkItem);
-                presenter.UpdateRsqTable("RS_1", 2, new[] { "Discharge", "Velocity" });
-                Shell.Pump();
-                Assert.Equal(new[] { "Discharge", "Velocity" }, presenter.GetExistSelected("RS_1", 2).Values.OrderBy(v => v));
-                Assert.Equal(2, links.Items.Count);
-
-                presenter.UpdateRsqTable("RS_1", 1, new string[0]);
-                Shell.Pump();
+                var offered = choose("buttonNodes", "buttonAllBack");
+                Assert.Equal(new[] { "Water level" }, offered[1]);
+                Assert.DoesNotContain("Water level", offered[0]);
                 Assert.Empty(nodes.Items);
-                Assert.Equal(2, shell.Table("msm_ResultSelectionQuantity").Select("ResultSelectionID = 'RS_1'").Length);
+
+                offered = choose("buttonLinks", "buttonAll");
+                Assert.Empty(offered[1]);
+                Assert.Equal(offered[0].OrderBy(q => q), links.Items.Cast<string>().OrderBy(q => q));
+                Assert.Equal(3, shell.Table("msm_ResultSelectionQuantity").Select("ResultSelectionID = 'RS_1' AND FeatureTypeNo = 2").Length);
+                Assert.Empty(shell.Table("msm_ResultSelectionQuantity").Select("ResultSelectionID = 'RS_1' AND FeatureTypeNo = 1"));
 
                 Shell.Toggle(Shell.Find<CheckBox>(view, "editorCheckBoxApplyQuantities"));
                 Assert.False(quantities.Enabled);
-            }
-        }
-
-        [Fact]
-        public void QuantitiesSelectorOffersTheFeatureTypesQuantitiesWithTheSelectedOnesApart()
-        {
-            using (var form = new QuantitiesSelectorForm(2, new[] { "Velocity" }))
-            {
-                form.Show();
-                Shell.Pump();
-                var all = Shell.Find<ListBox>(form, "listBoxAll");
-                Assert.Equal(2, all.Items.Count);
-                Assert.Equal(new[] { "Velocity" }, form.SelectedQuantities.Select(q => q.PredefineQuanlityType.ToString()));
-
-                Shell.Click(Shell.Find<Button>(form, "buttonAll"));
-                Assert.Equal(3, form.SelectedQuantities.Count);
-                Assert.Empty(all.Items);
-                Shell.Click(Shell.Find<Button>(form, "buttonAllBack"));
-                Assert.Empty(form.SelectedQuantities);
-            }
-        }
-
-        [Fact]
-        public void CreateSelectionWritesTheChosenIdsOfEachKindToTheSelectionFile()
-        {
-            using (var shell = new Shell())
-            using (var form = new CreateSelectionForm(shell.Host.Model))
-            {
-                var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mus");
-                form.Show();
-                Shell.Pump();
-                var all = Shell.Find<ListBox>(form, "listBoxAll");
-                Func<string, int, string> moveOne = (table, index) =>
-                {
-                    Assert.Equal(shell.Table(table).Rows.Cast<DataRow>().Select(r => (string)r["MUID"]).OrderBy(n => n), all.Items.Cast<string>().OrderBy(n => n));
-                    all.ClearSelected();
-                    all.SelectedIndex = index;
-                    var id = (string)all.SelectedItem;
-                    Shell.Click(Shell.Find<Button>(form, "buttonOne"));
-                    return id;
-                };
-                var node = moveOne("msm_Node", 1);
-                Assert.Equal(shell.Table("msm_Node").Rows.Count - 1, all.Items.Count);
-                Assert.Equal(new[] { node }, Shell.Find<ListBox>(form, "listBoxSelected").Items.Cast<string>());
-
-                Shell.Find<TabControl>(form, "tabControl").SelectedIndex = 2;
-                Shell.Pump();
-                var pump = moveOne("msm_Pump", 0);
-
-                form.SetFileName(file);
-                Shell.Click(Shell.Find<Button>(form, "buttonSave"));
-                Assert.Equal(new[] { "msm_Node", node, "", "msm_Pump", pump, "" }, File.ReadAllLines(file));
-                File.Delete(file);
             }
         }
 

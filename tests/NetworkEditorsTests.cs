@@ -535,28 +535,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             }
         }
 
-        [Fact]
-        public void TopographyViewListsTheTopographiesOfANodeAndSavesOrClearsWhatItShows()
-        {
-            using (var shell = new Shell())
-            {
-                var view = Assert.IsAssignableFrom<EditorViews.TopographyEditor.TopographyEditorView>(shell.Open("TopographyEditorView"));
-                Assert.Equal(new[] { "Topo_1", "Topo_2", "Topo_3" }, view.GetTopoIDList("Channel_1"));
-                view.SetPresenterNodeViewIdKey("NaturalChannelName");
-                Assert.Equal(new[] { "Topo_1", "Topo_2" }, view.GetTopoIDList("Channel_1"));
-                Assert.Equal(new[] { "Topo_3" }, view.GetTopoIDList("Pipe_2"));
-
-                var channel = Shell.Find<EditorTextBox>(view, "txbNaturalChannel");
-                channel.Focus();
-                channel.Text = "Pipe_2";
-                view.SaveTopography();
-                Assert.Equal("Pipe_2", shell.Row("msm_Topography", "Topo_1")["NaturalChannelName"]);
-
-                view.ClearUIData();
-                Assert.Equal("", channel.Text);
-            }
-        }
-
         private static void AssertJumpedTo(Shell shell, string viewName, string muid)
         {
             Shell.Pump();

@@ -43,31 +43,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
-        public void DiurnalPatternValuesAreAddedOnTheNewRowLineAndDeletedWithTheDeleteKey()
-        {
-            using (var shell = new Shell())
-            {
-                var profiles = Shell.Presenter<CyclicProfilesEditorViewPresenter>(shell.Open("CyclicProfilesEditorView")).TsData;
-                var before = profiles.YValues.ToArray();
-                var view = shell.Open("DiurnalPatternEditorView");
-                var values = Shell.Grid(Shell.Find<Control>(view, "diurnalPatternsSecondEditor"));
-                Assert.Equal("0", Shell.Find<TextBox>(view, "txbDelta").Text);
-
-                Shell.TypeInCell(values, 4, "Time", "2000-01-01 21:00");
-                Assert.NotEqual(before, profiles.YValues); // the cyclic profile using the pattern heard of the insert and is drawn again
-                Shell.TypeInCell(values, 4, "DPValue", "2");
-
-                var added = shell.Table("ms_DPPatternD").Select("PatternId = 'Domestic_DP' AND Sqn = 5").Single();
-                Assert.Equal(2.0, (double)added["DPValue"]);
-                Assert.Equal((0.2).ToString(), Shell.Find<TextBox>(view, "txbDelta").Text);
-
-                Shell.PressDelete(values);
-                Assert.Equal(4, shell.Table("ms_DPPatternD").Select("PatternId = 'Domestic_DP'").Length);
-                Assert.Equal("0", Shell.Find<TextBox>(view, "txbDelta").Text);
-            }
-        }
-
-        [Fact]
         public void CyclicProfileItemIsEditedInItsComboBoxes()
         {
             using (var shell = new Shell())

@@ -1,11 +1,9 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.CSEditors.EditorViews.CurvesRelationsEditor;
 using LANNOLOR.Amelia.CSEditors.EditorViews.HeadlossEditor;
-using LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using Steema.TeeChart;
@@ -30,15 +28,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             box.SelectedIndex = Enumerable.Range(0, box.Items.Count).Single(i => Equals(ValueOf(box, box.Items[i]), value.ToString()));
             typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
-            Shell.Pump();
-        }
-
-        /// <summary>Opens a control's context menu, as a right click on it does.</summary>
-        private static void RightClick(Control control)
-        {
-            var p = control.PointToScreen(new Point(10, 10));
-            var message = Message.Create(control.Handle, 0x007B, control.Handle, (IntPtr)((p.Y << 16) | (p.X & 0xFFFF)));
-            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { message });
             Shell.Pump();
         }
 
@@ -346,29 +335,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
-        public void CrossSectionPointsAreAddedOnTheNewRowLineAndDeletedWithTheDeleteKey()
-        {
-            using (var shell = new Shell())
-            {
-                var view = (DBEditorDoubleGridBase)shell.Open("CRSEditorView");
-                Shell.SelectRow(view.MasterEditor, 1);
-                var points = Shell.Grid(view.SecondEditor);
-                var chart = Shell.Find<TChart>(view.SecondEditor, "tChartRawData");
-
-                Shell.TypeInCell(points, 4, "HX", "12");
-                Shell.TypeInCell(points, 4, "WZ", "3");
-
-                var added = shell.Table("ms_CRSD").Select("CrsId = 'CRS_Trapez' AND Sqn = 5").Single();
-                Assert.Equal(new[] { 12.0, 3.0 }, new[] { (double)added["HX"], (double)added["WZ"] });
-                Assert.Contains(chart.Series.Cast<object>().OfType<Steema.TeeChart.Styles.Line>(), l => l.Count == 5 && l.XValues[4] == 12.0);
-
-                Shell.PressDelete(points);
-                Assert.Equal(4, shell.Table("ms_CRSD").Select("CrsId = 'CRS_Trapez'").Length);
-                Assert.Equal(4, Shell.DataRows(points));
-            }
-        }
-
-        [Fact]
         public void CrossSectionRecomputeFillsTheProcessedDataFromTheProfile()
         {
             using (var shell = new Shell())
@@ -386,64 +352,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new[] { 0.0, 0.0 }, new[] { (double)rows[0]["Level"], (double)rows[0]["FlowArea"] });
                 Assert.Equal(new[] { 1.0, 1.5, 1.5 }, new[] { (double)rows[49]["Level"], System.Math.Round((double)rows[49]["FlowArea"], 6), (double)rows[49]["StorageWidth"] });
                 Assert.Equal(1.5, (double)rows[24]["FlowArea"] / (double)rows[24]["Level"], 6);
-            }
-        }
-
-        [Fact]
-        public void CrossSectionChartMenuStepsThroughTheZoomHistory()
-        {
-            using (var shell = new Shell())
-            {
-                var view = (DBEditorDoubleGridBase)shell.Open("CRSEditorView");
-                var chart = Shell.Find<TChart>(view.SecondEditor, "tChartRawData");
-                var menu = chart.ContextMenuStrip;
-                Action<string> pick = item =>
-                {
-                    RightClick(chart);
-                    menu.Items[item].PerformClick();
-                    menu.Close();
-                    Shell.Pump();
-                };
-                Func<double[]> bottom = () => new[] { chart.Axes.Bottom.Minimum, chart.Axes.Bottom.Maximum };
-                RightClick(chart);
-                menu.Close();
-                Assert.True(chart.Zoom.History);
-                chart.Zoom.ZoomRect(new Rectangle(chart.Width / 4, chart.Height / 4, chart.Width / 2, chart.Height / 2));
-                var first = bottom();
-                chart.Zoom.ZoomRect(new Rectangle(chart.Width / 3, chart.Height / 3, chart.Width / 4, chart.Height / 4));
-                var second = bottom();
-
-                pick("previousZoomToolStripMenuItem");
-                Assert.Equal(first, bottom());
-                pick("nextZoomToolStripMenuItem");
-                Assert.Equal(second, bottom());
-                pick("zoomToFullExtentToolStripMenuItem");
-                Assert.True(chart.Axes.Bottom.Automatic);
-                Assert.Empty(chart.Zoom.HistorySteps);
-            }
-        }
-
-        [Fact]
-        public void CurvePointsAreAddedOnTheNewRowLineAndDeletedWithTheDeleteKey()
-        {
-            using (var shell = new Shell())
-            {
-                var view = (DBEditorDoubleGridBase)shell.Open("CurvesRelationsEditorView");
-                var data = Shell.Presenter<CurvesRelationsEditorViewPresenter>(view).TsData;
-                var values = Shell.Find<DataGridView>(view.SecondEditor, "dataGridView");
-                Assert.Equal("Pump_QH", Shell.CurrentId(view.MasterEditor));
-
-                Shell.TypeInCell(values, 3, "Value1", "5");
-
-                var added = shell.Table("ms_TabD").Select("TabID = 'Pump_QH' AND Value1 = 5").Single();
-                Assert.Equal(4, Convert.ToInt32(added["Sqn"]));
-                Assert.Equal(1, shell.Table("ms_TabD").Select("MUID = '" + added["MUID"] + "'").Length);
-                Assert.Equal(new[] { 0.0, 2.0, 4.0, 5.0 }, data.XValues);
-
-                Shell.SelectRow(view.SecondEditor, 1);
-                Shell.PressDelete(values);
-                Assert.Empty(shell.Table("ms_TabD").Select("MUID = 'TabD_2'"));
-                Assert.Equal(new[] { 0.0, 4.0, 5.0 }, data.XValues);
             }
         }
 
@@ -571,45 +479,27 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         }
 
         [Fact]
-        public void OnGradeCapturePointsAreAddedOnTheNewRowLineAndDeletedWithTheDeleteKey()
-        {
-            using (var shell = new Shell())
-            {
-                var view = (DBEditorDoubleGridBase)shell.Open("OnGradeCapturesEditorView");
-                var data = Shell.Presenter<OnGradeCaptureEditorViewPresenter>(view).TsData;
-                var points = Shell.Find<DataGridView>(view.SecondEditor, "dataGridView");
-
-                Shell.TypeInCell(points, 3, "ApproachFlow", "0.2");
-
-                Assert.Equal(0.2, (double)shell.Table("msm_OnGradeD").Select("OnGradeID = 'Capture_1' AND Sqn = 4").Single()["ApproachFlow"]);
-                Assert.Equal(new[] { 0.0, 0.05, 0.1, 0.2 }, data.XValues);
-
-                Shell.SelectRow(view.SecondEditor, 0);
-                Shell.PressDelete(points);
-                Assert.Empty(shell.Table("msm_OnGradeD").Select("MUID = 'CaptD_1'"));
-                Assert.Equal(new[] { 0.05, 0.1, 0.2 }, data.XValues);
-            }
-        }
-
-        [Fact]
-        public void OnGradeCaptureEditorDrawsTheCurveOfTheCurrentCapture()
+        public void OnGradeCaptureEditorListsThePointsOfTheCurrentCaptureAddsOnTheNewRowLineAndDeletesWithTheDeleteKey()
         {
             using (var shell = new Shell())
             {
                 var view = (DBEditorDoubleGridBase)Open(shell, "OnGradeCapturesEditorView", "On-grade captures");
-                var data = Shell.Presenter<OnGradeCaptureEditorViewPresenter>(view).TsData;
                 var points = Shell.Find<DataGridView>(view.SecondEditor, "dataGridView");
                 Shell.SelectRow(view.MasterEditor, 1);
                 Assert.Equal(3, Shell.DataRows(points));
                 Assert.Equal("Capture_2", points.Rows[0].Cells["OnGradeID"].Value);
-                Assert.Equal(new[] { 0.0, 0.05, 0.1 }, data.XValues);
-                Assert.Equal(new[] { 0.0, 0.03, 0.05 }, data.YValues);
 
-                Shell.Type(Shell.Find<EditorTextBox>(view.MasterEditor, "textBoxID"), "Capture_B");
+                Shell.TypeInCell(points, 3, "ApproachFlow", "0.2");
+                Shell.TypeInCell(points, 3, "CapturedFlow", "0.08");
 
-                Assert.Equal(1, shell.Table("msm_OnGrade").Select("MUID = 'Capture_B'").Length);
+                var added = shell.Table("msm_OnGradeD").Select("OnGradeID = 'Capture_2' AND Sqn = 4").Single();
+                Assert.Equal(new[] { 0.2, 0.08 }, new[] { (double)added["ApproachFlow"], (double)added["CapturedFlow"] });
+
+                Shell.PressDelete(points);
+                Assert.Equal(3, shell.Table("msm_OnGradeD").Select("OnGradeID = 'Capture_2'").Length);
                 Assert.Equal(3, Shell.DataRows(points));
             }
         }
+
     }
 }

@@ -7,7 +7,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor
 {
     /// <summary>
     /// Editor of the on-grade capture curves of curb inlets: the curves (msm_OnGrade) in the master grid,
-    /// the points of the current curve (msm_OnGradeD) in the second grid with their plot.
+    /// the points of the current curve (msm_OnGradeD) in the second grid.
     /// </summary>
     [SmartPart]
     public partial class OnGradeCaptureEditorView : DBEditorDoubleGridBase, IOnGradeCaptureEditorView
@@ -21,7 +21,6 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor
             {
                 _presenter = value;
                 _presenter.View = this;
-                onGradeCaptureSecondEditor.Presenter = _presenter;
             }
         }
 

@@ -17,7 +17,6 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor
 
         private void InitializeComponent()
         {
-            this.tsPlotChart = new LANNOLOR.MHydro.TSPlotManagerUserCtrl.TSPlotChart();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerTopBottom)).BeginInit();
             this.splitContainerTopBottom.Panel1.SuspendLayout();
             this.splitContainerTopBottom.Panel2.SuspendLayout();
@@ -37,38 +36,20 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor
             // 
             // splitContainerTopBottom
             // 
+            this.splitContainerTopBottom.Panel1Collapsed = true;
             this.splitContainerTopBottom.Size = new System.Drawing.Size(495, 572);
-            this.splitContainerTopBottom.SplitterDistance = 341;
             // 
             // EditorDbGrid
             // 
-            this.EditorDbGrid.Size = new System.Drawing.Size(495, 225);
+            this.EditorDbGrid.Size = new System.Drawing.Size(495, 572);
             // 
             // textBoxID
             // 
             this.textBoxID.Table = "NullTable";
             // 
-            // splitContainerInput.Panel1
-            // 
-            this.splitContainerInput.Panel1Collapsed = true;
-            // 
-            // splitContainerInput.Panel2
-            // 
-            this.splitContainerInput.Panel2.Controls.Add(this.tsPlotChart);
-            this.splitContainerInput.Size = new System.Drawing.Size(495, 341);
-            // 
             // splitContainerLeftRight
             // 
             this.splitContainerLeftRight.Size = new System.Drawing.Size(495, 572);
-            // 
-            // tsPlotChart
-            // 
-            this.tsPlotChart.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tsPlotChart.Location = new System.Drawing.Point(0, 0);
-            this.tsPlotChart.Name = "tsPlotChart";
-            this.tsPlotChart.Size = new System.Drawing.Size(495, 341);
-            this.tsPlotChart.TabIndex = 8;
-            this.tsPlotChart.TabStop = false;
             // 
             // OnGradeCaptureSecondEditorView
             // 
@@ -92,7 +73,5 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.OnGradeCaptureEditor
         }
 
         #endregion
-
-        private LANNOLOR.MHydro.TSPlotManagerUserCtrl.TSPlotChart tsPlotChart;
     }
 }
