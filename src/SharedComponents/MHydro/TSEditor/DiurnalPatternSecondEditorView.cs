@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.Infrastructure.Interface;
 using LANNOLOR.Amelia.Infrastructure.Interface.Enum;
@@ -67,12 +66,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.DiurnalPatternEditor
         /// </summary>
         private void ShowMasterDelta()
         {
-            Control parent = Parent;
-            while (parent != null && !(parent is DiurnalPatternEditorView))
-                parent = parent.Parent;
-
-            var shell = parent as DiurnalPatternEditorView;
-            var master = shell == null ? null : shell.MasterEditor as DiurnalPatternMasterEditorView;
+            var master = EditorShell == null ? null : EditorShell.MasterEditor as DiurnalPatternMasterEditorView;
             if (master != null)
                 master.ShowDelta();
         }
