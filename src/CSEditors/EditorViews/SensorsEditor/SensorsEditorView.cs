@@ -164,19 +164,20 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.SensorsEditor
         private void cmbBoxLocationType_SelectedIndexChanged(object sender, EventArgs e)
         {
             string locationType = cmbBoxLocationType.SelectedValue as string;
-            labelLocationID.Visible = locationType != null && cmbBoxSensorType.SelectedValue as string != "15";
-            btnLocationIDEdit.Visible = locationType != null && cmbBoxSensorType.SelectedValue as string != "15";
-            btnLocationIDPick.Visible = locationType != null && cmbBoxSensorType.SelectedValue as string != "15" && locationType != "8";
-            textBoxNodeID.Visible = locationType == "1" && cmbBoxSensorType.SelectedValue as string != "15";
-            textBoxLinkID.Visible = locationType == "2" && cmbBoxSensorType.SelectedValue as string != "15";
-            textBoxWeirID.Visible = locationType == "3" && cmbBoxSensorType.SelectedValue as string != "15";
-            textBoxOrificeID.Visible = locationType == "4" && cmbBoxSensorType.SelectedValue as string != "15";
-            textBoxPumpID.Visible = locationType == "5" && cmbBoxSensorType.SelectedValue as string != "15";
-            textBoxValveID.Visible = locationType == "7" && cmbBoxSensorType.SelectedValue as string != "15";
-            textBoxRuleID.Visible = locationType == "8" && cmbBoxSensorType.SelectedValue as string != "15";
-            labelChainage.Visible = locationType == "2" && cmbBoxSensorType.SelectedValue as string != "15";
-            textBoxChainage.Visible = locationType == "2" && cmbBoxSensorType.SelectedValue as string != "15";
-            labelChainageHint.Visible = locationType == "2" && cmbBoxSensorType.SelectedValue as string != "15";
+            bool locationTypeShown = cmbBoxSensorType.SelectedValue as string != "15";
+            labelLocationID.Visible = locationType != null && locationTypeShown;
+            btnLocationIDEdit.Visible = locationType != null && locationTypeShown;
+            btnLocationIDPick.Visible = locationType != null && locationTypeShown && locationType != "8";
+            textBoxNodeID.Visible = locationType == "1" && locationTypeShown;
+            textBoxLinkID.Visible = locationType == "2" && locationTypeShown;
+            textBoxWeirID.Visible = locationType == "3" && locationTypeShown;
+            textBoxOrificeID.Visible = locationType == "4" && locationTypeShown;
+            textBoxPumpID.Visible = locationType == "5" && locationTypeShown;
+            textBoxValveID.Visible = locationType == "7" && locationTypeShown;
+            textBoxRuleID.Visible = locationType == "8" && locationTypeShown;
+            labelChainage.Visible = locationType == "2" && locationTypeShown;
+            textBoxChainage.Visible = locationType == "2" && locationTypeShown;
+            labelChainageHint.Visible = locationType == "2" && locationTypeShown;
             if (!Loaded)
                 return;
 
