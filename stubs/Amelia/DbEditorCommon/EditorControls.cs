@@ -222,6 +222,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
                 }
             }
             SelectedIndex = -1;
+            if (SelectedIndex == 0) // Mono: a list-backed box follows its currency manager, which moves to the first item instead of -1
+                SelectedIndex = -1;
         }
 
         private object GetItemValue(object item)

@@ -1,0 +1,27 @@
+using System;
+using System.Windows.Forms;
+using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
+using Xunit;
+
+namespace LANNOLOR.Amelia.CSEditors.Tests
+{
+    /// <summary>The editor framework's bound controls and grid as the editors use them: combo boxes, text boxes, check boxes, row errors.</summary>
+    public class EditorControlsTests
+    {
+        [Fact]
+        public void AListComboShowsNoItemWhereTheFieldIsEmpty()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("WeirsEditorView", 1, "Weir_2");
+                var qh = Shell.Find<EditorComboBox>(view, "cmbBoxQHTable");
+                Assert.Equal("QH_weir", qh.Text);
+
+                Shell.SelectRow(view, 0);
+
+                Assert.Equal(-1, qh.SelectedIndex);
+                Assert.Equal("", qh.Text);
+            }
+        }
+    }
+}
