@@ -23,5 +23,21 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("", qh.Text);
             }
         }
+
+        [Fact]
+        public void ClearedChoicesTellTheViewThatNoneIsChosen()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("SensorsEditorView");
+                Shell.ShowTab(view, "tabPageLocation");
+                Func<string, bool> shown = name => Shell.Find<Control>(view, name).Visible;
+                Assert.True(shown("labelLocationID") && shown("textBoxNodeID") && shown("btnLocationIDEdit"));
+
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cmbBoxSensorType"), "Time series");
+
+                Assert.False(shown("labelLocationID") || shown("textBoxNodeID") || shown("btnLocationIDEdit"));
+            }
+        }
     }
 }

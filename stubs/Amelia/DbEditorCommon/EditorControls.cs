@@ -265,6 +265,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             var keep = CurrentValue;
             _binding.Show(() =>
             {
+                SelectValue(null); // as .NET's box does when its data source is cleared; Mono's raises no SelectedIndexChanged then
                 base.DataSource = null;
                 DisplayMember = "Name";
                 ValueMember = "Value";
