@@ -39,5 +39,27 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.False(shown("labelLocationID") || shown("textBoxNodeID") || shown("btnLocationIDEdit"));
             }
         }
+
+        [Fact]
+        public void AnInvalidTextIsRevertedBeforeTheViewReadsIt()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ValvesEditorView", 0, "Valve_1");
+                var diameter = Shell.Find<EditorTextBox>(view, "textBoxDiameter");
+                string message = null;
+                Shell.Answer<Form>(box =>
+                {
+                    message = box.Text;
+                    box.DialogResult = DialogResult.OK;
+                });
+
+                Shell.Type(diameter, "abc");
+
+                Assert.Equal("Invalid value", message);
+                Assert.Equal("0.4", diameter.Text);
+                Assert.Equal("(0.13)", Shell.Find<Label>(view, "labelAreaCalculated").Text);
+            }
+        }
     }
 }

@@ -109,8 +109,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         protected override void OnValidated(EventArgs e)
         {
-            base.OnValidated(e);
             Commit();
+            base.OnValidated(e);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
