@@ -61,5 +61,23 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("(0.13)", Shell.Find<Label>(view, "labelAreaCalculated").Text);
             }
         }
+
+        [Fact]
+        public void TickingNonStandardCoverOnANormalNodeChoosesAnotherCover()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("NodesEditorView", 0, "MH_1");
+                var useCover = Shell.Find<CheckBox>(view, "checkBoxUseCover");
+                Assert.False(useCover.Checked);
+
+                Shell.Toggle(useCover);
+
+                Assert.Equal(2, (int)shell.Row("msm_Node", "MH_1")["CoverTypeNo"]);
+                Assert.True(useCover.Checked);
+                Assert.Equal("Sealed", Shell.Find<ComboBox>(view, "cmbBoxCoverType").Text);
+                Assert.True(Shell.Find<ComboBox>(view, "cmbBoxCoverType").Enabled);
+            }
+        }
     }
 }

@@ -328,7 +328,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public string CheckValue { get; set; }
         public string UnCheckValue { get; set; }
 
-        /// <summary>When true, the box is checked while the field is not UnCheckValue; checking writes ValueCtrl's value, unchecking writes UnCheckValue.</summary>
+        /// <summary>When true, the box is checked while the field is not UnCheckValue; checking writes ValueCtrl's value (its first other than UnCheckValue when it shows none or that one), unchecking writes UnCheckValue.</summary>
         public bool CtrlBindToCheck { get; set; }
 
         /// <summary>A control enabled only while the box is checked.</summary>
@@ -404,8 +404,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             var combo = _valueCtrl as EditorComboBox;
             if (combo != null)
             {
-                if (combo.SelectedIndex < 0 && combo.Items.Count > 0)
-                    combo.SelectedIndex = 0;
+                for (int i = 0; i < combo.Items.Count && (combo.SelectedIndex < 0 || Convert.ToString(combo.CurrentValue) == UnCheckValue); i++)
+                    combo.SelectedIndex = i;
                 if (combo.CurrentValue != null)
                     BindingOwner.WriteControlValue(this, combo.CurrentValue);
             }
