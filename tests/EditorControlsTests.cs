@@ -69,14 +69,14 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             {
                 var view = shell.Open("NodesEditorView", 0, "MH_1");
                 var useCover = Shell.Find<CheckBox>(view, "checkBoxUseCover");
+                var coverType = Shell.Find<ComboBox>(view, "cmbBoxCoverType");
                 Assert.False(useCover.Checked);
 
                 Shell.Toggle(useCover);
 
                 Assert.Equal(2, (int)shell.Row("msm_Node", "MH_1")["CoverTypeNo"]);
-                Assert.True(useCover.Checked);
-                Assert.Equal("Sealed", Shell.Find<ComboBox>(view, "cmbBoxCoverType").Text);
-                Assert.True(Shell.Find<ComboBox>(view, "cmbBoxCoverType").Enabled);
+                Assert.True(useCover.Checked && coverType.Enabled);
+                Assert.Equal("Sealed", coverType.Text);
             }
         }
 
