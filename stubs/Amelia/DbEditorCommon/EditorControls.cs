@@ -109,8 +109,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
 
         protected override void OnValidated(EventArgs e)
         {
-            base.OnValidated(e);
             Commit();
+            base.OnValidated(e);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
@@ -222,6 +222,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
                 }
             }
             SelectedIndex = -1;
+            if (SelectedIndex == 0) // Mono: a list-backed box follows its currency manager, which moves to the first item instead of -1
+                SelectedIndex = -1;
         }
 
         private object GetItemValue(object item)
@@ -263,6 +265,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             var keep = CurrentValue;
             _binding.Show(() =>
             {
+                SelectValue(null); // as .NET's box does when its data source is cleared; Mono's raises no SelectedIndexChanged then
                 base.DataSource = null;
                 DisplayMember = "Name";
                 ValueMember = "Value";
@@ -325,7 +328,7 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
         public string CheckValue { get; set; }
         public string UnCheckValue { get; set; }
 
-        /// <summary>When true, the box is checked while the field is not UnCheckValue; checking writes ValueCtrl's value, unchecking writes UnCheckValue.</summary>
+        /// <summary>When true, the box is checked while the field is not UnCheckValue; checking writes ValueCtrl's value (its first other than UnCheckValue when it shows none or that one), unchecking writes UnCheckValue.</summary>
         public bool CtrlBindToCheck { get; set; }
 
         /// <summary>A control enabled only while the box is checked.</summary>
@@ -401,8 +404,8 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             var combo = _valueCtrl as EditorComboBox;
             if (combo != null)
             {
-                if (combo.SelectedIndex < 0 && combo.Items.Count > 0)
-                    combo.SelectedIndex = 0;
+                for (int i = 0; i < combo.Items.Count && (combo.SelectedIndex < 0 || Convert.ToString(combo.CurrentValue) == UnCheckValue); i++)
+                    combo.SelectedIndex = i;
                 if (combo.CurrentValue != null)
                     BindingOwner.WriteControlValue(this, combo.CurrentValue);
             }
