@@ -79,25 +79,5 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("Sealed", coverType.Text);
             }
         }
-
-        [Fact]
-        public void ValidationMarksEachInvalidRowWithItsError()
-        {
-            using (var shell = new Shell())
-            {
-                var view = shell.Open("WeirsEditorView");
-                var rows = Shell.Grid(view);
-                shell.Row("msm_Weir", "Weir_2")["_FromNodeID"] = "NoSuchNode";
-
-                shell.Host.Model.ValidateTables();
-                Shell.Pump();
-                Assert.Equal(new[] { "", "node NoSuchNode does not exist" }, new[] { rows.Rows[0].ErrorText, rows.Rows[1].ErrorText });
-
-                shell.Row("msm_Weir", "Weir_2")["_FromNodeID"] = "MH_2";
-                shell.Host.Model.ValidateTables();
-                Shell.Pump();
-                Assert.Equal("", rows.Rows[1].ErrorText);
-            }
-        }
     }
 }

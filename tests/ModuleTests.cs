@@ -77,11 +77,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Fire(shell, "DataTablesValidationCompleted", new EventArgs<IEnumerable<IMUTable>>(shell.Host.Model.Tables.ToList()));
                 Assert.Equal(1, rows.RowCount);
                 Assert.Equal(weirs[1]["MUID"], Shell.CurrentId(view));
+                Assert.Equal(weirs[1].RowError, rows.Rows[0].ErrorText);
 
                 weirs[0].RowError = "Crest level has no value";
                 Fire(shell, "DataTablesValidationUpdated", new EventArgs<List<TableValidationInfo>>(
                     new List<TableValidationInfo> { new TableValidationInfo(shell.Host.Model["msm_Weir"], new[] { (string)weirs[0]["MUID"] }) }));
                 Assert.Equal(2, rows.RowCount);
+                Assert.Equal(new[] { weirs[0].RowError, weirs[1].RowError }, rows.Rows.Cast<DataGridViewRow>().Select(r => r.ErrorText));
             }
         }
 

@@ -99,10 +99,12 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             Visible = visible;
         }
 
+        /// <summary>Nothing to keep: values are shown in the model's units, so no conversion or unit label follows from the unit item.</summary>
         public void SetEUMType(object eumItem)
         {
         }
 
+        /// <summary>Nothing to do: the unit does not change with the row, values being shown in the model's units.</summary>
         public void UpdateDynamicEumType(string muid)
         {
         }
