@@ -1,7 +1,6 @@
 // Stand-in for LANNOLOR.Mike1D.ControlModule (the 1D engine's real-time control module; no package registry serves
 // it): the functions that control expressions may call besides the parser's built-in ones, i.e. the calendar
-// values of the time at which a control is evaluated.
-using System;
+// values of the time at which a control is evaluated (named and described; nothing evaluates them here).
 using System.Collections.Generic;
 using System.Data;
 using LANNOLOR.Math.Expression;
@@ -15,17 +14,15 @@ namespace LANNOLOR.Mike1D.ControlModule
 
         public ControlUserFunctionFactory()
         {
-            CurrentTime = DateTime.Now;
             _functions = new List<IUserFunction>
             {
-                TimeFunction("Year", "Year of the current time", t => t.Year),
-                TimeFunction("Month", "Month of the current time (1-12)", t => t.Month),
-                TimeFunction("Day", "Day of the month of the current time (1-31)", t => t.Day),
-                TimeFunction("DayOfWeek", "Day of the week of the current time (1 = Monday ... 7 = Sunday)",
-                    t => t.DayOfWeek == System.DayOfWeek.Sunday ? 7 : (int)t.DayOfWeek),
-                TimeFunction("DayOfYear", "Day of the year of the current time (1-366)", t => t.DayOfYear),
-                TimeFunction("Hour", "Hour of the current time (0-23)", t => t.Hour),
-                TimeFunction("Minute", "Minute of the current time (0-59)", t => t.Minute)
+                TimeFunction("Year", "Year of the current time"),
+                TimeFunction("Month", "Month of the current time (1-12)"),
+                TimeFunction("Day", "Day of the month of the current time (1-31)"),
+                TimeFunction("DayOfWeek", "Day of the week of the current time (1 = Monday ... 7 = Sunday)"),
+                TimeFunction("DayOfYear", "Day of the year of the current time (1-366)"),
+                TimeFunction("Hour", "Hour of the current time (0-23)"),
+                TimeFunction("Minute", "Minute of the current time (0-59)")
             };
         }
 
@@ -35,17 +32,14 @@ namespace LANNOLOR.Mike1D.ControlModule
             get { return Parser.BuiltInFunctions; }
         }
 
-        /// <summary>The time the control functions read (the simulation time when a control is evaluated).</summary>
-        public DateTime CurrentTime { get; set; }
-
         public IList<IUserFunction> Functions
         {
             get { return _functions; }
         }
 
-        private UserFunction TimeFunction(string name, string description, Func<DateTime, int> part)
+        private static UserFunction TimeFunction(string name, string description)
         {
-            return new UserFunction(name, DbType.Double, new DbType[0], description, args => (double)part(CurrentTime));
+            return new UserFunction(name, DbType.Double, new DbType[0], description);
         }
     }
 }

@@ -1,15 +1,14 @@
 // Stand-in for LANNOLOR.Math.Expression (the engine's expression parser; no package registry serves it): parses
 // expressions of numbers, variables (typed Double or Boolean), arithmetic (+ - * / ^), comparisons
 // (< <= > >= == = != <>), logical operators (and or not, && || !), parentheses and function calls (built-in ones
-// and those of a user function factory), checks their types, reports syntax errors with their position, and
-// evaluates them with given variable values. Variable names with spaces or other characters are read as declared,
-// or may be written in [brackets].
+// and those of a user function factory), checks their types and reports syntax errors with their position; it does
+// not evaluate them. Variable names with spaces or other characters are read as declared, or may be written in
+// [brackets].
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using System.Text;
 
 namespace LANNOLOR.Math.Expression
 {
@@ -28,15 +27,6 @@ namespace LANNOLOR.Math.Expression
         public int Length { get; private set; }
     }
 
-    /// <summary>An error while evaluating a parsed expression (e.g. a variable without a value).</summary>
-    public class ExpressionEvaluationException : Exception
-    {
-        public ExpressionEvaluationException(string message)
-            : base(message)
-        {
-        }
-    }
-
     /// <summary>Name, call syntax and meaning of a function, for lists in editors.</summary>
     public class FunctionDescription
     {
@@ -44,15 +34,18 @@ namespace LANNOLOR.Math.Expression
         {
             Name = name;
             Syntax = syntax;
+            Description = description;
         }
 
         public string Name { get; private set; }
 
         public string Syntax { get; private set; }
 
+        public string Description { get; private set; }
+
         public override string ToString()
         {
-            return Syntax;
+            return Syntax + " - " + Description;
         }
     }
 
@@ -68,8 +61,6 @@ namespace LANNOLOR.Math.Expression
         string Syntax { get; }
 
         string Description { get; }
-
-        object Invoke(object[] arguments);
     }
 
     /// <summary>Supplies the functions of an application (e.g. the control module's) to the parser.</summary>
@@ -78,18 +69,15 @@ namespace LANNOLOR.Math.Expression
         IList<IUserFunction> Functions { get; }
     }
 
-    /// <summary>A function made of a delegate.</summary>
+    /// <summary>A function's name, argument and result types and description.</summary>
     public class UserFunction : IUserFunction
     {
-        private readonly Func<object[], object> _body;
-
-        public UserFunction(string name, DbType resultType, DbType[] argumentTypes, string description, Func<object[], object> body)
+        public UserFunction(string name, DbType resultType, DbType[] argumentTypes, string description)
         {
             Name = name;
             ResultType = resultType;
             ArgumentTypes = argumentTypes ?? new DbType[0];
             Description = description;
-            _body = body;
         }
 
         public string Name { get; private set; }
@@ -108,11 +96,6 @@ namespace LANNOLOR.Math.Expression
         }
 
         public string Description { get; private set; }
-
-        public object Invoke(object[] arguments)
-        {
-            return _body(arguments);
-        }
     }
 
     /// <summary>A parsed expression.</summary>
@@ -248,9 +231,10 @@ namespace LANNOLOR.Math.Expression
         }
     }
 
-    internal abstract class Node
+    /// <summary>A parsed part of an expression: its type and where it starts.</summary>
+    internal class Node
     {
-        protected Node(DbType type, int position)
+        public Node(DbType type, int position)
         {
             Type = type;
             Position = position;
@@ -259,73 +243,6 @@ namespace LANNOLOR.Math.Expression
         public DbType Type { get; private set; }
 
         public int Position { get; private set; }
-
-        public abstract object Evaluate(IDictionary<string, object> values);
-
-        public double Number(IDictionary<string, object> values)
-        {
-            return Convert.ToDouble(Evaluate(values), CultureInfo.InvariantCulture);
-        }
-
-        public bool Bool(IDictionary<string, object> values)
-        {
-            return Convert.ToBoolean(Evaluate(values), CultureInfo.InvariantCulture);
-        }
-    }
-
-    internal class ConstantNode : Node
-    {
-        private readonly object _value;
-
-        public ConstantNode(object value, DbType type, int position)
-            : base(type, position)
-        {
-            _value = value;
-        }
-
-        public override object Evaluate(IDictionary<string, object> values)
-        {
-            return _value;
-        }
-    }
-
-    internal class VariableNode : Node
-    {
-        private readonly string _name;
-
-        public VariableNode(string name, DbType type, int position)
-            : base(type, position)
-        {
-            _name = name;
-        }
-
-        public override object Evaluate(IDictionary<string, object> values)
-        {
-            object value;
-            if (!values.TryGetValue(_name, out value) || value == null)
-            {
-                throw new ExpressionEvaluationException("No value for variable '" + _name + "'.");
-            }
-            return Type == DbType.Boolean
-                ? (object)Convert.ToBoolean(value, CultureInfo.InvariantCulture)
-                : Convert.ToDouble(value, CultureInfo.InvariantCulture);
-        }
-    }
-
-    internal class DelegateNode : Node
-    {
-        private readonly Func<IDictionary<string, object>, object> _body;
-
-        public DelegateNode(DbType type, int position, Func<IDictionary<string, object>, object> body)
-            : base(type, position)
-        {
-            _body = body;
-        }
-
-        public override object Evaluate(IDictionary<string, object> values)
-        {
-            return _body(values);
-        }
     }
 
     /// <summary>Recursive descent over the expression text.</summary>
@@ -503,8 +420,7 @@ namespace LANNOLOR.Math.Expression
                 Node right = ParseAnd();
                 Expect(DbType.Boolean, left, op);
                 Expect(DbType.Boolean, right, op);
-                Node l = left;
-                left = new DelegateNode(DbType.Boolean, l.Position, v => l.Bool(v) || right.Bool(v));
+                left = new Node(DbType.Boolean, left.Position);
             }
             return left;
         }
@@ -518,8 +434,7 @@ namespace LANNOLOR.Math.Expression
                 Node right = ParseNot();
                 Expect(DbType.Boolean, left, op);
                 Expect(DbType.Boolean, right, op);
-                Node l = left;
-                left = new DelegateNode(DbType.Boolean, l.Position, v => l.Bool(v) && right.Bool(v));
+                left = new Node(DbType.Boolean, left.Position);
             }
             return left;
         }
@@ -531,7 +446,7 @@ namespace LANNOLOR.Math.Expression
                 Token op = _tokens[_index++];
                 Node operand = ParseNot();
                 Expect(DbType.Boolean, operand, op);
-                return new DelegateNode(DbType.Boolean, op.Position, v => !operand.Bool(v));
+                return new Node(DbType.Boolean, op.Position);
             }
             return ParseComparison();
         }
@@ -546,37 +461,12 @@ namespace LANNOLOR.Math.Expression
             Token op = _tokens[_index++];
             Node right = ParseAdditive();
             bool equality = op.Text == "==" || op.Text == "=" || op.Text == "!=" || op.Text == "<>";
-            if (equality && left.Type == DbType.Boolean && right.Type == DbType.Boolean)
+            if (!(equality && left.Type == DbType.Boolean && right.Type == DbType.Boolean))
             {
-                bool wantEqual = op.Text == "==" || op.Text == "=";
-                return new DelegateNode(DbType.Boolean, left.Position, v => (left.Bool(v) == right.Bool(v)) == wantEqual);
+                Expect(DbType.Double, left, op);
+                Expect(DbType.Double, right, op);
             }
-            Expect(DbType.Double, left, op);
-            Expect(DbType.Double, right, op);
-            Func<double, double, bool> compare;
-            switch (op.Text)
-            {
-                case "<":
-                    compare = (a, b) => a < b;
-                    break;
-                case "<=":
-                    compare = (a, b) => a <= b;
-                    break;
-                case ">":
-                    compare = (a, b) => a > b;
-                    break;
-                case ">=":
-                    compare = (a, b) => a >= b;
-                    break;
-                case "!=":
-                case "<>":
-                    compare = (a, b) => a != b;
-                    break;
-                default:
-                    compare = (a, b) => a == b;
-                    break;
-            }
-            return new DelegateNode(DbType.Boolean, left.Position, v => compare(left.Number(v), right.Number(v)));
+            return new Node(DbType.Boolean, left.Position);
         }
 
         private Node ParseAdditive()
@@ -588,10 +478,7 @@ namespace LANNOLOR.Math.Expression
                 Node right = ParseTerm();
                 Expect(DbType.Double, left, op);
                 Expect(DbType.Double, right, op);
-                Node l = left;
-                left = op.Text == "+"
-                    ? new DelegateNode(DbType.Double, l.Position, v => l.Number(v) + right.Number(v))
-                    : new DelegateNode(DbType.Double, l.Position, v => l.Number(v) - right.Number(v));
+                left = new Node(DbType.Double, left.Position);
             }
             return left;
         }
@@ -605,10 +492,7 @@ namespace LANNOLOR.Math.Expression
                 Node right = ParseUnary();
                 Expect(DbType.Double, left, op);
                 Expect(DbType.Double, right, op);
-                Node l = left;
-                left = op.Text == "*"
-                    ? new DelegateNode(DbType.Double, l.Position, v => l.Number(v) * right.Number(v))
-                    : new DelegateNode(DbType.Double, l.Position, v => l.Number(v) / right.Number(v));
+                left = new Node(DbType.Double, left.Position);
             }
             return left;
         }
@@ -620,9 +504,7 @@ namespace LANNOLOR.Math.Expression
                 Token op = _tokens[_index++];
                 Node operand = ParseUnary();
                 Expect(DbType.Double, operand, op);
-                return op.Text == "-"
-                    ? new DelegateNode(DbType.Double, op.Position, v => -operand.Number(v))
-                    : operand;
+                return new Node(DbType.Double, op.Position);
             }
             return ParsePower();
         }
@@ -638,7 +520,7 @@ namespace LANNOLOR.Math.Expression
             Node right = ParseUnary();
             Expect(DbType.Double, left, op);
             Expect(DbType.Double, right, op);
-            return new DelegateNode(DbType.Double, left.Position, v => System.Math.Pow(left.Number(v), right.Number(v)));
+            return new Node(DbType.Double, left.Position);
         }
 
         private Node ParsePrimary()
@@ -653,20 +535,17 @@ namespace LANNOLOR.Math.Expression
                     {
                         throw Error("'" + token.Text + "' is not a number.", token);
                     }
-                    return new ConstantNode(number, DbType.Double, token.Position);
+                    return new Node(DbType.Double, token.Position);
                 case Kind.Name:
                     _index++;
                     if (!token.Bracketed && IsSymbol("("))
                     {
                         return ParseCall(token);
                     }
-                    if (!token.Bracketed && string.Equals(token.Text, "true", StringComparison.OrdinalIgnoreCase))
+                    if (!token.Bracketed && (string.Equals(token.Text, "true", StringComparison.OrdinalIgnoreCase) ||
+                                             string.Equals(token.Text, "false", StringComparison.OrdinalIgnoreCase)))
                     {
-                        return new ConstantNode(true, DbType.Boolean, token.Position);
-                    }
-                    if (!token.Bracketed && string.Equals(token.Text, "false", StringComparison.OrdinalIgnoreCase))
-                    {
-                        return new ConstantNode(false, DbType.Boolean, token.Position);
+                        return new Node(DbType.Boolean, token.Position);
                     }
                     string declared;
                     DbType type;
@@ -674,7 +553,7 @@ namespace LANNOLOR.Math.Expression
                     {
                         throw Error("Unknown variable '" + token.Text + "'.", token);
                     }
-                    return new VariableNode(declared, Parser.Normalize(type), token.Position);
+                    return new Node(Parser.Normalize(type), token.Position);
                 case Kind.Symbol:
                     if (token.Text == "(")
                     {
@@ -720,35 +599,27 @@ namespace LANNOLOR.Math.Expression
 
         private Node MakeCall(Token name, List<Node> args)
         {
-            string lower = name.Text.ToLowerInvariant();
             IUserFunction user = _parser.FindUserFunction(name.Text);
             if (user != null)
             {
                 CheckArguments(name, args, user.ArgumentTypes.Select(Parser.Normalize).ToArray());
-                return new DelegateNode(Parser.Normalize(user.ResultType), name.Position,
-                    v => user.Invoke(args.Select(a => a.Evaluate(v)).ToArray()));
+                return new Node(Parser.Normalize(user.ResultType), name.Position);
             }
-            switch (lower)
+            switch (name.Text.ToLowerInvariant())
             {
                 case "abs":
-                    return Unary(name, args, System.Math.Abs);
                 case "sqrt":
-                    return Unary(name, args, System.Math.Sqrt);
                 case "exp":
-                    return Unary(name, args, System.Math.Exp);
                 case "log":
-                    return Unary(name, args, System.Math.Log);
                 case "log10":
-                    return Unary(name, args, System.Math.Log10);
                 case "round":
-                    return Unary(name, args, x => System.Math.Round(x, MidpointRounding.AwayFromZero));
                 case "floor":
-                    return Unary(name, args, System.Math.Floor);
                 case "ceil":
-                    return Unary(name, args, System.Math.Ceiling);
+                    CheckArguments(name, args, new[] { DbType.Double });
+                    break;
                 case "pow":
                     CheckArguments(name, args, new[] { DbType.Double, DbType.Double });
-                    return new DelegateNode(DbType.Double, name.Position, v => System.Math.Pow(args[0].Number(v), args[1].Number(v)));
+                    break;
                 case "min":
                 case "max":
                     if (args.Count == 0)
@@ -756,12 +627,7 @@ namespace LANNOLOR.Math.Expression
                         throw Error("'" + name.Text + "' needs at least one argument.", name);
                     }
                     CheckArguments(name, args, args.Select(a => DbType.Double).ToArray());
-                    bool isMin = lower == "min";
-                    return new DelegateNode(DbType.Double, name.Position, v =>
-                    {
-                        IEnumerable<double> numbers = args.Select(a => a.Number(v));
-                        return isMin ? numbers.Min() : numbers.Max();
-                    });
+                    break;
                 case "if":
                     if (args.Count != 3)
                     {
@@ -775,16 +641,11 @@ namespace LANNOLOR.Math.Expression
                     {
                         throw new ExpressionSyntaxException("Both values of 'if' must be of the same type.", args[2].Position, 1);
                     }
-                    return new DelegateNode(args[1].Type, name.Position, v => args[0].Bool(v) ? args[1].Evaluate(v) : args[2].Evaluate(v));
+                    return new Node(args[1].Type, name.Position);
                 default:
                     throw Error("Unknown function '" + name.Text + "'.", name);
             }
-        }
-
-        private Node Unary(Token name, List<Node> args, Func<double, double> function)
-        {
-            CheckArguments(name, args, new[] { DbType.Double });
-            return new DelegateNode(DbType.Double, name.Position, v => function(args[0].Number(v)));
+            return new Node(DbType.Double, name.Position);
         }
 
         private void CheckArguments(Token name, List<Node> args, DbType[] types)
