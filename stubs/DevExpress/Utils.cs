@@ -9,7 +9,6 @@ namespace DevExpress.Utils
     {
         private bool _useBackColor;
         private bool _useForeColor;
-        private bool _useFont;
 
         internal event EventHandler Changed;
 
@@ -24,20 +23,13 @@ namespace DevExpress.Utils
             get { return _useForeColor; }
             set { _useForeColor = value; Changed?.Invoke(this, EventArgs.Empty); }
         }
-
-        public bool UseFont
-        {
-            get { return _useFont; }
-            set { _useFont = value; Changed?.Invoke(this, EventArgs.Empty); }
-        }
     }
 
-    /// <summary>Colours and font of a part of a control; Changed fires on each change so the owner repaints.</summary>
+    /// <summary>Colours of a part of a control; Changed fires on each change so the owner repaints.</summary>
     public class AppearanceObject
     {
         private Color _backColor = Color.Empty;
         private Color _foreColor = Color.Empty;
-        private Font _font;
 
         public event EventHandler Changed;
 
@@ -70,12 +62,6 @@ namespace DevExpress.Utils
         public Color UsedForeColor
         {
             get { return Options.UseForeColor ? _foreColor : Color.Empty; }
-        }
-
-        /// <summary>The font when it is set and used, otherwise null.</summary>
-        public Font UsedFont
-        {
-            get { return Options.UseFont ? _font : null; }
         }
 
         protected void OnChanged()

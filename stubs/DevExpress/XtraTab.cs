@@ -85,14 +85,6 @@ namespace DevExpress.XtraTab
             {
                 ForeColor = a.UsedForeColor;
             }
-            if (a.UsedFont == null)
-            {
-                ResetFont();
-            }
-            else
-            {
-                Font = a.UsedFont;
-            }
         }
     }
 
@@ -359,7 +351,6 @@ namespace DevExpress.XtraTab
             XtraTabPage page = tab as XtraTabPage;
             Color back = Appearance.UsedBackColor.IsEmpty ? SystemColors.Control : Appearance.UsedBackColor;
             Color fore = Appearance.UsedForeColor.IsEmpty ? SystemColors.ControlText : Appearance.UsedForeColor;
-            Font font = Appearance.UsedFont ?? Font;
             if (page != null)
             {
                 AppearanceObject header = page.Appearance.Header;
@@ -371,7 +362,6 @@ namespace DevExpress.XtraTab
                 {
                     fore = header.UsedForeColor;
                 }
-                font = header.UsedFont ?? font;
                 if (header.UsedForeColor.IsEmpty && back.GetBrightness() < 0.4f)
                 {
                     fore = Color.White;
@@ -398,7 +388,7 @@ namespace DevExpress.XtraTab
                     : new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, 2);
                 e.Graphics.FillRectangle(SystemBrushes.Highlight, bar);
             }
-            TextRenderer.DrawText(e.Graphics, tab.Text, font, e.Bounds, fore,
+            TextRenderer.DrawText(e.Graphics, tab.Text, Font, e.Bounds, fore,
                 TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
             base.OnDrawItem(e);
         }

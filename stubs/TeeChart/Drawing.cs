@@ -54,7 +54,6 @@ namespace Steema.TeeChart.Drawing
     {
         private Color _color;
         private int _transparency;
-        private bool _visible = true;
 
         public ChartBrush(Action changed, Color color) : base(changed)
         {
@@ -77,19 +76,16 @@ namespace Steema.TeeChart.Drawing
 
         public Gradient Gradient { get; }
 
-        /// <summary>The colour the brush paints with, or Color.Empty when it paints nothing.</summary>
+        /// <summary>The colour the brush paints with.</summary>
         internal Color PaintColor
         {
-            get { return _visible ? ApplyTransparency(_color, _transparency) : Color.Empty; }
+            get { return ApplyTransparency(_color, _transparency); }
         }
     }
 
     public class ChartPen : ChartObject
     {
         private Color _color;
-        private int _width = 1;
-        private bool _visible = true;
-        private int _transparency;
 
         public ChartPen(Action changed, Color color) : base(changed)
         {
@@ -105,8 +101,7 @@ namespace Steema.TeeChart.Drawing
         /// <summary>A GDI+ pen for this setting, or null when it draws nothing.</summary>
         internal Pen CreatePen()
         {
-            Color c = ApplyTransparency(_color, _transparency);
-            return _visible && c.A > 0 ? new Pen(c, Math.Max(1, _width)) : null;
+            return _color.A > 0 ? new Pen(_color) : null;
         }
     }
 }
