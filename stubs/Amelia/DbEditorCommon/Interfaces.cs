@@ -65,41 +65,6 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Interface
         string[] GetViewNameFromTable(string tableName);
     }
 
-    /// <summary>Adapts the module's editor accessor (an IEditorAccessor, or any object with GetViewFromName(string) and GetViewNameFromTable(string)).</summary>
-    public sealed class EditorAccessor : IEditorAccessor
-    {
-        private readonly object _target;
-
-        private EditorAccessor(object target)
-        {
-            _target = target;
-        }
-
-        public static IEditorAccessor From(object accessor)
-        {
-            if (accessor == null)
-                return null;
-            return accessor as IEditorAccessor ?? new EditorAccessor(accessor);
-        }
-
-        public object GetViewFromName(string viewName)
-        {
-            return Call("GetViewFromName", viewName);
-        }
-
-        public string[] GetViewNameFromTable(string tableName)
-        {
-            var names = Call("GetViewNameFromTable", tableName) as IEnumerable<string>;
-            return names == null ? null : new List<string>(names).ToArray();
-        }
-
-        private object Call(string method, string argument)
-        {
-            var info = _target.GetType().GetMethod(method, new[] { typeof(string) });
-            return info == null ? null : info.Invoke(_target, new object[] { argument });
-        }
-    }
-
     /// <summary>Reason for restoring an editor's view data.</summary>
     public enum InvokeReason
     {

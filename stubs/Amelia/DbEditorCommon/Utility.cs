@@ -47,17 +47,16 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Utility
         }
 
         /// <summary>A table changed (rows inserted, deleted or updated).</summary>
-        public static void DbTableSync(object sender, WorkItem workItem, object accessor, IEnumerable<DbTableAction> tableActionMuids)
+        public static void DbTableSync(object sender, WorkItem workItem, IEditorAccessor accessor, IEnumerable<DbTableAction> tableActionMuids)
         {
             if (tableActionMuids == null)
                 return;
-            var editorAccessor = EditorAccessor.From(accessor);
             var changes = tableActionMuids.ToList();
             // every editor first hears of its own table's changes, then of the related tables'
             foreach (var ownTable in new[] { true, false })
             {
                 foreach (var change in changes)
-                    Route(workItem, editorAccessor, change.TableName, change.Action, change.Muids == null ? new string[0] : change.Muids.ToArray(), ownTable);
+                    Route(workItem, accessor, change.TableName, change.Action, change.Muids == null ? new string[0] : change.Muids.ToArray(), ownTable);
             }
         }
 
@@ -75,11 +74,11 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Utility
         }
 
         /// <summary>A view operation (e.g. a selection on the map or in an editor): the editors of the table select the row, the others hear of the concerned selection.</summary>
-        public static void DbViewOpNotification(object sender, WorkItem workItem, object accessor, DbViewOpEventArgs args)
+        public static void DbViewOpNotification(object sender, WorkItem workItem, IEditorAccessor accessor, DbViewOpEventArgs args)
         {
             if (args == null || args.Muids == null || args.Muids.Count == 0)
                 return;
-            var own = EditorsOfTable(workItem, EditorAccessor.From(accessor), args.TableName);
+            var own = EditorsOfTable(workItem, accessor, args.TableName);
             foreach (var editor in AllOpenEditors(workItem))
             {
                 if (editor == sender)
@@ -92,9 +91,9 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Utility
         }
 
         /// <summary>Validation results of a table changed: its editors show them.</summary>
-        public static void DbTableValidationSync(WorkItem workItem, object accessor, string tableName)
+        public static void DbTableValidationSync(WorkItem workItem, IEditorAccessor accessor, string tableName)
         {
-            foreach (var editor in EditorsOfTable(workItem, EditorAccessor.From(accessor), tableName))
+            foreach (var editor in EditorsOfTable(workItem, accessor, tableName))
                 editor.ValidationUpdated();
         }
     }
@@ -103,11 +102,11 @@ namespace LANNOLOR.Amelia.DbEditorCommon.Utility
     public static class DbEditorActivation
     {
         /// <summary>data[0]: the editor's view name; data[1] (optional): the MUID of the row to select.</summary>
-        public static void EditorViewActivation(WorkItem workItem, object accessor, List<string> data)
+        public static void EditorViewActivation(WorkItem workItem, IEditorAccessor accessor, List<string> data)
         {
             if (workItem == null || accessor == null || data == null || data.Count == 0 || string.IsNullOrEmpty(data[0]))
                 return;
-            var view = EditorAccessor.From(accessor).GetViewFromName(data[0]);
+            var view = accessor.GetViewFromName(data[0]);
             if (view == null)
                 return;
             var workspace = workItem.Workspaces["ShellMdiContentWorkspace"];
