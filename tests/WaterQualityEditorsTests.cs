@@ -326,7 +326,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Assert.Contains(view, shell.Host.MdiWorkspace.SmartParts.Cast<object>());
                 var root = shell.Host.RootWorkItem;
-                root.EventTopics["topic://Shell/CanProjectClose"].Fire(this, new LANNOLOR.Amelia.Infrastructure.Interface.Events.ProjectCloseCancelEventArgs(null), root, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
+                root.EventTopics["topic://Shell/CanProjectClose"].Fire(this, new LANNOLOR.Amelia.Infrastructure.Interface.Events.ProjectCloseCancelEventArgs(), root, Microsoft.Practices.CompositeUI.EventBroker.PublicationScope.Global);
                 Shell.Pump();
                 Assert.DoesNotContain(view, shell.Host.MdiWorkspace.SmartParts.Cast<object>());
             }

@@ -14,10 +14,6 @@ namespace Microsoft.Practices.CompositeUI.Commands
     /// <summary>A named command; Execute() calls its handlers.</summary>
     public class Command
     {
-        public Command(string name)
-        {
-        }
-
         public CommandStatus Status { get; set; }
 
         /// <summary>Raised by Execute(); [CommandHandler] methods of built objects are added to it.</summary>
@@ -52,7 +48,7 @@ namespace Microsoft.Practices.CompositeUI.Commands
                 var command = Get(name);
                 if (command == null)
                 {
-                    command = new Command(name);
+                    command = new Command();
                     Add(command, name);
                 }
                 return command;

@@ -67,7 +67,7 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
         private readonly List<Subscription> _subscriptions = new List<Subscription>();
         private readonly List<Publication> _publications = new List<Publication>();
 
-        public EventTopic(string name)
+        public EventTopic()
         {
             Enabled = true;
         }
@@ -228,7 +228,7 @@ namespace Microsoft.Practices.CompositeUI.EventBroker
                 EventTopic topic;
                 if (!_topics.TryGetValue(topicName, out topic))
                 {
-                    topic = new EventTopic(topicName);
+                    topic = new EventTopic();
                     _topics.Add(topicName, topic);
                 }
                 return topic;

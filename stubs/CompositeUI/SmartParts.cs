@@ -2,7 +2,6 @@
 // its event arguments.
 using System;
 using System.Collections.ObjectModel;
-using System.ComponentModel;
 
 namespace Microsoft.Practices.CompositeUI.SmartParts
 {

@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.XtraBars (a commercial library no package registry serves). src/ only imports the
 // namespace, which holds one internal marker.
-using System;
 
 namespace DevExpress.XtraBars
 {

@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.XtraEditors (a commercial library no package registry serves). src/ only imports these
 // namespaces; each holds one internal marker.
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.Controls

@@ -12,23 +12,18 @@ namespace DevExpress.XtraScheduler
 {
     public enum AppointmentType
     {
-        Normal,
-        Pattern
+        Normal
     }
 
     public enum SchedulerViewType
     {
         Day,
-        Week,
-        Month,
-        Timeline,
-        Year
+        Timeline
     }
 
     public enum SchedulerGroupType
     {
         None,
-        Date,
         Resource
     }
 

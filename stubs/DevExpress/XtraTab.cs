@@ -1,5 +1,4 @@
 // Stand-in for DevExpress.XtraTab (a commercial library no package registry serves): tab control built on System.Windows.Forms.TabControl.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,9 +11,7 @@ namespace DevExpress.XtraTab
     public enum TabHeaderLocation
     {
         Top,
-        Bottom,
-        Left,
-        Right
+        Bottom
     }
 
     /// <summary>Appearance of a page: its header and its client area.</summary>
@@ -182,21 +179,7 @@ namespace DevExpress.XtraTab
             set
             {
                 _headerLocation = value;
-                switch (value)
-                {
-                    case TabHeaderLocation.Bottom:
-                        Alignment = TabAlignment.Bottom;
-                        break;
-                    case TabHeaderLocation.Left:
-                        Alignment = TabAlignment.Left;
-                        break;
-                    case TabHeaderLocation.Right:
-                        Alignment = TabAlignment.Right;
-                        break;
-                    default:
-                        Alignment = TabAlignment.Top;
-                        break;
-                }
+                Alignment = value == TabHeaderLocation.Bottom ? TabAlignment.Bottom : TabAlignment.Top;
             }
         }
 

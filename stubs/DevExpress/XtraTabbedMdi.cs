@@ -1,7 +1,6 @@
 // Stand-in for DevExpress.XtraTabbedMdi (a commercial library no package registry serves): the arguments of the
 // floating/docking events of tabbed MDI children.
 using System;
-using System.Windows.Forms;
 
 namespace DevExpress.XtraTabbedMdi
 {

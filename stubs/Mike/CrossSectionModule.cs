@@ -3,7 +3,6 @@
 // that computes, for equidistant levels, flow area, hydraulic radius and storage (surface) width from the profile by
 // plane geometry; additional surface area is 0 and resistance factor 1 (no storage beyond the profile, one resistance
 // for the whole section).
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -114,10 +113,10 @@ namespace LANNOLOR.Mike1D.CrossSectionModule
         XSBase BaseCrossSection { get; }
     }
 
-    /// <summary>A cross section with its identity (and location, when placed on a network).</summary>
+    /// <summary>A cross section as placed on a network: here only its base cross section.</summary>
     public class CrossSectionLocated : ICrossSection
     {
-        public CrossSectionLocated(string id, XSBase baseCrossSection)
+        public CrossSectionLocated(XSBase baseCrossSection)
         {
             BaseCrossSection = baseCrossSection;
         }
@@ -338,21 +337,19 @@ namespace LANNOLOR.Mike1D.CrossSectionModule
     public class CrossSectionFactory
     {
         private XSBase _xs;
-        private string _id;
 
         public void BuildPolygon(string id)
         {
-            Build(id, new XSPolygon());
+            Build(new XSPolygon());
         }
 
         public void BuildOpen(string id)
         {
-            Build(id, new XSOpen());
+            Build(new XSOpen());
         }
 
-        private void Build(string id, XSBase xs)
+        private void Build(XSBase xs)
         {
-            _id = id;
             _xs = xs;
             _xs.ProcessingLevelMin = double.NaN;
             _xs.ProcessingLevelMax = double.NaN;
@@ -412,7 +409,7 @@ namespace LANNOLOR.Mike1D.CrossSectionModule
 
         public CrossSectionLocated GetCrossSection()
         {
-            return new CrossSectionLocated(_id, Current);
+            return new CrossSectionLocated(Current);
         }
     }
 }

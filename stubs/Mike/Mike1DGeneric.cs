@@ -9,12 +9,12 @@ using LANNOLOR.Generic.MikeZero;
 
 namespace LANNOLOR.Mike1D.Generic
 {
-    /// <summary>A quantity: id, description, item type and unit. The description, when not set, is the item's.</summary>
+    /// <summary>A quantity: description and item type. The description, when not set, is the item's.</summary>
     public class Quantity
     {
         private string _description;
 
-        public Quantity(string id, string description, eumItem eumItem, eumUnit eumUnit)
+        public Quantity(string description, eumItem eumItem)
         {
             _description = description;
             EumItem = eumItem;
@@ -49,11 +49,11 @@ namespace LANNOLOR.Mike1D.Generic
     {
         private static readonly Dictionary<PredefinedQuantity, Quantity> TableData = new Dictionary<PredefinedQuantity, Quantity>
         {
-            { PredefinedQuantity.WaterLevel, new Quantity("WaterLevel", "Water level", eumItem.eumIWaterLevel, eumUnit.eumUmeter) },
-            { PredefinedQuantity.Discharge, new Quantity("Discharge", "Discharge", eumItem.eumIDischarge, eumUnit.eumUm3PerSec) },
-            { PredefinedQuantity.Velocity, new Quantity("Velocity", "Flow velocity", eumItem.eumIFlowVelocity, eumUnit.eumUmeterPerSec) },
-            { PredefinedQuantity.ModelStepSize, new Quantity("ModelStepSize", "Model time step size", eumItem.eumITimeStep, eumUnit.eumUsec) },
-            { PredefinedQuantity.ModelRunTimeStamp, new Quantity("ModelRunTimeStamp", "Model run time stamp", eumItem.eumITime, eumUnit.eumUUnitUndefined) }
+            { PredefinedQuantity.WaterLevel, new Quantity("Water level", eumItem.eumIWaterLevel) },
+            { PredefinedQuantity.Discharge, new Quantity("Discharge", eumItem.eumIDischarge) },
+            { PredefinedQuantity.Velocity, new Quantity("Flow velocity", eumItem.eumIFlowVelocity) },
+            { PredefinedQuantity.ModelStepSize, new Quantity("Model time step size", eumItem.eumITimeStep) },
+            { PredefinedQuantity.ModelRunTimeStamp, new Quantity("Model run time stamp", eumItem.eumITime) }
         };
 
         public static IDictionary<PredefinedQuantity, Quantity> Table

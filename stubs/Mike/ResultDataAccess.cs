@@ -3,7 +3,6 @@
 // LANNOLOR.Generic.MikeZero.DFS (header with start time and items, then one row per time step); the header gives
 // the simulation period.
 using System;
-using System.IO;
 using System.Linq;
 using LANNOLOR.Generic.MikeZero.DFS;
 using LANNOLOR.Mike1D.Generic;

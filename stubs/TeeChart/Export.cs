@@ -1,6 +1,5 @@
 // Stand-in for Steema TeeChart (a commercial library no package registry serves): Steema.TeeChart.Export, the chart
 // drawn into a bitmap that is saved to a file or stream or copied to the clipboard.
-using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;

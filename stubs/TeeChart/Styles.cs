@@ -2,10 +2,8 @@
 // (Line, Points) holding the X/Y values that the TChart draws.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Steema.TeeChart.Drawing;
 
@@ -14,22 +12,12 @@ namespace Steema.TeeChart.Styles
     public enum ValueListOrder
     {
         None,
-        Ascending,
-        Descending
+        Ascending
     }
 
     public enum PointerStyles
     {
-        Rectangle,
-        Circle,
-        Triangle,
-        DownTriangle,
-        Cross,
-        DiagCross,
-        Star,
-        Diamond,
-        SmallDot,
-        Nothing
+        Circle
     }
 
     public enum PointerSizeUnits
@@ -64,7 +52,7 @@ namespace Steema.TeeChart.Styles
         private int _vertSize = 4;
         private double _sizeDouble;
         private PointerSizeUnits _sizeUnits;
-        private PointerStyles _style = PointerStyles.Rectangle;
+        private PointerStyles _style = PointerStyles.Circle;
         private bool _visible;
 
         public SeriesPointer(Action changed, bool visible) : base(changed)
@@ -116,74 +104,24 @@ namespace Steema.TeeChart.Styles
 
         internal void Draw(Graphics g, PointF p)
         {
-            if (!_visible || _style == PointerStyles.Nothing)
+            if (!_visible)
             {
                 return;
             }
-            float w = _style == PointerStyles.SmallDot ? 1 : Math.Max(1, _horizSize);
-            float h = _style == PointerStyles.SmallDot ? 1 : Math.Max(1, _vertSize);
+            float w = Math.Max(1, _horizSize);
+            float h = Math.Max(1, _vertSize);
             RectangleF r = new RectangleF(p.X - w, p.Y - h, 2 * w, 2 * h);
             Color fill = Brush.PaintColor;
             using (Pen pen = Pen.CreatePen())
             using (SolidBrush brush = fill.A > 0 ? new SolidBrush(fill) : null)
             {
-                switch (_style)
+                if (brush != null)
                 {
-                    case PointerStyles.Circle:
-                    case PointerStyles.SmallDot:
-                        if (brush != null)
-                        {
-                            g.FillEllipse(brush, r);
-                        }
-                        if (pen != null)
-                        {
-                            g.DrawEllipse(pen, r);
-                        }
-                        break;
-                    case PointerStyles.Triangle:
-                    case PointerStyles.DownTriangle:
-                    case PointerStyles.Diamond:
-                        PointF[] poly = _style == PointerStyles.Triangle
-                            ? new[] { new PointF(p.X, r.Top), new PointF(r.Right, r.Bottom), new PointF(r.Left, r.Bottom) }
-                            : _style == PointerStyles.DownTriangle
-                                ? new[] { new PointF(r.Left, r.Top), new PointF(r.Right, r.Top), new PointF(p.X, r.Bottom) }
-                                : new[] { new PointF(p.X, r.Top), new PointF(r.Right, p.Y), new PointF(p.X, r.Bottom), new PointF(r.Left, p.Y) };
-                        if (brush != null)
-                        {
-                            g.FillPolygon(brush, poly);
-                        }
-                        if (pen != null)
-                        {
-                            g.DrawPolygon(pen, poly);
-                        }
-                        break;
-                    case PointerStyles.Cross:
-                    case PointerStyles.DiagCross:
-                    case PointerStyles.Star:
-                        using (Pen cross = pen ?? new Pen(fill.A > 0 ? fill : Color.Black))
-                        {
-                            if (_style != PointerStyles.DiagCross)
-                            {
-                                g.DrawLine(cross, r.Left, p.Y, r.Right, p.Y);
-                                g.DrawLine(cross, p.X, r.Top, p.X, r.Bottom);
-                            }
-                            if (_style != PointerStyles.Cross)
-                            {
-                                g.DrawLine(cross, r.Left, r.Top, r.Right, r.Bottom);
-                                g.DrawLine(cross, r.Left, r.Bottom, r.Right, r.Top);
-                            }
-                        }
-                        break;
-                    default:
-                        if (brush != null)
-                        {
-                            g.FillRectangle(brush, r);
-                        }
-                        if (pen != null)
-                        {
-                            g.DrawRectangle(pen, r.X, r.Y, r.Width, r.Height);
-                        }
-                        break;
+                    g.FillEllipse(brush, r);
+                }
+                if (pen != null)
+                {
+                    g.DrawEllipse(pen, r);
                 }
             }
         }
@@ -257,13 +195,6 @@ namespace Steema.TeeChart.Styles
             if (XValues.Order == ValueListOrder.Ascending)
             {
                 while (index > 0 && XValues.Items[index - 1] > x)
-                {
-                    index--;
-                }
-            }
-            else if (XValues.Order == ValueListOrder.Descending)
-            {
-                while (index > 0 && XValues.Items[index - 1] < x)
                 {
                     index--;
                 }

@@ -3,7 +3,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
@@ -143,13 +142,11 @@ namespace Steema.TeeChart
         public double Minimum
         {
             get { return _minimum; }
-            set { _minimum = value; _automatic = false; _chart.Invalidate(); }
         }
 
         public double Maximum
         {
             get { return _maximum; }
-            set { _maximum = value; _automatic = false; _chart.Invalidate(); }
         }
 
         /// <summary>The smallest step between two labels.</summary>
@@ -378,8 +375,6 @@ namespace Steema.TeeChart
         {
             _chart = chart;
         }
-
-        public bool Allow { get; set; } = true;
 
         public bool History { get; set; }
 
@@ -726,7 +721,7 @@ namespace Steema.TeeChart
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            if (e.Button == MouseButtons.Left && Zoom.Allow)
+            if (e.Button == MouseButtons.Left)
             {
                 _dragStart = e.Location;
                 _dragEnd = e.Location;

@@ -175,7 +175,7 @@ namespace LANNOLOR.Amelia.DataModule
 
         private void Publish(object sender, IEnumerable<DbTableAction> actions)
         {
-            var args = new DbCmdEventArgs(sender, actions);
+            var args = new DbCmdEventArgs(actions);
             var workItem = RootWorkItem;
             if (workItem == null)
             {

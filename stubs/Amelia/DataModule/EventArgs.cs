@@ -30,7 +30,7 @@ namespace LANNOLOR.Amelia.DataModule.Interface.EventArgs
     /// <summary>Arguments of the "DbTableSynchronizing" topic: the changes one database command made.</summary>
     public class DbCmdEventArgs : System.EventArgs
     {
-        public DbCmdEventArgs(object source, IEnumerable<DbTableAction> tableActionMuids)
+        public DbCmdEventArgs(IEnumerable<DbTableAction> tableActionMuids)
         {
             TableActionMuids = new List<DbTableAction>(tableActionMuids);
         }

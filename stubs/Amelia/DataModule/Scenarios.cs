@@ -10,7 +10,7 @@ namespace LANNOLOR.Amelia.DataModule.Interface.Services
     /// <summary>Arguments of the "DataBaseScenarioUpdate" topic: a scenario or alternative changed.</summary>
     public class ScenarioUpdateEventArgs : System.EventArgs
     {
-        public ScenarioUpdateEventArgs(DbAction action, string name)
+        public ScenarioUpdateEventArgs(DbAction action)
         {
             Action = action;
         }
@@ -156,7 +156,7 @@ namespace LANNOLOR.Amelia.DataModule
             var scenario = new Scenario(this, name);
             scenario.AlternativeList.AddRange(source.AlternativeList);
             _scenarios.Add(scenario);
-            Raise(DbAction.CopyNode, name);
+            Raise(DbAction.CopyNode);
             return scenario;
         }
 
@@ -168,7 +168,7 @@ namespace LANNOLOR.Amelia.DataModule
             }
 
             ActiveScenario = scenario;
-            Raise(DbAction.UpdateNode, scenario.Name);
+            Raise(DbAction.UpdateNode);
             return true;
         }
 
@@ -180,7 +180,7 @@ namespace LANNOLOR.Amelia.DataModule
             }
 
             ((Scenario)scenario).Name = newName;
-            Raise(DbAction.UpdateNode, newName);
+            Raise(DbAction.UpdateNode);
         }
 
         public void SetScenarioComment(IScenario scenario, string comment)
@@ -188,7 +188,7 @@ namespace LANNOLOR.Amelia.DataModule
             if (scenario != null && scenario.Comment != comment)
             {
                 ((Scenario)scenario).Comment = comment;
-                Raise(DbAction.Update, scenario.Name);
+                Raise(DbAction.Update);
             }
         }
 
@@ -197,7 +197,7 @@ namespace LANNOLOR.Amelia.DataModule
             var list = ((Scenario)scenario).AlternativeList;
             list.RemoveAll(a => a.Group == alternative.Group);
             list.Add(alternative);
-            Raise(DbAction.UpdateNode, scenario.Name);
+            Raise(DbAction.UpdateNode);
         }
 
         public IAlternative InsertAlternative(IAlternative parent)
@@ -207,7 +207,7 @@ namespace LANNOLOR.Amelia.DataModule
             var name = UniqueName(group.Name + " alternative", AllAlternatives(group.BaseAlternative).Select(a => a.Name));
             var alternative = new Alternative(group, parentAlt, NewAltId(), name);
             parentAlt.ChildList.Add(alternative);
-            Raise(DbAction.Insert, name);
+            Raise(DbAction.Insert);
             return alternative;
         }
 
@@ -226,7 +226,7 @@ namespace LANNOLOR.Amelia.DataModule
                 scenario.AlternativeList.Add(alt.Parent);
             }
 
-            Raise(DbAction.Delete, alt.Name);
+            Raise(DbAction.Delete);
             return true;
         }
 
@@ -238,7 +238,7 @@ namespace LANNOLOR.Amelia.DataModule
             }
 
             ((Alternative)alternative).Name = newName;
-            Raise(DbAction.Rename, newName);
+            Raise(DbAction.Rename);
         }
 
         public void SetAlternativeComment(IAlternative alternative, string comment)
@@ -246,13 +246,13 @@ namespace LANNOLOR.Amelia.DataModule
             if (alternative != null && alternative.Comment != comment)
             {
                 ((Alternative)alternative).Comment = comment;
-                Raise(DbAction.Update, alternative.Name);
+                Raise(DbAction.Update);
             }
         }
 
-        private void Raise(DbAction action, string name)
+        private void Raise(DbAction action)
         {
-            ScenarioUpdated?.Invoke(this, new ScenarioUpdateEventArgs(action, name));
+            ScenarioUpdated?.Invoke(this, new ScenarioUpdateEventArgs(action));
         }
 
         private static IEnumerable<IAlternative> AllAlternatives(IAlternative root)

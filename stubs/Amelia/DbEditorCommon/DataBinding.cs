@@ -9,7 +9,6 @@ using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using LANNOLOR.Amelia.DbEditorCommon.Interface;
 using LANNOLOR.Amelia.Infrastructure.Interface;
 
-using EventArgs = System.EventArgs;
 namespace LANNOLOR.Amelia.DbEditorCommon.DataBinding
 {
     /// <summary>What a bound control tells of a user edit.</summary>

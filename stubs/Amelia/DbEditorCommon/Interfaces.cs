@@ -1,7 +1,6 @@
 // Stand-in for the Amelia shell's editor framework (LANNOLOR.Amelia.DbEditorCommon, the host's own library): interfaces and small shared types.
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.Infrastructure.Interface.Enum;

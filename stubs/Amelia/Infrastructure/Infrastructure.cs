@@ -102,7 +102,6 @@ namespace LANNOLOR.Amelia.Infrastructure.Enum
         General = 0,
         Geometry = 1,
         Settings = 2,
-        Regulation = 2,
     }
 }
 
@@ -123,9 +122,6 @@ namespace LANNOLOR.Amelia.Infrastructure.Interface.Events
     /// <summary>Arguments of "topic://Shell/CanProjectClose": a handler sets Cancel to keep the project open.</summary>
     public class ProjectCloseCancelEventArgs : System.ComponentModel.CancelEventArgs
     {
-        public ProjectCloseCancelEventArgs(string projectFile)
-        {
-        }
     }
 }
 

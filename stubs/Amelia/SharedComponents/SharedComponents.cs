@@ -1,5 +1,4 @@
 // Stand-in for the Amelia shell's shared components (LANNOLOR.Amelia.SharedComponents.*, part of the host): geometry types and help-aware container controls.
-using System;
 
 namespace LANNOLOR.Amelia.SharedComponents
 {

@@ -1,5 +1,4 @@
 // Stand-in for the Amelia shell's expression editor (LANNOLOR.Amelia.Tools.ExpressionEditor, part of the host): a small WinForms dialog to edit an expression over given variables and functions, checked with LANNOLOR.Math.Expression's parser.
-using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;

@@ -1,6 +1,5 @@
 // Stand-in for CABDevExpress.Workspaces (the CAB extensions for DevExpress controls): src/ only imports
 // the namespace, which holds one internal marker.
-using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraTabbedMdi;
 using LANNOLOR.Amelia.Infrastructure.Interface;
