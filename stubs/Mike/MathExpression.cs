@@ -189,21 +189,18 @@ namespace LANNOLOR.Math.Expression
             return _factory.Functions.FirstOrDefault(f => string.Equals(f.Name, name, StringComparison.OrdinalIgnoreCase));
         }
 
-        internal bool TryGetVariable(string name, out string declaredName, out DbType type)
+        internal bool TryGetVariable(string name, out DbType type)
         {
             if (_variables.TryGetValue(name, out type))
             {
-                declaredName = name;
                 return true;
             }
             var matches = _variables.Keys.Where(k => string.Equals(k, name, StringComparison.OrdinalIgnoreCase)).ToList();
             if (matches.Count == 1)
             {
-                declaredName = matches[0];
-                type = Normalize(_variables[declaredName]);
+                type = Normalize(_variables[matches[0]]);
                 return true;
             }
-            declaredName = null;
             return false;
         }
 
@@ -504,7 +501,7 @@ namespace LANNOLOR.Math.Expression
                 Token op = _tokens[_index++];
                 Node operand = ParseUnary();
                 Expect(DbType.Double, operand, op);
-                return new Node(DbType.Double, op.Position);
+                return op.Text == "-" ? new Node(DbType.Double, op.Position) : operand;
             }
             return ParsePower();
         }
@@ -547,9 +544,8 @@ namespace LANNOLOR.Math.Expression
                     {
                         return new Node(DbType.Boolean, token.Position);
                     }
-                    string declared;
                     DbType type;
-                    if (!_parser.TryGetVariable(token.Text, out declared, out type))
+                    if (!_parser.TryGetVariable(token.Text, out type))
                     {
                         throw Error("Unknown variable '" + token.Text + "'.", token);
                     }
