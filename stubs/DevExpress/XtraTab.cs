@@ -1,5 +1,4 @@
 // Stand-in for DevExpress.XtraTab (a commercial library no package registry serves): tab control built on System.Windows.Forms.TabControl.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -12,9 +11,7 @@ namespace DevExpress.XtraTab
     public enum TabHeaderLocation
     {
         Top,
-        Bottom,
-        Left,
-        Right
+        Bottom
     }
 
     /// <summary>Appearance of a page: its header and its client area.</summary>
@@ -84,14 +81,6 @@ namespace DevExpress.XtraTab
             else
             {
                 ForeColor = a.UsedForeColor;
-            }
-            if (a.UsedFont == null)
-            {
-                ResetFont();
-            }
-            else
-            {
-                Font = a.UsedFont;
             }
         }
     }
@@ -190,21 +179,7 @@ namespace DevExpress.XtraTab
             set
             {
                 _headerLocation = value;
-                switch (value)
-                {
-                    case TabHeaderLocation.Bottom:
-                        Alignment = TabAlignment.Bottom;
-                        break;
-                    case TabHeaderLocation.Left:
-                        Alignment = TabAlignment.Left;
-                        break;
-                    case TabHeaderLocation.Right:
-                        Alignment = TabAlignment.Right;
-                        break;
-                    default:
-                        Alignment = TabAlignment.Top;
-                        break;
-                }
+                Alignment = value == TabHeaderLocation.Bottom ? TabAlignment.Bottom : TabAlignment.Top;
             }
         }
 
@@ -359,7 +334,6 @@ namespace DevExpress.XtraTab
             XtraTabPage page = tab as XtraTabPage;
             Color back = Appearance.UsedBackColor.IsEmpty ? SystemColors.Control : Appearance.UsedBackColor;
             Color fore = Appearance.UsedForeColor.IsEmpty ? SystemColors.ControlText : Appearance.UsedForeColor;
-            Font font = Appearance.UsedFont ?? Font;
             if (page != null)
             {
                 AppearanceObject header = page.Appearance.Header;
@@ -371,7 +345,6 @@ namespace DevExpress.XtraTab
                 {
                     fore = header.UsedForeColor;
                 }
-                font = header.UsedFont ?? font;
                 if (header.UsedForeColor.IsEmpty && back.GetBrightness() < 0.4f)
                 {
                     fore = Color.White;
@@ -398,7 +371,7 @@ namespace DevExpress.XtraTab
                     : new Rectangle(e.Bounds.Left, e.Bounds.Top, e.Bounds.Width, 2);
                 e.Graphics.FillRectangle(SystemBrushes.Highlight, bar);
             }
-            TextRenderer.DrawText(e.Graphics, tab.Text, font, e.Bounds, fore,
+            TextRenderer.DrawText(e.Graphics, tab.Text, Font, e.Bounds, fore,
                 TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
             base.OnDrawItem(e);
         }
