@@ -81,7 +81,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 weirs[0].RowError = "Crest level has no value";
                 Fire(shell, "DataTablesValidationUpdated", new EventArgs<List<TableValidationInfo>>(
-                    new List<TableValidationInfo> { new TableValidationInfo(shell.Host.Model["msm_Weir"], new[] { (string)weirs[0]["MUID"] }) }));
+                    new List<TableValidationInfo> { new TableValidationInfo(shell.Host.Model["msm_Weir"]) }));
                 Assert.Equal(2, rows.RowCount);
                 Assert.Equal(new[] { weirs[0].RowError, weirs[1].RowError }, rows.Rows.Cast<DataGridViewRow>().Select(r => r.ErrorText));
             }
@@ -135,7 +135,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Shell.Type(box, "city");
                 Assert.Equal("city", shell.Row("msm_LossPar", Shell.CurrentId(view))["Owner"]);
 
-                Fire(shell, "DataBaseChanging", new DbChangeEventArgs(Host.SampleModelFile));
+                Fire(shell, "DataBaseChanging", new DbChangeEventArgs());
                 Assert.Empty(view.Controls.Find("userDefined_Owner", true));
             }
         }

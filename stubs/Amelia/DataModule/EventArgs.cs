@@ -55,7 +55,7 @@ namespace LANNOLOR.Amelia.DataModule.Interface.EventArgs
     /// <summary>Arguments of the "DataBaseChanging" topic: another model database is being opened.</summary>
     public class DbChangeEventArgs : System.EventArgs
     {
-        public DbChangeEventArgs(string newDatabase)
+        public DbChangeEventArgs()
         {
         }
     }
@@ -66,7 +66,7 @@ namespace LANNOLOR.Amelia.DataModule.Interface.DataType
     /// <summary>Validation state of one table after a validation run.</summary>
     public class TableValidationInfo
     {
-        public TableValidationInfo(IMUTable table, IEnumerable<string> invalidMuids)
+        public TableValidationInfo(IMUTable table)
         {
             Table = table;
         }
