@@ -312,7 +312,14 @@ namespace LANNOLOR.Amelia.DataModule
 
             if (changed && notify)
             {
-                Container.OnTableChanged(sender, TableName, DbAction.Update, new[] { muid });
+                // a new MUID is published as "new;old", which the editors read on Update and on Rename
+                var key = Text(row[KeyField]);
+                var muids = new[] { key == muid ? muid : key + ";" + muid };
+                Container.OnTableChanged(sender, TableName, DbAction.Update, muids);
+                if (key != muid)
+                {
+                    Container.OnTableChanged(sender, TableName, DbAction.Rename, muids);
+                }
             }
         }
 
