@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
@@ -28,6 +30,29 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 var boundaries = shell.Open("HdBoundaryConditionEditorView", 0, "BC_Rain");
                 Shell.Type(Shell.Find<EditorTextBox>(boundaries, "textBoxID"), "BC_renamed");
                 Assert.Equal("BC_renamed", Shell.Find<TextBox>(quality, "textBoxBoundaryConditionSelected").Text);
+            }
+        }
+
+        /// <summary>The colours of the runoff and PE fraction cells of the catchment connections grid's first row (the grid sets them as it reads the values).</summary>
+        private static Color[] FractionColours(DataGridView grid)
+        {
+            return new[] { 1, 2 }.Select(c => grid[c, 0].Value != null ? grid[c, 0].Style.ForeColor : Color.Empty).ToArray();
+        }
+
+        [Fact]
+        public void CatchmentConnectionsGreyTheFractionsTheirNetworkTypeHasNo()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("CatchmentsEditorView", 1, "Catch_2");
+                var grid = Shell.Find<DataGridView>(view, "CatchConnGridView");
+                Assert.Equal(new[] { Color.Black, Color.Silver }, FractionColours(grid));
+
+                Shell.SelectRow(view, 0);
+                Assert.Equal(new[] { Color.Black, Color.Black }, FractionColours(grid));
+                shell.Host.Model["msm_CatchCon"].SetValueByCommand("CatchCon_1", "NetTypeNo", 1);
+                Shell.Pump();
+                Assert.Equal(new[] { Color.Silver, Color.Black }, FractionColours(grid));
             }
         }
     }

@@ -251,7 +251,7 @@ namespace LANNOLOR.Amelia.DataModule
                 {
                     var typeNo = connections.GetInt(muid, "TypeNo");
                     var location = typeNo == 1 ? connections.GetString(muid, "NodeID") : connections.GetString(muid, "LinkID");
-                    result.Add(new[] { muid, "0", location ?? string.Empty, Fraction(connections, muid, "RRFraction"), Fraction(connections, muid, "PEFraction") });
+                    result.Add(new[] { muid, connections.GetString(muid, "NetTypeNo"), location ?? string.Empty, Fraction(connections, muid, "RRFraction"), Fraction(connections, muid, "PEFraction") });
                 }
             }
 
