@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
@@ -53,6 +55,26 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 shell.Host.Model["msm_CatchCon"].SetValueByCommand("CatchCon_1", "NetTypeNo", 1);
                 Shell.Pump();
                 Assert.Equal(new[] { Color.Silver, Color.Black }, FractionColours(grid));
+            }
+        }
+
+        /// <summary>The lines that a view's network element sketch (its field of this name) draws.</summary>
+        private static List<string> Sketch(Control view, string field)
+        {
+            var sketch = view.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+            return (List<string>)typeof(NetworkElementSchema).GetField("_texts", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sketch);
+        }
+
+        [Fact]
+        public void CurbInletAndPumpSketchesShowTheSizesAndLevelsOfTheirRows()
+        {
+            using (var shell = new Shell())
+            {
+                var inlets = shell.Open("CurbInletEditor", 1, "Inlet_2");
+                Assert.Equal(new[] { "Level 1: 1", "Level 2: 1" }, Sketch(inlets, "iSchema"));
+
+                var pumps = shell.Open("PumpsEditorView");
+                Assert.Equal(new[] { "Level 1: 9.5", "Level 2: 8.8" }, Sketch(pumps, "networkElementSchema"));
             }
         }
     }

@@ -406,13 +406,13 @@ namespace LANNOLOR.Amelia.DbEditorCommon.EditorControls
             }
         }
 
-        /// <summary>Levels and sizes of a structure row (InvertLevel, GroundLevel, Width, Height, Closed; for curb inlets Width, Height, SpeakerWaveLevel, DeficitHeight, ToWall).</summary>
+        /// <summary>Levels and sizes of a structure row (InvertLevel, GroundLevel, Width, Height, Closed; for pumps StartLevel, StopLevel; for curb inlets OriWidth, OriHeight, SpeakerWaveLevel, DeficitHeight, ToWall).</summary>
         public static void GetStructureSchemaInfo(IDataTableContainer tables, string tableName, string muid, out double? value1, out double? value2, out double? value3, out double? value4, out bool flag)
         {
             var row = Row(tables, tableName, muid);
             bool curb = tableName == "msm_CurbInlet";
-            value1 = curb ? Number(row, "Width") : Number(row, "InvertLevel", "CrestLevel", "StartLevel");
-            value2 = curb ? Number(row, "Height") : Number(row, "GroundLevel");
+            value1 = curb ? Number(row, "OriWidth") : Number(row, "InvertLevel", "CrestLevel", "StartLevel");
+            value2 = curb ? Number(row, "OriHeight") : Number(row, "GroundLevel", "StopLevel");
             value3 = curb ? Number(row, "SpeakerWaveLevel") : Number(row, "Width");
             value4 = curb ? Number(row, "DeficitHeight") : Number(row, "Height");
             var f = Number(row, curb ? "ToWall" : "Closed");
