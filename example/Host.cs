@@ -22,6 +22,8 @@ namespace LANNOLOR.Amelia.CSEditors.Example
             RootWorkItem = new WorkItem();
             Project.ProjectFilePath = Path.GetFullPath(modelFile);
             Model = new DataTableContainer(modelFile) { RootWorkItem = RootWorkItem };
+            // the model's relative file names are read beside it, as in the shell
+            Directory.SetCurrentDirectory(Path.GetDirectoryName(Project.ProjectFilePath));
             RootWorkItem.Services.Add<IDataTableContainer>(Model);
             RootWorkItem.Services.Add<ILogService>(Log);
             RootWorkItem.Services.Add<IProjectFileOperations>(Project);

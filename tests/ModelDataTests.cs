@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -75,6 +76,22 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 var pumps = shell.Open("PumpsEditorView");
                 Assert.Equal(new[] { "Level 1: 9.5", "Level 2: 8.8" }, Sketch(pumps, "networkElementSchema"));
+            }
+        }
+
+        [Fact]
+        public void TheModelsRelativeFileNamesAreReadBesideTheModel()
+        {
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            using (var shell = new Shell())
+            {
+                var stations = shell.Open("StationEditorView");
+                var grid = Shell.Find<DataGridView>(stations, "dataGridMeasurement");
+                // the item (as the value of its choice "Water level"), unit, start and end of the station's series
+                Assert.Equal(new object[] { "1", "m", "2024-06-01 00:00:00", "2024-06-02 00:00:00" }, new[] { 3, 4, 5, 6 }.Select(c => grid[c, 0].Value));
+
+                var templates = shell.Open("ECOLABTemplateEditorView");
+                Assert.Equal("3", Shell.Find<TextBox>(templates, "tbStateVars").Text);
             }
         }
     }

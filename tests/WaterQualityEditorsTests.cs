@@ -216,7 +216,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("1", Shell.Find<TextBox>(view, "tbForcings").Text);
 
                 Shell.SelectRow(view, 1);
-                Assert.Equal("0", Shell.Find<TextBox>(view, "tbStateVars").Text);
+                Assert.Equal("1", Shell.Find<TextBox>(view, "tbStateVars").Text);
                 Shell.Find<TabControl>(view, "xtraTabControl").SelectedIndex = 1;
                 Shell.Pump();
                 Assert.True(Shell.Find<EditorRadioButton>(view, "rbIndividual").Checked);
