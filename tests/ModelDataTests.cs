@@ -1,9 +1,11 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraScheduler;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using Xunit;
@@ -92,6 +94,22 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 var templates = shell.Open("ECOLABTemplateEditorView");
                 Assert.Equal("3", Shell.Find<TextBox>(templates, "tbStateVars").Text);
+            }
+        }
+
+        [Fact]
+        public void TheHdSimulationsPeriodIsAlignedToTheRunoffResultItUses()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("HDSimulationEditorView");
+                Shell.ShowTab(view, "tabPageSimPeriod");
+                Shell.Type(Shell.Find<TextBox>(view, "textBoxDay"), "3");
+                Shell.Click(Shell.Find<Button>(view, "buttonAlignPeriod"));
+
+                Assert.Equal(new DateTime(2024, 6, 2), shell.Row("msm_HDProject", "HD_1")["ComputationEnd"]);
+                var bars = Shell.Find<SchedulerControl>(view, "schedulerControl").Storage.Appointments.Items;
+                Assert.Contains(bars, a => a.Subject == "Use Runoff" && a.End == new DateTime(2024, 6, 2));
             }
         }
     }

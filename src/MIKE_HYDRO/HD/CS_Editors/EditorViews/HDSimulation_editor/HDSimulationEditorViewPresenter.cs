@@ -51,7 +51,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.HDSimulationEditor
 		public string GetProjectPath()
 		{
 			var fo = WorkItem.Services.Get<IProjectFileOperations>(true);
-			return Path.GetDirectoryName(fo.ProjectFilePath) + "\\";
+			return Path.GetDirectoryName(fo.ProjectFilePath) + Path.DirectorySeparatorChar;
 		}
    }
 }
