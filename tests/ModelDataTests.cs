@@ -8,6 +8,8 @@ using System.Windows.Forms;
 using DevExpress.XtraScheduler;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
+using LANNOLOR.Amelia.Tools.ExpressionEditor;
+using LANNOLOR.Generic.DfsSelection.GUI;
 using Xunit;
 
 namespace LANNOLOR.Amelia.CSEditors.Tests
@@ -110,6 +112,56 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(new DateTime(2024, 6, 2), shell.Row("msm_HDProject", "HD_1")["ComputationEnd"]);
                 var bars = Shell.Find<SchedulerControl>(view, "schedulerControl").Storage.Appointments.Items;
                 Assert.Contains(bars, a => a.Subject == "Use Runoff" && a.End == new DateTime(2024, 6, 2));
+            }
+        }
+
+        /// <summary>Writes an expression through the expression editor that a button of the control rules opens (the message box of a refused value is closed, so that the value is checked).</summary>
+        private static void WriteExpression(Control rules, string button, string expression)
+        {
+            Shell.Answer<ExpressionEditorForm>(form =>
+            {
+                form.Expression = expression;
+                ((Button)form.AcceptButton).PerformClick();
+            });
+            using (var refusal = new Timer { Interval = 50 })
+            {
+                refusal.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !(f is ExpressionEditorForm)).ToList().ForEach(f => f.Close());
+                refusal.Start();
+                Shell.Click(Shell.Find<Button>(rules, button));
+            }
+        }
+
+        [Fact]
+        public void ControlRulesTakeExpressionsForTheirLevelsAndSetPoints()
+        {
+            using (var shell = new Shell())
+            {
+                var view = shell.Open("ControlsEditorView");
+                var rules = Shell.Find<Control>(view, "controlsSecondEditor");
+                Shell.SelectRow(Shell.Find<Control>(view, "controlsMasterEditor"), 1);
+                WriteExpression(rules, "btnEdit2", "S_Flow * 100");
+                Assert.Equal("S_Flow * 100", shell.Row("msm_RTCRule", "Rule_2")["PIDSetPoint"]);
+
+                Shell.SelectRow(rules, 1);
+                WriteExpression(rules, "btnEdit1", "S_Level - 0.5");
+                Assert.Equal("S_Level - 0.5", shell.Row("msm_RTCRule", "Rule_3")["WeirLevel"]);
+            }
+        }
+
+        [Fact]
+        public void AWaterQualityBoundaryKeepsTheDataTypeOfItsSeries()
+        {
+            using (var shell = new Shell())
+            {
+                shell.Row("msm_WQBoundaryProperties", "WQ_2")["TSConnection"] = "Station_2_flow.dfs0";
+                var view = shell.Open("WaterQualityPropertiesEditor");
+                Shell.ShowTab(view, "tabPageTemporalVariation");
+                Shell.Check(Shell.Find<RadioButton>(view, "rdbTempoTime"));
+                Shell.Answer<SelectDfsFileDialog>(form => ((Button)form.AcceptButton).PerformClick());
+                Shell.Click(Shell.Find<Button>(view, "btnTempoTimeFile"));
+
+                Assert.Equal("Discharge", shell.Row("msm_WQBoundaryProperties", "WQ_2")["TimeseriesName"]);
+                Assert.Equal("Discharge", shell.Row("msm_WQBoundaryProperties", "WQ_2")["DataTypeName"]);
             }
         }
     }
