@@ -6,6 +6,8 @@ using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.Infrastructure.Interface;
 using LANNOLOR.Amelia.Infrastructure.Interface.Services;
 using LANNOLOR.Amelia.ProjectLoaderPFS.Interface.Service;
+using LANNOLOR.Amelia.ProjectNodeData.Interface;
+using LANNOLOR.Amelia.ProjectNodeData.SetupCommon;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.WinForms;
 
@@ -27,6 +29,7 @@ namespace LANNOLOR.Amelia.CSEditors.Example
             RootWorkItem.Services.Add<IDataTableContainer>(Model);
             RootWorkItem.Services.Add<ILogService>(Log);
             RootWorkItem.Services.Add<IProjectFileOperations>(Project);
+            RootWorkItem.Services.Add<ISetupDataAccessor>(new SetupDataAccessor(Model.DataSet));
             RootWorkItem.Workspaces.Add(MdiWorkspace, "ShellMdiContentWorkspace");
             RootWorkItem.Workspaces.Add(SingleEditorsWorkspace, "SingleEditorsWorkspace");
 

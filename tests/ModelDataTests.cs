@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -10,6 +11,7 @@ using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorControls;
 using LANNOLOR.Amelia.Tools.ExpressionEditor;
 using LANNOLOR.Generic.DfsSelection.GUI;
+using Microsoft.Practices.CompositeUI.EventBroker;
 using Xunit;
 
 namespace LANNOLOR.Amelia.CSEditors.Tests
@@ -162,6 +164,29 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
 
                 Assert.Equal("Discharge", shell.Row("msm_WQBoundaryProperties", "WQ_2")["TimeseriesName"]);
                 Assert.Equal("Discharge", shell.Row("msm_WQBoundaryProperties", "WQ_2")["DataTypeName"]);
+            }
+        }
+
+        [Fact]
+        public void TheSimulationEditorsModuleBoxesFollowTheProjectsModuleSetup()
+        {
+            using (var shell = new Shell())
+            {
+                var runoff = shell.Open("RunoffSimulationEditorView");
+                var network = shell.Open("HDSimulationEditorView");
+                Assert.True(Shell.Find<CheckBox>(runoff, "checkBoxSurfaceQuality").Enabled);
+                Assert.True(Shell.Find<CheckBox>(network, "checkBoxAD").Enabled);
+
+                var modules = shell.Table("m_SimulationModule").Rows[0];
+                modules["EnableSurfaceRunoff"] = false;
+                modules["EnableWaterQuality"] = false;
+                shell.Host.RootWorkItem.EventTopics["topic://Navigator/M1DSettingsUpdateEvent"].Fire(shell, new PropertyChangedEventArgs("Modules"), null, PublicationScope.Global);
+                Shell.Pump();
+
+                Assert.False(Shell.Find<CheckBox>(runoff, "checkBoxSurfaceQuality").Enabled);
+                Assert.False(Shell.Find<CheckBox>(network, "checkBoxAD").Enabled);
+                Assert.False(Shell.Find<CheckBox>(network, "checkBoxECOLAB").Enabled);
+                Assert.True(Shell.Find<CheckBox>(network, "checkBoxRTC").Enabled);
             }
         }
     }

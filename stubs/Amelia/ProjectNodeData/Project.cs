@@ -1,7 +1,8 @@
-// Stand-in for the Amelia shell's project libraries (LANNOLOR.Amelia.ProjectNodeData*, LANNOLOR.Amelia.ProjectLoaderPFS*, LANNOLOR.LayoutIO; part of the host): the open project, its global options, module setup and per-item layout properties.
+// Stand-in for the Amelia shell's project libraries (LANNOLOR.Amelia.ProjectNodeData*, LANNOLOR.Amelia.ProjectLoaderPFS*, LANNOLOR.LayoutIO; part of the host): the open project, its global options, module setup (read from the model) and per-item layout properties.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using LANNOLOR.Amelia.ProjectNodeData.ProjectCommon;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
@@ -48,6 +49,35 @@ namespace LANNOLOR.Amelia.ProjectNodeData.SetupCommon
         public bool EnableWaterQuality { get; set; }
 
         public bool EnableProcessDesc { get; set; }
+    }
+
+    /// <summary>The project's setup, kept in the model file: node "Modules" is the row of table m_SimulationModule, whose columns are named as the flags of ProjectSimulationModule.</summary>
+    public class SetupDataAccessor : ISetupDataAccessor
+    {
+        private readonly DataSet _model;
+
+        public SetupDataAccessor(DataSet model)
+        {
+            _model = model;
+        }
+
+        public object GetBackNodeData(string nodeKey)
+        {
+            if (nodeKey != "Modules")
+            {
+                return null;
+            }
+
+            var row = _model.Tables["m_SimulationModule"].Rows[0];
+            return new ProjectSimulationModule
+            {
+                EnableSurfaceRunoff = (bool)row["EnableSurfaceRunoff"],
+                EnableLongTimeStat = (bool)row["EnableLongTimeStat"],
+                EnableRealTimeControl = (bool)row["EnableRealTimeControl"],
+                EnableWaterQuality = (bool)row["EnableWaterQuality"],
+                EnableProcessDesc = (bool)row["EnableProcessDesc"]
+            };
+        }
     }
 }
 
