@@ -24,7 +24,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                var modelA = shell.Open("CatParamModelAEditorView", 0, "ParA_1");
+                shell.Open("CatParamModelAEditorView", 0, "ParA_1");
                 var valves = shell.Open("ValvesEditorView");
                 var quality = shell.Open("WaterQualityPropertiesEditor");
                 var curves = (DBEditorDoubleGridBase)shell.Open("CurvesRelationsEditorView");
