@@ -24,7 +24,7 @@ namespace LANNOLOR.Amelia.CSEditors.Example
             RootWorkItem = new WorkItem();
             Project.ProjectFilePath = Path.GetFullPath(modelFile);
             Model = new DataTableContainer(modelFile) { RootWorkItem = RootWorkItem };
-            // the model's relative file names are read beside it, as in the shell
+            // the file names that the model holds relative to itself are read beside it
             Directory.SetCurrentDirectory(Path.GetDirectoryName(Project.ProjectFilePath));
             RootWorkItem.Services.Add<IDataTableContainer>(Model);
             RootWorkItem.Services.Add<ILogService>(Log);

@@ -88,6 +88,7 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         [Fact]
         public void TheModelsRelativeFileNamesAreReadBesideTheModel()
         {
+            // the host started from another folder than the model's
             Directory.SetCurrentDirectory(Path.GetTempPath());
             using (var shell = new Shell())
             {
