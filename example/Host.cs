@@ -6,6 +6,8 @@ using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.Infrastructure.Interface;
 using LANNOLOR.Amelia.Infrastructure.Interface.Services;
 using LANNOLOR.Amelia.ProjectLoaderPFS.Interface.Service;
+using LANNOLOR.Amelia.ProjectNodeData.Interface;
+using LANNOLOR.Amelia.ProjectNodeData.SetupCommon;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.WinForms;
 
@@ -22,9 +24,12 @@ namespace LANNOLOR.Amelia.CSEditors.Example
             RootWorkItem = new WorkItem();
             Project.ProjectFilePath = Path.GetFullPath(modelFile);
             Model = new DataTableContainer(modelFile) { RootWorkItem = RootWorkItem };
+            // the file names that the model holds relative to itself are read beside it
+            Directory.SetCurrentDirectory(Path.GetDirectoryName(Project.ProjectFilePath));
             RootWorkItem.Services.Add<IDataTableContainer>(Model);
             RootWorkItem.Services.Add<ILogService>(Log);
             RootWorkItem.Services.Add<IProjectFileOperations>(Project);
+            RootWorkItem.Services.Add<ISetupDataAccessor>(new SetupDataAccessor(Model.DataSet));
             RootWorkItem.Workspaces.Add(MdiWorkspace, "ShellMdiContentWorkspace");
             RootWorkItem.Workspaces.Add(SingleEditorsWorkspace, "SingleEditorsWorkspace");
 
