@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
@@ -40,10 +39,6 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
         {
             using (var shell = new Shell())
             {
-                // the example's template, named as from the project root, where the example host runs
-                var root = Path.Combine(Path.GetDirectoryName(typeof(EditorFrameworkTests).Assembly.Location), "..", "..", "..", "..");
-                var template = shell.Row("msm_ECOLABTemplate", "Tmpl_1");
-                template["TemplateFilename"] = Path.GetFullPath(Path.Combine(root, (string)template["TemplateFilename"]));
                 var view = shell.Open("ECOLABComponentEditorView");
                 var state = Shell.Find<EditorComboBox>(view, "cmbECOLABState");
                 Assert.Equal(new[] { "BOD", "DO", "SS" }, Shell.Items(state));

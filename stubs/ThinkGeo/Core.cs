@@ -1,10 +1,5 @@
 // Stand-in for ThinkGeo MapSuite (a commercial map renderer no package registry serves): ThinkGeo.MapSuite.Core,
 // the in-memory feature layer type that src/ declares fields of.
-using System.Collections;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Globalization;
-using System.Linq;
 
 namespace ThinkGeo.MapSuite.Core
 {

@@ -1,9 +1,7 @@
 // Stand-in for the Amelia shell's editor framework (LANNOLOR.Amelia.DbEditorCommon.Utility): routes table changes, view operations and validation results to the open editors, and opens an editor at a row.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using LANNOLOR.Amelia.DataModule.Interface.EventArgs;
-using LANNOLOR.Amelia.DataModule.Interface.Services;
 using LANNOLOR.Amelia.DbEditorCommon.EditorBase;
 using LANNOLOR.Amelia.DbEditorCommon.EditorHandling;
 using LANNOLOR.Amelia.DbEditorCommon.EditorInterface;
