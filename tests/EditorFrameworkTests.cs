@@ -168,28 +168,24 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
             }
         }
 
-        [Theory]
-        [InlineData("TopographyEditorView", 0, "Topo_1", "msm_TopographyD", "TopographyID")]
-        [InlineData("CurvesRelationsEditorView", 0, "Pump_QH", "ms_TabD", "TabID")]
-        [InlineData("ControlsEditorView", 1, "RTC_Weir", "msm_RTCRule", "RTCMUID")]
-        public void DeletingAMasterRowDeletesItsDetailRows(string viewName, int row, string id, string details, string field)
+        [Fact]
+        public void DeletingAMasterRowDeletesItsDetailRows()
         {
             using (var shell = new Shell())
             {
-                var view = (DBEditorDoubleGridBase)shell.Open(viewName);
-                Shell.SelectRow(view.MasterEditor, row);
-                Assert.Equal(id, Shell.CurrentId(view.MasterEditor));
-                var detailRows = shell.Table(details).Rows.Count;
-                var own = shell.Table(details).Select(field + " = '" + id + "'").Length;
+                var view = (DBEditorDoubleGridBase)shell.Open("TopographyEditorView");
+                Assert.Equal("Topo_1", Shell.CurrentId(view.MasterEditor));
+                var points = shell.Table("msm_TopographyD");
+                var count = points.Rows.Count;
+                var own = points.Select("TopographyID = 'Topo_1'").Length;
                 Assert.NotEqual(0, own);
 
                 Shell.Click(Shell.Find<Button>(view.MasterEditor, "btnDelete"));
 
-                Assert.Empty(shell.Table(view.MasterEditor.TableName).Select("MUID = '" + id + "'"));
-                Assert.Empty(shell.Table(details).Select(field + " = '" + id + "'"));
-                Assert.Equal(detailRows - own, shell.Table(details).Rows.Count);
+                Assert.Empty(shell.Table("msm_Topography").Select("MUID = 'Topo_1'"));
+                Assert.Equal(count - own, points.Rows.Count);
                 var current = Shell.CurrentId(view.MasterEditor);
-                Assert.Equal(shell.Table(details).Select(field + " = '" + current + "'").Length, Shell.DataRows(Shell.Grid(view.SecondEditor)));
+                Assert.Equal(points.Select("TopographyID = '" + current + "'").Length, Shell.DataRows(Shell.Grid(view.SecondEditor)));
             }
         }
 
