@@ -329,6 +329,13 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal(2, shell.Row("ms_CRS", "CRS_Trapez")["TypeNo"]);
                 Assert.Equal(new[] { "Hight", "Width" }, new[] { points.Columns["HX"].HeaderText, points.Columns["WZ"].HeaderText });
                 Assert.True(Shell.Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid").Enabled);
+                // the open height-width section's middle marker stands at its lowest drawn point
+                var markers = chart.Series.Cast<object>().OfType<Steema.TeeChart.Styles.Points>().Single(p => p.Count == 3);
+                var marked = Enumerable.Range(0, 3).Select(i => new[] { markers.XValues[i], markers.YValues[i] }).OrderBy(p => p[0]).ThenBy(p => p[1]);
+                Assert.Equal(new[] { new[] { -1.0, 0 }, new[] { -1.0, 6 }, new[] { 1.0, 6 } }, marked);
+                // a point added on the new-row line with its height only
+                Shell.TypeInCell(points, 4, "HX", "8");
+                Assert.Equal(8.0, (double)shell.Table("ms_CRSD").Select("CrsId = 'CRS_Trapez' AND Sqn = 5").Single()["HX"]);
                 Choose(Shell.Find<EditorComboBox>(view.SecondEditor, "cmbBoxCrsType"), 6);
                 Assert.False(Shell.Find<EditorDbGrid>(view.SecondEditor, "EditorDbGrid").Enabled);
             }

@@ -136,6 +136,15 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.CRSEditor
                 if (IsCRSHW(type))
                 {
                     ConvertHWToXY();
+                    zMarker = double.PositiveInfinity;
+                    for (int i = 0; i < yValues.Count; i++)
+                    {
+                        if (zMarker > yValues[i])
+                        {
+                            xMarker = xValues[i];
+                            zMarker = yValues[i];
+                        }
+                    }
                 }
                 if (IsCRSClosed(type))
                 {
@@ -249,8 +258,8 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.CRSEditor
                 return;
             }
             double xValue, yValue;
-            var hxString = (string)currentRow["HX"];
-            var wzString = (string)currentRow["WZ"];
+            var hxString = currentRow["HX"] as string;
+            var wzString = currentRow["WZ"] as string;
             if (double.TryParse(hxString, NumberStyles.Float,
                                 CultureInfo.CurrentCulture, out xValue) &&
                 double.TryParse(wzString, NumberStyles.Float,
@@ -276,8 +285,8 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.CRSEditor
                 return;
             }
             double rValue, zValue;
-            var rString = (string)currentRow[field];
-            var zString = (string)currentRow["Level"];
+            var rString = currentRow[field] as string;
+            var zString = currentRow["Level"] as string;
             if (double.TryParse(rString, NumberStyles.Float,
                                 CultureInfo.CurrentCulture, out rValue) &&
                 double.TryParse(zString, NumberStyles.Float,
