@@ -155,6 +155,13 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.ScenariosEditor
             foreach (IAlternative subs in alternative.Children)
             {
                 TreeNode subsTreeNode = FindNode(treeNode.Nodes, subs.Name);
+                if (subsTreeNode == null)
+                {
+                    treeNode.Nodes.Clear();
+                    AddAlternativesChildren(treeNode, alternative);
+                    treeNode.ExpandAll();
+                    return;
+                }
                 subsTreeNode.Checked = _presenter.CurrentScenario.ContainsAlternative(subs);
                 subsTreeNode.NodeFont = subs.IsActive ? new Font(Font, FontStyle.Bold) : new Font(Font, FontStyle.Regular);
                 subsTreeNode.Text += string.Empty;
