@@ -275,7 +275,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.HDSimulationEditor {
             if (checkBoxHDHotStart.Checked) {
                 try {
                     var rd = new ResultData();
-                    rd.Connection.FilePath.Path = textBoxHDHotStart.Text;
+                    rd.Connection.FilePath.Path = _GetResultFileFullPath(textBoxHDHotStart.Text);
                     rd.Connection.BridgeName = "res1d";
                     var diag = new Diagnostics();
                     rd.LoadHeader(diag);
@@ -408,7 +408,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.HDSimulationEditor {
                 //Read properties of hotfile
                 try {
                     var rd = new ResultData();
-                    rd.Connection.FilePath.Path = textBoxHDHotStart.Text;
+                    rd.Connection.FilePath.Path = _GetResultFileFullPath(textBoxHDHotStart.Text);
                     rd.Connection.BridgeName = "res1d";
                     var diag = new Diagnostics();
                     rd.LoadHeader(diag);
@@ -435,7 +435,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.HDSimulationEditor {
                 //Read properties of hotfile
                 try {
                     var rd = new ResultData();
-                    rd.Connection.FilePath.Path = textBoxADHotStart.Text;
+                    rd.Connection.FilePath.Path = _GetResultFileFullPath(textBoxADHotStart.Text);
                     rd.Connection.BridgeName = "res1d";
                     var diag = new Diagnostics();
                     rd.LoadHeader(diag);
