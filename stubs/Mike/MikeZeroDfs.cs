@@ -44,6 +44,9 @@ namespace LANNOLOR.Generic.MikeZero.DFS
 
         /// <summary>The values of one item (1-based item number) over all time steps.</summary>
         double[] ReadItemValues(int itemNumber);
+
+        /// <summary>Closes the file.</summary>
+        void Close();
     }
 
     /// <summary>Opens DFS files (the text stand-in format described at the top of this file).</summary>
@@ -110,6 +113,11 @@ namespace LANNOLOR.Generic.MikeZero.DFS
         }
 
         public void Dispose()
+        {
+        }
+
+        /// <summary>The text is read whole when the file is opened, so nothing stays open to close.</summary>
+        public void Close()
         {
         }
 

@@ -378,6 +378,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.WaterQualityPropertiesEditor
                 txbTempoTimeFile.SetValueCascaded(FilePathConverter.ConvertRelativePath(_presenter, selector.FileName, false));
                 txbTempoTimeTsId.SetValueCascaded(item.Name);
                 txbTempoTimeDateType.SetValueCascaded(item.Quantity.ItemDescription);
+                dfs.Close();
             }
         }
 
