@@ -229,6 +229,12 @@ namespace LANNOLOR.Amelia.CSEditors.Tests
                 Assert.Equal("2", Convert.ToString(shell.Row("msm_ECOLABTemplate", "Tmpl_2")["ConnectionTypeNo"]));
                 Assert.True(Shell.Find<EditorTextBox>(view, "tbList").Enabled);
                 Assert.False(Shell.Find<EditorTextBox>(view, "tbLinkID").Enabled);
+
+                // a global template keeps its connection fields disabled when its row is shown again
+                Shell.Choose(Shell.Find<EditorComboBox>(view, "cmbType"), "Global");
+                Shell.SelectRow(view, 0);
+                Shell.SelectRow(view, 1);
+                Assert.False(Shell.Find<EditorTextBox>(view, "tbList").Enabled);
             }
         }
 

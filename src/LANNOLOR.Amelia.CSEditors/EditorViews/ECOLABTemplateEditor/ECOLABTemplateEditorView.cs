@@ -170,8 +170,8 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.ECOLABTemplateEditor
         }
         private void radioButton_CheckedChanged(object sender, EventArgs e)
         {
-            buttonList.Enabled = tbList.Enabled = rbList.Checked;
-            tbLinkID.Enabled = tbNodeID.Enabled = buttonIndividual.Enabled = btnConnTypeIndividualPick.Enabled = rbIndividual.Checked;
+            buttonList.Enabled = tbList.Enabled = rbList.Checked && cmbType.Text != "Global";
+            tbLinkID.Enabled = tbNodeID.Enabled = buttonIndividual.Enabled = btnConnTypeIndividualPick.Enabled = rbIndividual.Checked && cmbType.Text != "Global";
             
             if (!String.IsNullOrEmpty(cmbType.Text))
             {
