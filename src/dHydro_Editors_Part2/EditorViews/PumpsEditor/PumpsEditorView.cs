@@ -148,7 +148,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.PumpsEditor
 					qReferenceList = _presenter.GetCapacityCurvesQdH();	
 					break;
 				case "3":
-					qReferenceList = _presenter.GetCapacityCurvesQH();
+					qReferenceList = _presenter.GetCapacityCurvesQH() ?? new List<string>();
 					List<string> qdhReferenceList = _presenter.GetCapacityCurvesQdH();
 					if (qdhReferenceList != null)
 						qReferenceList.AddRange(qdhReferenceList);
@@ -156,7 +156,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.PumpsEditor
 			}
 
 			cmbBoxQMaxSetID.DataSource = qReferenceList;
-			cmbBoxQMinSetID.DataSource = new List<string>(qReferenceList);
+			cmbBoxQMinSetID.DataSource = qReferenceList != null ? new List<string>(qReferenceList) : null;
     
 			var currIndex = EditorDbGrid.CurrentRowIndex;
 
