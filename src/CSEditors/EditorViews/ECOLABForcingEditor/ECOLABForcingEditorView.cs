@@ -143,8 +143,10 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.ECOLABForcingEditor
             {
                 if (tsFileName.TrimEnd(' ').ToLower().EndsWith(".dfs0"))
                 {
-                    IList<IDfsDynamicItemInfo> items = DfsFileFactory.DfsGenericOpen(tsFileName).ItemInfo;
+                    var dfs = DfsFileFactory.DfsGenericOpen(tsFileName);
+                    IList<IDfsDynamicItemInfo> items = dfs.ItemInfo;
                     cbbItemName.DataSource = items.Select(dfsDynamicItemInfo => dfsDynamicItemInfo.Name).ToList();
+                    dfs.Close();
                 }
             }
 
@@ -213,8 +215,10 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.ECOLABForcingEditor
 
             txbFileName.SetValueCascaded(dlg.FileName);
 
-            IList<IDfsDynamicItemInfo> items = DfsFileFactory.DfsGenericOpen(dlg.FileName).ItemInfo;
+            var dfs = DfsFileFactory.DfsGenericOpen(dlg.FileName);
+            IList<IDfsDynamicItemInfo> items = dfs.ItemInfo;
             cbbItemName.DataSource = items.Select(dfsDynamicItemInfo => dfsDynamicItemInfo.Name).ToList();
+            dfs.Close();
             cbbItemName.SetValueCascaded(dlg.ItemNumbers[0]-1);
 
             mgr.EndTransaction();
