@@ -262,7 +262,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.RunoffSimulationEditor
 				try
 				{
 					var resData = new ResultData();
-					resData.Connection.FilePath.Path = textBoxHotStart.Text;
+					resData.Connection.FilePath.Path = FilePathConverter.ConvertRelativePath<IRunoffSimulationEditorView>(_presenter, textBoxHotStart.Text, true);
 					resData.Connection.BridgeName = "res1d";
 
 					var diagnostics = new Diagnostics();
