@@ -12,7 +12,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.CatParamModelBEditor
         /// </summary>
         protected override void OnViewSet()
         {
-            if ((base.DataProvider != null))
+            if (base.DataProvider != null)
                 return;
             base.DataTables = base.WorkItem.Services.Get<IDataTableContainer>(true);
             base.MuTable = base.DataTables["msm_HParB"];

@@ -11,7 +11,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.RunoffSimulationEditor
 
         protected override void OnViewSet()
         {
-            if ((object)DataProvider != null)
+            if (DataProvider != null)
             {
                 return;
             }
