@@ -200,7 +200,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.ADDispersionsEditor
         private void InitControls()
         {
             BindData();
-            IMUTable mTable = (IMUTable)DataProvider.MuTables["msm_Link"];
+            IMUTable mTable = DataProvider.MuTables["msm_Link"];
             btnPipelPick.Initialize(this, WorkItem, txbPipe, mTable);
             btnPipeBrowser.Setup(txbPipe, mTable, "TypeNo", null, null, null, Resources.ADDispersionEditor_PipeSelector_Caption);
             btnConnTypeListBrowser.Setup(txbConnTypeList, DataProvider.MuTables["m_Selection"], null, null, null, "SelectionID", null);

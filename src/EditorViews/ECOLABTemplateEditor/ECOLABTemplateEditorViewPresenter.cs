@@ -11,7 +11,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.ECOLABTemplateEditor
         {
                 if (this.DataProvider != null)
                 return;
-            this.DataTables = (IDataTableContainer)this.WorkItem.Services.Get<IDataTableContainer>(true);
+            this.DataTables = this.WorkItem.Services.Get<IDataTableContainer>(true);
             this.MuTable = this.DataTables["msm_ECOLABTemplate"];
         }
 

@@ -61,7 +61,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.LinksEditor
                 networkElementSchema.InitSchema(NetworkElementSchema.SchemaType.Links);
             }
             base.OnLoad(e);
-            var log = (ILogService)WorkItem.Services.Get<ILogService>();
+            var log = WorkItem.Services.Get<ILogService>();
             log.AddToView(String.Format(Properties.Resources.LinksEditorView_OnLoadTime, stopwatch.ElapsedMilliseconds), TraceEventType.Verbose);
         }
 

@@ -41,7 +41,7 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.NodesEditor
         #region Ajcent links
         public void GetInOutLinksByNodeId(string muid, out List<string> inLinks, out List<string> outLinks)
         {
-            IMUFromToNodesTable linkTable = (IMUFromToNodesTable)(IMSMLinkTable)DataTables["msm_Link"];
+            IMUFromToNodesTable linkTable = (IMSMLinkTable)DataTables["msm_Link"];
 
             linkTable.GetInOutMuidsByNodeID(muid, out inLinks, out outLinks);
         }
