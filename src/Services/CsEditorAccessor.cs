@@ -259,12 +259,8 @@ namespace LANNOLOR.Amelia.CSEditors.Services
                 default:
                     {
                         ILogService log = _workItem.Services.Get<ILogService>();
-                        object theNull;
-#pragma warning disable 219
-                        theNull = null;
-#pragma warning restore 219
                         log.AddToView(string.Format(Properties.Resources.CS_editor_not_implemented, viewName), TraceEventType.Warning);
-                        return theNull;
+                        return null;
                     }
             }
         }

@@ -211,11 +211,11 @@ namespace LANNOLOR.Amelia.CSEditors.EditorViews.WeirsEditor
                     break;
                 case "ms_CRS":
 
-                    var eqcraad = currentRow["WeirCrestID"];
+                    var crestId = currentRow["WeirCrestID"];
 
                     var crsIds = _presenter.GetCrsIds();
                     cmbBoxCrestGeom.DataSource = crsIds;
-                    cmbBoxCrestGeom.SelectedItem = eqcraad != null && crsIds.Contains(eqcraad.ToString()) ? eqcraad : null;
+                    cmbBoxCrestGeom.SelectedItem = crestId != null && crsIds.Contains(crestId.ToString()) ? crestId : null;
                     break;
             }
 
